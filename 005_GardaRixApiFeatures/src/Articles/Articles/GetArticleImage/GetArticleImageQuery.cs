@@ -1,0 +1,10 @@
+using FastEndpoints;
+using Microsoft.AspNetCore.Mvc;
+
+namespace GardaRix.Api.Features.Articles.Articles.GetArticleImage;
+
+public record GetArticleImageQuery : ICommand<string>
+{
+    [FromRoute]
+    public Guid Id { get; set; }
+}

@@ -1,0 +1,9 @@
+using FastEndpoints;
+
+using GardaRix.Domain.Entities;
+
+namespace GardaRix.Api.Features.Articles.Classes.GetAllArticleClasses;
+
+public class GetAllArticleClassesQuery : ICommand<IEnumerable<ArticleClass>>
+{
+}

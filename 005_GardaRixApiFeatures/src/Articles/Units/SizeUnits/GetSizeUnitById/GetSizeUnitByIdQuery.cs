@@ -1,0 +1,17 @@
+using FastEndpoints;
+using FluentValidation;
+using GardaRix.Api.Features.Countries.DTOs;
+using GardaRix.Api.Features.Currencies.DTOs;
+using GardaRix.Domain.Entities;
+
+using Microsoft.AspNetCore.Mvc;
+
+using GardaRix.Persistence.Database;
+
+namespace GardaRix.Api.Features.Articles.Units.SizeUnits.GetSizeUnitById;
+
+public record GetSizeUnitByIdQuery : ICommand<SizeUnit>
+{
+    [FromRoute]
+    public Guid Id { get; init; }
+}

@@ -1,0 +1,3 @@
+namespace GardaRix.Api.Features.Finance.Currencies.GetAllCurrencies;
+
+public class GetAllCurrenciesQuery : ICommand<IEnumerable<Currency>>;

@@ -1,0 +1,19 @@
+using FastEndpoints;
+using GardaRix.Domain.Entities.Dtos;
+using GardaRix.Domain.Results;
+using Microsoft.AspNetCore.Mvc;
+
+namespace GardaRix.Api.Features.Finance.Customers.Types.UpdateCustomerType;
+
+public class UpdateCustomerTypeCommand : ICommand<Result>
+{
+    [FromRoute]
+    public Guid Id { get; set; }
+    public uint? NewOrder { get; set; }
+    public string? NewCode { get; set; }
+    public string? NewDesignation { get; set; }
+    public string? NewNotes { get; set; }
+    public bool? IsDeleted { get; set; }
+
+    public UpdateCustomerTypeDto GetUpdateCustomerTypeDto() => new(NewOrder, NewCode, NewDesignation, NewNotes, IsDeleted);
+}

@@ -1,0 +1,3 @@
+namespace GardaRix.Api.Features.Finance.Documents.Common;
+
+public record GetPdfResponse(string FileName, byte[] FileContent);

@@ -1,0 +1,5 @@
+using GardaRix.Api.Features.Common.Requests;
+
+namespace GardaRix.Api.Features.Finance.PaymentConditions.DeletePaymentCondition;
+
+public record DeletePaymentConditionCommand : DeleteEntityCommand;

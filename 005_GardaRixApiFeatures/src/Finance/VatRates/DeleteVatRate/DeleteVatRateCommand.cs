@@ -1,0 +1,5 @@
+using GardaRix.Api.Features.Common.Requests;
+
+namespace GardaRix.Api.Features.Finance.VatRates.DeleteVatRate;
+
+public record DeleteVatRateCommand : DeleteEntityCommand;

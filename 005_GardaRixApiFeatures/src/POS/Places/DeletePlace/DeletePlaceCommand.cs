@@ -1,0 +1,5 @@
+using GardaRix.Api.Features.Common.Requests;
+
+namespace GardaRix.Api.Features.POS.Places.DeletePlace;
+
+public record DeletePlaceCommand : DeleteEntityCommand;

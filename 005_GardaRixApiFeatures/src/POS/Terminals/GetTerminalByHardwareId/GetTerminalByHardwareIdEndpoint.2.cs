@@ -1,0 +1,1 @@
+namespace GardaRix.Api.Features.POS.Terminals.GetTerminalByHardwareId;

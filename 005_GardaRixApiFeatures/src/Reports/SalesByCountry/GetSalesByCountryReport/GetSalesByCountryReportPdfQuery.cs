@@ -1,0 +1,14 @@
+using FastEndpoints;
+using GardaRix.Api.Features.Reports.Common;
+using Microsoft.AspNetCore.Mvc;
+
+namespace GardaRix.Api.Features.Reports.SalesByCountry.GetSalesByCountryReport;
+
+public record GetSalesByCountryReportPdfQuery : ICommand<ReportPdfResponse>
+{
+    [FromQuery]
+    public DateTime StartDate { get; set; }
+
+    [FromQuery]
+    public DateTime EndDate { get; set; }
+}

@@ -1,0 +1,15 @@
+using FastEndpoints;
+using GardaRix.Api.Features.Reports.Common;
+using Microsoft.AspNetCore.Mvc;
+
+namespace GardaRix.Api.Features.Reports.SalesByCurrency.GetSalesByCurrencyDetailedReportPdf;
+
+public record GetSalesByCurrencyDetailedReportPdfQuery
+    : ICommand<ReportPdfResponse>
+{
+    [FromQuery]
+    public DateTime StartDate { get; set; }
+
+    [FromQuery]
+    public DateTime EndDate { get; set; }
+}

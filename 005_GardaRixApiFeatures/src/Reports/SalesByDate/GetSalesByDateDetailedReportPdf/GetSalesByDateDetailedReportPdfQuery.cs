@@ -1,0 +1,12 @@
+using FastEndpoints;
+using GardaRix.Api.Features.Reports.Common;
+using Microsoft.AspNetCore.Mvc;
+
+namespace GardaRix.Api.Features.Reports.SalesByDate.GetSalesByDateDetailedReportPdf
+{
+    public record GetSalesByDateDetailedReportPdfQuery : ICommand<ReportPdfResponse>
+    {
+        [FromQuery] public DateTime StartDate { get; set; }
+        [FromQuery] public DateTime EndDate { get; set; }
+    }
+}

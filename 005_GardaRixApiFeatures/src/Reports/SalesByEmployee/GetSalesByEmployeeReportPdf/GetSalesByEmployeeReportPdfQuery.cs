@@ -1,0 +1,15 @@
+using GardaRix.Api.Features.Reports.Common;
+using Microsoft.AspNetCore.Mvc;
+using FastEndpoints;
+
+namespace GardaRix.Api.Features.Reports.SalesByEmployee.GetSalesByEmployeeReportPdf
+{
+    public record GetSalesByEmployeeReportPdfQuery : ICommand<ReportPdfResponse>
+    {
+        [FromQuery]
+        public DateTime StartDate { get; set; }
+
+        [FromQuery]
+        public DateTime EndDate { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using FastEndpoints;
+using GardaRix.Api.Features.Reports.Common;
+using Microsoft.AspNetCore.Mvc;
+
+namespace GardaRix.Api.Features.Reports.SalesByFamily.GetSalesByFamilyDetailedReportPdf;
+
+public record GetSalesByFamilyDetailedReportPdfQuery : ICommand<ReportPdfResponse>
+{
+    [FromQuery]
+    public DateTime StartDate { get; set; }
+    [FromQuery]
+    public DateTime EndDate { get; set; }
+}

@@ -1,0 +1,15 @@
+using FastEndpoints;
+using GardaRix.Api.Contracts.Reports.Requests;
+using GardaRix.Api.Features.Reports.Common;
+using GardaRix.Api.Mappers.Reports;
+using GardaRix.Application.Reports.Queries.GetSalesByTaxGroupReportPdf;
+using Microsoft.AspNetCore.Mvc;
+
+namespace GardaRix.Api.Features.Reports.SalesByTax.GetSalesByTaxGroupReportPdf;
+
+public record GetSalesByTaxGroupDetailedReportPdfQuery : ICommand<ReportPdfResponse>
+{
+    [FromQuery] public Guid? TaxId { get; set; }
+    [FromQuery] public DateTime StartDate { get; set; }
+    [FromQuery] public DateTime EndDate { get; set; }
+}

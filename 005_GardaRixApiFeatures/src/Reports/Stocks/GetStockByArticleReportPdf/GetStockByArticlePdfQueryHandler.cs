@@ -1,0 +1,57 @@
+using FastEndpoints;
+using GardaRix.Api.Features.Reports.Common;
+using GardaRix.Application.Features.Company;
+using GardaRix.Application.Features.Reports.Stocks;
+using GardaRix.Persistence.Database;
+using Microsoft.EntityFrameworkCore;
+
+namespace GardaRix.Api.Features.Reports.Stocks.GetStockByArticleReportPdf;
+
+public class GetStockByArticlePdfQueryHandler(
+    IStockByArticleReportPdfGenerator reportPdfGenerator,
+    ICompanyInformationService companyInformationService,
+    GardaRixDbContext database)
+    : ICommandHandler<GetStockByArticlePdfQuery, ReportPdfResponse>
+{
+    private readonly IStockByArticleReportPdfGenerator _reportPdfGenerator = reportPdfGenerator;
+    private readonly ICompanyInformationService _companyInformationService = companyInformationService;
+    private readonly GardaRixDbContext _database = database;
+
+    public async Task<ReportPdfResponse> ExecuteAsync(
+          GetStockByArticlePdfQuery query,
+          CancellationToken ct)
+    {
+        var reportData = await GetReportDataAsync(query, ct);
+        var pdfContent = _reportPdfGenerator.GeneratePdf(reportData);
+        string fileName = $"print_stock_by_article_{DateTime.Now
+            .ToString(System.Globalization.CultureInfo.InvariantCulture)
+            .Replace("/", "_")
+            .Replace(" ", "_")}.pdf";
+
+        return new ReportPdfResponse(fileName, pdfContent);
+    }
+
+    private async Task<StockReportData> GetReportDataAsync(GetStockByArticlePdfQuery query, CancellationToken ct)
+    {
+        var warehouseArticles = await _database.WarehouseArticles
+            .Select(wa => new Article
+            {
+                Code = wa.Article.Code,
+                Designation = wa.Article.Designation,
+                Quantity = wa.Quantity,
+                Price = wa.Article.Price1!.Value,
+                Family = wa.Article.Subfamily!.Family!.Designation,
+                Subfamily = wa.Article.Subfamily!.Designation
+            }).ToListAsync(ct);
+
+        var company = await _companyInformationService.GetCompanyInformationAsync(ct);
+
+        var reportData = new StockReportData
+        {
+            Company = company,
+            Articles = warehouseArticles
+        };
+
+        return reportData;
+    }
+}

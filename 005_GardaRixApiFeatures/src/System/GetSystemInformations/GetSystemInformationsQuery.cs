@@ -1,0 +1,5 @@
+using FastEndpoints;
+
+namespace GardaRix.Api.Features.System.GetSystemInformations;
+
+public record GetSystemInformationsQuery : ICommand<SystemInformations> { }

@@ -1,0 +1,5 @@
+using FastEndpoints;
+
+namespace GardaRix.Api.Features.System.Licensing.GetCountries;
+
+public record GetLicensingCountriesQuery : ICommand<IEnumerable<string>> { }

@@ -1,0 +1,18 @@
+using FastEndpoints;
+using GardaRix.Domain.Entities.Dtos;
+using GardaRix.Domain.Results;
+using Microsoft.AspNetCore.Mvc;
+
+namespace GardaRix.Api.Features.System.Users.Permissions.Groups.UpdatePermissionGroup;
+
+public class UpdatePermissionGroupCommand : ICommand<Result>
+{
+    [FromRoute] public Guid Id { get; set; }
+    public uint? NewOrder { get; set; }
+    public string? NewCode { get; set; }
+    public string? NewDesignation { get; set; }
+    public string? NewNotes { get; set; }
+    public bool? IsDeleted { get; set; }
+
+    public UpdatePermissionGroupDto ToDto() => new(NewOrder, NewCode, NewDesignation, NewNotes, IsDeleted);
+}

@@ -1,0 +1,7 @@
+using FastEndpoints;
+using GardaRix.Domain.Entities;
+
+namespace GardaRix.Api.Features.System.Users.Permissions.Profiles.GetAllPermissionProfiles {
+  public class GetAllPermissionProfilesQuery() : ICommand<IEnumerable<PermissionProfile>> {
+  }
+}
