@@ -36,7 +36,7 @@ public class SalesByDocumentTypeDetailedReportPdfModel : ReportPdfModel<SalesByD
                 {
                     columnDescriptor
                     .Item()
-                    .Text($"({salesByDocumentTypeGroup.Count()}) {salesByDocumentTypeGroup.First().DocumentName}")
+                    .Text($"({salesByDocumentTypeGroup.Count()}) {salesByDocumentTypeGroup.First().DocumentType}")
                     .FontSize(16);
 
                     columnDescriptor.Item()

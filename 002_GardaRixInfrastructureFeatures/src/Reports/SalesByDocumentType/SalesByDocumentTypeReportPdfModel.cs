@@ -30,9 +30,7 @@ public class SalesByDocumentTypeReportPdfModel : ReportPdfModel<SalesByDocumentT
             // the report follows the input ordering.
             foreach (var salesByDocumentTypeGroup in Data.Sales.GroupBy(x => x.DocumentType))
             {
-                // The heading takes the name from the group's first row, which assumes every row
-                // of one DocumentType carries the same DocumentName.
-                var documentName = salesByDocumentTypeGroup.First().DocumentName;
+                var documentName = salesByDocumentTypeGroup.First().DocumentType;
                 // The heading shows the row count before the name, e.g. three invoices give "(3)
                 // <name>".
                 columnDescriptor

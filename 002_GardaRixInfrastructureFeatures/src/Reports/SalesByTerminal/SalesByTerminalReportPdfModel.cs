@@ -1,7 +1,6 @@
 using System.Linq;
 using GardaRix.Application.Features.Reports.SalesByTerminal;
 using GardaRix.Infrastructure.Features.Reports.Common;
-using GardaRix.Infrastructure.Features.Reports.Common.Extensions;
 using QuestPDF.Fluent;
 using QuestPDF.Helpers;
 using QuestPDF.Infrastructure;

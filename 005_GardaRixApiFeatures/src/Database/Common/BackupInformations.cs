@@ -34,6 +34,8 @@ public static class BackupInformations
         }
 
         File.Delete(SqliteDatabaseFilePath);
+        File.Delete(SqliteDatabaseFilePath + "-wal");
+        File.Delete(SqliteDatabaseFilePath + "-shm");
         File.Copy(BackupFilePath, SqliteDatabaseFilePath, true);
 
         File.Delete(SqliteRestoreFilePath);

@@ -2,13 +2,10 @@ using GardaRix.Domain.Entities;
 using GardaRix.Persistence.Database;
 using FastEndpoints;
 using FluentValidation;
-using GardaRix.Api.Features.Common.Commands;
 using GardaRix.Api.Features.Database.Common;
-using GardaRix.Domain.Constants;
 using GardaRix.Domain.Errors;
 using GardaRix.Domain.Results;
 using Microsoft.EntityFrameworkCore;
-using GardaRix.Domain.Exceptions;
 using MySql.Data.MySqlClient;
 
 namespace GardaRix.Api.Features.Database.DatabaseBackup;

@@ -74,9 +74,12 @@ public class BackupDatabaseCommandHandler : ICommandHandler<BackupDatabaseComman
 
             BackupInformations.DeleteBackupFile();
 
+            // The database is in WAL mode (EF Core creates SQLite files so): move the log into the file first.
+            await _database.Database.ExecuteSqlRawAsync("PRAGMA wal_checkpoint(TRUNCATE);", ct);
+
             FileStream backupFileStream = File.OpenWrite(path);
 
-            using (FileStream databaseStream = new FileStream("gardarix.db", FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (FileStream databaseStream = new FileStream(BackupInformations.SqliteDatabaseFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 await databaseStream.CopyToAsync(backupFileStream, ct);
             }

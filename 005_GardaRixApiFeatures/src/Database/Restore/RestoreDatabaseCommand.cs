@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using FastEndpoints;
-using GardaRix.Api.Features.Common.Commands;
 using GardaRix.Api.Features.Common.Extensions;
 using GardaRix.Api.Features.Database.Common;
 using GardaRix.Domain.Errors;

@@ -1,4 +1,5 @@
 using GardaRix.Application.Features.Finance.Saft.Helpers;
+using GardaRix.Domain.Enums;
 using GardaRix.Persistence.Database;
 using GardaRix.Shared.Features.Finance.Saft.Entities;
 using Microsoft.EntityFrameworkCore;

@@ -89,7 +89,7 @@ public class WorkingDocumentsHelper : IWorkingDocumentsHelper
                 .Select(d => new SaftOrderReference { OriginatingON = d.Number, OrderDate = d.Date })
                 .FirstAsync(ct);
             // Only the parent's number and date are carried over.
-            order.OrderReferences = orderReference;
+            order.Lines.ForEach(l => l.OrderReference = orderReference);
         }
         // TotalCredit adds NetTotal of every document whose status is not "A". An empty period
         // gives an empty list and a total of zero.

@@ -1,6 +1,5 @@
 using GardaRix.Application.Features.Reports.SalesByTax.SalesByTaxGroup;
 using GardaRix.Infrastructure.Features.Reports.Common;
-using GardaRix.Shared.ParametersManager;
 using QuestPDF.Fluent;
 using QuestPDF.Helpers;
 

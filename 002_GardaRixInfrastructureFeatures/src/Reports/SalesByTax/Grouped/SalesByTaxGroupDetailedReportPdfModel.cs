@@ -1,7 +1,6 @@
 using System.Linq;
 using GardaRix.Application.Features.Reports.SalesByTax.SalesByTaxGroup;
 using GardaRix.Infrastructure.Features.Reports.Common;
-using GardaRix.Shared.ParametersManager;
 using QuestPDF.Fluent;
 using QuestPDF.Helpers;
 using QuestPDF.Infrastructure;

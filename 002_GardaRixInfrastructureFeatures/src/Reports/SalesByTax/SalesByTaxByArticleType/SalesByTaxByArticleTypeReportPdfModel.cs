@@ -82,7 +82,7 @@ public class SalesByTaxByArticleTypeReportPdfModel : ReportPdfModel<SalesByTaxBy
                                              .ShowEntire()
                                              .AlignMiddle()
                                              .PaddingVertical(2)
-                                             .PaddingLeft(5).Text(s.DocumentName ?? "");
+                                             .PaddingLeft(5).Text(s.DocumentType ?? "");
 
                                     // Each amount is followed by the row's own Currency, so rows
                                     // in one group may show different currencies.

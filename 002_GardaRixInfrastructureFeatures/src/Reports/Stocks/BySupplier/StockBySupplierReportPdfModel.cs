@@ -121,7 +121,7 @@ namespace GardaRix.Infrastructure.Features.Reports.Stocks.BySupplier
                             ItemsTable.Cell().Background(backgroundColor).AlignMiddle().PaddingVertical(2).Text(article.Designation ?? "");
                             ItemsTable.Cell().Background(backgroundColor).AlignMiddle().PaddingVertical(2).Text(article.SerialNumber ?? "");
                             ItemsTable.Cell().Background(backgroundColor).AlignMiddle().PaddingVertical(2).Text(article.DocumentNumber ?? "");
-                            ItemsTable.Cell().Background(backgroundColor).AlignMiddle().PaddingVertical(2).Text(article.Price.ToMoney() ?? "");
+                            ItemsTable.Cell().Background(backgroundColor).AlignMiddle().PaddingVertical(2).Text(article.PurchasePrice.ToMoney() ?? "");
                             // Quantity goes through ToMoney as well, so it uses the same number
                             // formatting as the price.
                             ItemsTable.Cell().Background(backgroundColor).AlignMiddle().PaddingVertical(2).Text(article.Quantity.ToMoney() ?? "").AlignRight();

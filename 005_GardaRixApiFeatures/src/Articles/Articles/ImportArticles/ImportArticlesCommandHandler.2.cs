@@ -1,7 +1,6 @@
 using FastEndpoints;
 using FluentValidation;
 using GardaRix.Api.Features.Common.Importation;
-using GardaRix.Api.Features.Common.Mappings;
 using GardaRix.Domain.Results;
 using GardaRix.Api.Features.Common.Extensions;
 using GardaRix.Persistence.Database;

@@ -1,6 +1,5 @@
 using FastEndpoints;
 
-using GardaRix.Api.Features.Articles.Classes.CreateArticleClass;
 using GardaRix.Api.Features.Common.Extensions;
 using GardaRix.Api.Features.Common.Requests;
 using GardaRix.Domain.Results;

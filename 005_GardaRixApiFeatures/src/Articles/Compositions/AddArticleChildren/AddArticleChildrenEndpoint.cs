@@ -34,6 +34,6 @@ public class AddArticleChildrenEndpoint : Endpoint<AddArticleChildrenCommand,
 
         var responseResult = result.Value;
 
-        return TypedResults.Created(null, responseResult);
+        return TypedResults.Created((string?)null, responseResult);
     }
 }

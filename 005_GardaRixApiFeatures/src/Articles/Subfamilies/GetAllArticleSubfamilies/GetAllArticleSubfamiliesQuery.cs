@@ -11,7 +11,7 @@ public class GetAllArticleSubfamiliesQuery : ICommand<IEnumerable<ArticleSubfami
     /// <summary>
     /// Omitted means no family filter; a value restricts the list to that family.
     /// </summary>
-    [FromQuery]
+    [Microsoft.AspNetCore.Mvc.FromQuery]
     public Guid? FamilyId { get; set; }
 }
 

@@ -1,5 +1,4 @@
 using FastEndpoints;
-using GardaRix.Api.Features.Common.Commands;
 using GardaRix.Api.Features.Common.Extensions;
 using GardaRix.Api.Features.Common.Requests;
 using GardaRix.Domain.Entities;

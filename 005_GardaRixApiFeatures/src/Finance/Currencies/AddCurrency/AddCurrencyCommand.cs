@@ -1,4 +1,3 @@
-using GardaRix.Api.Features.Common.Entities;
 using GardaRix.Api.Features.Common.Extensions;
 using GardaRix.Api.Features.Common.Requests;
 using GardaRix.Domain.Entities;

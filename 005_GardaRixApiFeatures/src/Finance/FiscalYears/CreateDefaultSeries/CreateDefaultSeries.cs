@@ -1,7 +1,6 @@
 using FastEndpoints;
 using GardaRix.Domain.Entities;
 using GardaRix.Domain.Entities.Common;
-using GardaRix.Domain.Entities.Common.Entity.WithCode.AndOrder;
 using GardaRix.Domain.Repositories;
 using GardaRix.Persistence.Database;
 using Microsoft.AspNetCore.Http.HttpResults;

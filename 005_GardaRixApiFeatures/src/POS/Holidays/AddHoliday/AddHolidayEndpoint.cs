@@ -11,7 +11,7 @@ public class AddHolidayEndpoint : Endpoint<AddHolidayCommand, Results<Created<Ad
         AllowAnonymous();
         Post("/holidays");
         Description(desc => desc
-            .WithTags(Tags.Holidays)
+            .WithTags("Holidays")
             .WithSummary("Add a new Holiday")
             .WithDescription("Add a new Holiday to the system")
         );

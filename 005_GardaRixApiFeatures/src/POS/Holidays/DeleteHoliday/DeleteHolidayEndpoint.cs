@@ -11,7 +11,7 @@ public class DeleteHolidayEndpoint : Endpoint<DeleteHolidayCommand, Results<Ok, 
         AllowAnonymous();
         Delete("holidays/{id:guid}");
         Description(desc => desc
-            .WithTags(Tags.Holidays)
+            .WithTags("Holidays")
             .WithSummary("Delete a Holiday")
             .WithDescription("Remove a specific Holiday in the system by its unique identifier")
         );

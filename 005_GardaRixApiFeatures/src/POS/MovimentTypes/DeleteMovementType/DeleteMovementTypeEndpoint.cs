@@ -15,7 +15,7 @@ public class DeleteMovementTypeEndpoint : Endpoint<DeleteMovementTypeCommand, Re
 			.WithDescription("Remove a specific Movents Type in the system by its unique identifier"));
 	}
 
-	public override async Task<Results<Ok, ProblemDetails>> HandleAsync(DeleteMovementTypeCommand command, CancellationToken cancellationToken = default)
+	public override async Task<Results<Ok, ProblemDetails>> ExecuteAsync(DeleteMovementTypeCommand command, CancellationToken cancellationToken = default)
 	{
 		Domain.Results.Result result = await command.ExecuteAsync(cancellationToken);
 

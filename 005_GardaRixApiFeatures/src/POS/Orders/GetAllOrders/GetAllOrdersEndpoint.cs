@@ -14,8 +14,7 @@ public class GetAllOrdersEndpoint : Endpoint<GetAllOrdersQuery, IEnumerable<Orde
         Description(desc => desc
                 .WithTags("Orders")
                 .WithSummary("Get all Orders")
-                .WithDescription("Get a list of Orders"),
-            disableAutoTags: false);
+                .WithDescription("Get a list of Orders"));
     }
 
     public override async Task<IEnumerable<Order>> ExecuteAsync(GetAllOrdersQuery query, CancellationToken ct)

@@ -1,5 +1,6 @@
 using FastEndpoints;
 using GardaRix.Domain.Entities;
+using GardaRix.Domain.Enums;
 using GardaRix.Persistence.Database;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;

@@ -15,8 +15,7 @@ public class GetOrderByIdEndpoint : Endpoint<GetOrderByIdQuery, Results<Ok<Order
         Description(desc => desc
                 .WithTags("Orders")
                 .WithSummary("Get an Order")
-                .WithDescription("Get a specific Order in the system by its unique identifier"),
-            disableAutoTags: false);
+                .WithDescription("Get a specific Order in the system by its unique identifier"));
     }
 
     public override async Task<Results<Ok<Order>, NotFound>> ExecuteAsync(GetOrderByIdQuery query, CancellationToken cancellationToken = default)

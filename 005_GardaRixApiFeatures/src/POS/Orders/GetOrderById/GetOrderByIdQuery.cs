@@ -1,5 +1,6 @@
 using FastEndpoints;
 using GardaRix.Domain.Entities;
+using GardaRix.Domain.Enums;
 using GardaRix.Persistence.Database;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
@@ -9,7 +10,7 @@ namespace GardaRix.Api.Features.POS.Orders.GetOrderById;
 public class GetOrderByIdQuery : ICommand<Order>
 {
     [FromRoute]
-    public Guid? TableId { get; set; }
+    public Guid Id { get; set; }
 }
 
 public class GetOrderByIdQueryHandler : ICommandHandler<GetOrderByIdQuery, Order>
@@ -26,7 +27,7 @@ public class GetOrderByIdQueryHandler : ICommandHandler<GetOrderByIdQuery, Order
         var order = await _database.Orders.Include(o => o.Tickets).ThenInclude(t => t.Details)
             .ThenInclude(d => d.Article)
             .Include(o => o.Table)
-            .Where(o => o.OrderStatus != OrderStatus.Paid).AsNoTracking()
+            .Where(o => o.Id == query.Id && o.OrderStatus != OrderStatus.Paid).AsNoTracking()
             .FirstOrDefaultAsync(cancellationToken);
 
         return order;

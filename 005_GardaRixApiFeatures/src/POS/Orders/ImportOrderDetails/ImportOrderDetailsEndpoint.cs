@@ -16,8 +16,7 @@ public class ImportOrderDetailsEndpoint : Endpoint<ImportOrderDetailsCommand, Re
         Description(desc => desc
             .WithTags("Order Details")
             .WithSummary("Import Order Details")
-            .WithDescription("Add a list of Order Details in the system"),
-            disableAutoTags: false);
+            .WithDescription("Add a list of Order Details in the system"));
     }
 
     public override async Task<Results<Ok, ProblemDetails>> ExecuteAsync(ImportOrderDetailsCommand command, CancellationToken cancellationToken = default)

@@ -45,7 +45,7 @@ public class ImportTicketsCommandHandler : ICommandHandler<ImportTicketsCommand,
                     OrderId = dto.OrderId,
                     Discount = dto.Discount,
                     TicketId = dto.TicketId,
-                    PriceType = (PriceType)dto.PriceType,
+                    PriceType = (Domain.Enums.PriceType)dto.PriceType,
                     CreatedAt = dto.CreatedAt ?? DateTime.Now,
                     CreatedBy = dto.CreatedBy ?? Guid.Empty,
                     CreatedWhere = dto.CreatedWhere ?? Guid.Empty

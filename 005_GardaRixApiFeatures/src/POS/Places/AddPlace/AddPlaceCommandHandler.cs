@@ -1,11 +1,9 @@
 using GardaRix.Api.Features.Common.Requests;
-using GardaRix.Api.Features.Common.Validators;
 using GardaRix.Domain.Entities;
 using GardaRix.Domain.Entities.Dtos;
 using GardaRix.Domain.Repositories;
 using GardaRix.Domain.Results;
 using GardaRix.Persistence.Database;
-using GardaRix.Shared.Constants;
 
 namespace GardaRix.Api.Features.POS.Places.AddPlace;
 

@@ -1,4 +1,3 @@
-using GardaRix.Domain.Exceptions;
 using GardaRix.Domain.Results;
 using GardaRix.Persistence.Database;
 using Microsoft.EntityFrameworkCore;

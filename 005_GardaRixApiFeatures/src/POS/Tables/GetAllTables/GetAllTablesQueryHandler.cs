@@ -1,3 +1,4 @@
+using GardaRix.Domain.Enums;
 using GardaRix.Persistence.Database;
 using Microsoft.EntityFrameworkCore;
 

@@ -42,7 +42,7 @@ public class ImportTablesCommandHandler(
             bool exists = await repository.ExistsAsync(dto.Id, cancellationToken);
             if (!exists)
             {
-                Result<Table> createResult = await Table
+                Result<Table> createResult = await Domain.Entities.Table
                     .CreateAsync(
                         repository,
                         placeRepository,

@@ -1,5 +1,8 @@
 namespace GardaRix.Api.Features.Reports.Articles.GetArticleTotalSoldReportPdf;
 
+using GardaRix.Api.Features.Reports.Common;
+using GardaRix.Application.Features.Reports.ArticleTotalSold;
+
 public class GetArticleTotalSoldReportPdfEndpoint : Endpoint<GetArticleTotalSoldReportPdfQuery, Results<FileContentHttpResult, ProblemDetails>>
 {
   public override void Configure()

@@ -1,5 +1,8 @@
 namespace GardaRix.Api.Features.Reports.Articles.GetArticlesReportPdf;
 
+using GardaRix.Api.Features.Reports.Common;
+using GardaRix.Application.Features.Reports.Articles;
+
 public class GetArticlesReportPdfEndpoint : EndpointWithoutRequest<Results<FileContentHttpResult, ProblemDetails>>
 {
   public override void Configure()

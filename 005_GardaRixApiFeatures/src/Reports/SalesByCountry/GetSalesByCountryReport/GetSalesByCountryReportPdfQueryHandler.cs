@@ -6,7 +6,6 @@ using GardaRix.Application.Features.Reports.SalesByCountry;
 using GardaRix.Domain.Entities;
 using GardaRix.Domain.Entities.Common;
 using GardaRix.Persistence.Database;
-using GardaRix.Shared.Common;
 using Microsoft.EntityFrameworkCore;
 
 namespace GardaRix.Api.Features.Reports.SalesByCountry.GetSalesByCountryReport;

@@ -3,7 +3,6 @@ using FastEndpoints;
 using GardaRix.Api.Features.Reports.Common;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http.HttpResults;
-using FromQuery = Microsoft.AspNetCore.Mvc.FromQueryAttribute;
 
 namespace GardaRix.Api.Features.Reports.SalesByCustomer.GetSalesByCustomerReportPdf;
 

@@ -1,6 +1,5 @@
 using FastEndpoints;
 using GardaRix.Api.Features.Reports.Common;
-using GardaRix.Api.Features.Reports.SalesByEmployee.GetSalesByEmployeeReport;
 using Microsoft.AspNetCore.Http.HttpResults;
 
 namespace GardaRix.Api.Features.Reports.SalesByEmployee.GetSalesByEmployeeReportPdf

@@ -64,9 +64,9 @@ public class GetSalesByFamilyDetailedReportPdfQueryHandler(
             .OrderBy(dd => dd.Document.CreatedAt)
             .Select(dd => new Sale
             {
-                Date = dd.Document.CreatedAt,
+                MovementStartTime = dd.Document.CreatedAt,
                 DocumentNumber = dd.Document.Number,
-                Code = dd.Article.Designation,
+                Code = dd.Article.Code,
                 FamilyCode = dd.Article.Subfamily.Family.Code,
                 Family = dd.Article.Subfamily.Family.Designation,
                 Article = dd.Article.Designation,

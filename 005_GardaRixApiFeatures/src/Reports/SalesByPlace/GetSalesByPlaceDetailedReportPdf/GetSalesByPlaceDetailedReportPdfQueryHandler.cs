@@ -7,6 +7,8 @@ using Microsoft.EntityFrameworkCore;
 
 namespace GardaRix.Api.Features.Reports.SalesByPlace.GetSalesByPlaceDetailedReportPdf;
 
+using Order = GardaRix.Application.Features.Reports.SalesByPlace.Order;
+
 public class GetSalesByPlaceDetailedReportPdfQueryHandler(ISalesByPlaceDetailedReportPdfGenerator pdfGenerator, ICompanyInformationService companyInformationService, GardaRixDbContext database) : ICommandHandler<GetSalesByPlaceDetailedReportPdfQuery, ReportPdfResponse>
 {
 

@@ -1,5 +1,4 @@
 using FastEndpoints;
-using GardaRix.Api.Common.Extensions;
 using GardaRix.Api.Features.Reports.Common;
 using Microsoft.AspNetCore.Http.HttpResults;
 

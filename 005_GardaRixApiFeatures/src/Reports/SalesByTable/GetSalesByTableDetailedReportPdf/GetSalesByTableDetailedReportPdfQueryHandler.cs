@@ -8,6 +8,8 @@ using System.Globalization;
 
 namespace GardaRix.Api.Features.Reports.SalesByTable.GetSalesByTableDetailedReportPdf;
 
+using Order = GardaRix.Application.Features.Reports.SalesByTable.Order;
+
 public class GetSalesByTableDetailedReportPdfQueryHandler(
     ISalesByTableDetailedReportPdfGenerator pdfGenerator,
     ICompanyInformationService companyInformationService,

@@ -1,8 +1,5 @@
 using FastEndpoints;
-using GardaRix.Api.Contracts.Reports.Requests;
 using GardaRix.Api.Features.Reports.Common;
-using GardaRix.Application.Reports.Queries.GetInvoiceReportPdf;
-using GardaRix.Application.Reports.Queries.GetSalesByTaxGroupReportPdf;
 using Microsoft.AspNetCore.Http.HttpResults;
 
 namespace GardaRix.Api.Features.Reports.SalesByTax.GetSalesByTaxGroupReportPdf;

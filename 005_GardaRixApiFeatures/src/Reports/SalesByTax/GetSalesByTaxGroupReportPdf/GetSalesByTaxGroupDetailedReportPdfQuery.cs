@@ -1,8 +1,5 @@
 using FastEndpoints;
-using GardaRix.Api.Contracts.Reports.Requests;
 using GardaRix.Api.Features.Reports.Common;
-using GardaRix.Api.Mappers.Reports;
-using GardaRix.Application.Reports.Queries.GetSalesByTaxGroupReportPdf;
 using Microsoft.AspNetCore.Mvc;
 
 namespace GardaRix.Api.Features.Reports.SalesByTax.GetSalesByTaxGroupReportPdf;

@@ -1,4 +1,3 @@
-using GardaRix.Api.Extensions;
 using GardaRix.Api.Features.Reports.Common;
 using GardaRix.Application.Features.Company;
 using GardaRix.Application.Features.Reports.SalesByTerminal;

@@ -2,6 +2,7 @@ using FastEndpoints;
 using GardaRix.Api.Features.Reports.Common;
 using GardaRix.Application.Features.Company;
 using GardaRix.Application.Features.Reports.Stocks;
+using Article = GardaRix.Application.Features.Reports.Stocks.Article;
 using GardaRix.Persistence.Database;
 using Microsoft.EntityFrameworkCore;
 

@@ -1,6 +1,7 @@
 using FastEndpoints;
 using GardaRix.Api.Features.Reports.Common;
 using GardaRix.Application.Features.Reports.Stocks;
+using Article = GardaRix.Application.Features.Reports.Stocks.Article;
 using GardaRix.Persistence.Database;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;

@@ -23,7 +23,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("7af04618-74a6-42a3-aaba-454b7076f5a6"),
+                    Id = Guid.Parse("7af04618-74a6-42a3-aaba-454b7076f5a6"),
                     Order = 10,
                     Code = "10",
                     Designation = "Fatura",
@@ -46,7 +46,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("f8878cf5-0f88-4270-8a55-1fc2488d81a2"),
+                    Id = Guid.Parse("f8878cf5-0f88-4270-8a55-1fc2488d81a2"),
                     Order = 20,
                     Code = "20",
                     Designation = "Fatura (Guia)",
@@ -70,7 +70,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("2c69b109-318a-4375-a573-28e5984b6503"),
+                    Id = Guid.Parse("2c69b109-318a-4375-a573-28e5984b6503"),
                     Order = 30,
                     Code = "30",
                     Designation = "Fatura Simplificada",
@@ -92,7 +92,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("09b6aa6e-dc0e-41fd-8dbe-8678a3d11cbc"),
+                    Id = Guid.Parse("09b6aa6e-dc0e-41fd-8dbe-8678a3d11cbc"),
                     Order = 40,
                     Code = "40",
                     Designation = "Fatura-Recibo",
@@ -114,7 +114,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("3942d940-ed13-4a62-a352-97f1ce006d8a"),
+                    Id = Guid.Parse("3942d940-ed13-4a62-a352-97f1ce006d8a"),
                     Order = 50,
                     Code = "50",
                     Designation = "Nota de Débito",
@@ -137,7 +137,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("fa924162-beed-4f2f-938d-919deafb7d47"),
+                    Id = Guid.Parse("fa924162-beed-4f2f-938d-919deafb7d47"),
                     Order = 60,
                     Code = "60",
                     Designation = "Nota de Crédito",
@@ -160,7 +160,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("95f6a472-1b12-43aa-a215-a4b406b18924"),
+                    Id = Guid.Parse("95f6a472-1b12-43aa-a215-a4b406b18924"),
                     Order = 70,
                     Code = "70",
                     Designation = "Guia de Remessa",
@@ -181,7 +181,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("96bcf534-0dab-48bb-a69e-166e81ae6f7b"),
+                    Id = Guid.Parse("96bcf534-0dab-48bb-a69e-166e81ae6f7b"),
                     Order = 80,
                     Code = "80",
                     Designation = "Guia de Transporte",
@@ -202,7 +202,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("f8e96786-fed8-4143-be9e-b03c3a984a2c"),
+                    Id = Guid.Parse("f8e96786-fed8-4143-be9e-b03c3a984a2c"),
                     Order = 90,
                     Code = "90",
                     Designation = "Guia de Movimentação de Ativos Fixos Próprios",
@@ -224,7 +224,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("63d8eb04-983c-4524-96de-979a240b362c"),
+                    Id = Guid.Parse("63d8eb04-983c-4524-96de-979a240b362c"),
                     Order = 100,
                     Code = "100",
                     Designation = "Guia de Consignação",
@@ -246,7 +246,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("f03d2788-bed6-41ab-8d44-100039103e83"),
+                    Id = Guid.Parse("f03d2788-bed6-41ab-8d44-100039103e83"),
                     Order = 110,
                     Code = "110",
                     Designation = "Guia ou Nota de Devolução",
@@ -269,7 +269,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("afed98d3-eae7-43a7-a7be-515753594c8f"),
+                    Id = Guid.Parse("afed98d3-eae7-43a7-a7be-515753594c8f"),
                     Order = 120,
                     Code = "120",
                     Designation = "Documento de Conferência",
@@ -292,7 +292,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("b8554d36-642a-4083-b608-8f1da35f0fec"),
+                    Id = Guid.Parse("b8554d36-642a-4083-b608-8f1da35f0fec"),
                     Order = 130,
                     Code = "130",
                     Designation = "Fatura de Consignação",
@@ -315,7 +315,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("005ac531-31a1-44bb-9346-058f9c9ad01a"),
+                    Id = Guid.Parse("005ac531-31a1-44bb-9346-058f9c9ad01a"),
                     Order = 140,
                     Code = "140",
                     Designation = "Orçamento",
@@ -337,7 +337,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("6f4249d0-4aaf-4711-814f-7f9533a1ef7f"),
+                    Id = Guid.Parse("6f4249d0-4aaf-4711-814f-7f9533a1ef7f"),
                     Order = 150,
                     Code = "150",
                     Designation = "Fatura Pró-Forma",
@@ -360,7 +360,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("a009168d-fed1-4f52-b9e3-77e280b18ff5"),
+                    Id = Guid.Parse("a009168d-fed1-4f52-b9e3-77e280b18ff5"),
                     Order = 160,
                     Code = "160",
                     Designation = "Recibo",
@@ -384,7 +384,7 @@ public static partial class DocumentTypes
             yield return
                 new DocumentType()
                 {
-                    Id = System.Guid.Parse("235f06f3-5ec3-4e13-977b-325614b07e35"),
+                    Id = Guid.Parse("235f06f3-5ec3-4e13-977b-325614b07e35"),
                     Order = 170,
                     Code = "170",
                     Designation = "Entrada Conta Corrente",

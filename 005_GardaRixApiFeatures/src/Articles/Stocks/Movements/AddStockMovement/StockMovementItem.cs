@@ -9,5 +9,6 @@ public record StockMovementItem
 	public Guid? WarehouseLocationId { get; set; }
 
 	public bool HasSerialNumber => !string.IsNullOrWhiteSpace(SerialNumber);
+	public bool HasLocation => WarehouseLocationId.HasValue;
 	public IEnumerable<Guid> ChildUniqueArticles { get; set; }
 }

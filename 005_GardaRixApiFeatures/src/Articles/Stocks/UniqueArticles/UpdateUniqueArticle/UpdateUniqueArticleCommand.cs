@@ -1,7 +1,6 @@
 using FastEndpoints;
 using GardaRix.Domain.Enums;
 using GardaRix.Domain.Results;
-using OpenApi.Examples;
 using Scalar.AspNetCore;
 
 namespace GardaRix.Api.Features.Articles.Stocks.UniqueArticles.UpdateUniqueArticle;

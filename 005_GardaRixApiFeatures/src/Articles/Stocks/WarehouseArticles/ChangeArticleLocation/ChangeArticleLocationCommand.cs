@@ -6,7 +6,6 @@ using GardaRix.Persistence.Database;
 using Microsoft.AspNetCore.Http.HttpResults;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
-using OpenApi.Examples;
 using Scalar.AspNetCore;
 using ProblemDetails = FastEndpoints.ProblemDetails;
 

@@ -79,7 +79,7 @@ public class GetArticlesHistoriesQueryHandler(GardaRixDbContext database) : ICom
             articleHistory.SaleDate = outMovement?.PurchaseDate;
             articleHistory.SaleDocument = outMovement?.OriginDocument;
 
-            articleHistory.InMovementId = inMovement.MovementId;
+            articleHistory.InMovementId = inMovement?.MovementId;
             articleHistory.OutMovementId = outMovement?.MovementId;
 
             articleHistory.Supplier = inMovement?.Customer;

@@ -16,7 +16,7 @@ public class GetWarehouseArticlesQueryHandler(
     {
         IQueryable<WarehouseArticle> query = _database
             .WarehouseArticles
-            .Where(x => x.Status != WarehouseArticleStatus.Sold && x.Status != WarehouseArticleStatus.Returned)
+            .Where(x => x.Status != ArticleSerialNumberStatus.Sold && x.Status != ArticleSerialNumberStatus.Returned)
             .AsNoTracking()
             .ApplyStartDateFilter(request.StartDate)
             .ApplyEndDateFilter(request.EndDate);

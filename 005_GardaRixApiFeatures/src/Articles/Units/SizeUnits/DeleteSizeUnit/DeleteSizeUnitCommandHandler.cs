@@ -1,5 +1,4 @@
 using FastEndpoints;
-using GardaRix.Api.Features.Services.Service;
 using GardaRix.Domain.Entities;
 using GardaRix.Domain.Results;
 using GardaRix.Persistence.Database;

@@ -1,7 +1,5 @@
 using FastEndpoints;
 using FluentValidation;
-using GardaRix.Api.Features.Countries.DTOs;
-using GardaRix.Api.Features.Currencies.DTOs;
 using GardaRix.Domain.Entities;
 
 using Microsoft.AspNetCore.Mvc;

@@ -1,5 +1,4 @@
 using FastEndpoints;
-using GardaRix.Api.Features.Countries.DTOs;
 using GardaRix.Domain.Entities;
 using GardaRix.Persistence.Database;
 using Microsoft.EntityFrameworkCore;

@@ -28,7 +28,7 @@ public class DeleteCustomerEndpoint : Endpoint<
         Result result = await command.ExecuteAsync(cancellationToken);
 
         if (result.IsFailure)
-            result.ToProblemDetails();
+            return result.ToProblemDetails();
 
         return TypedResults.Ok();
     }

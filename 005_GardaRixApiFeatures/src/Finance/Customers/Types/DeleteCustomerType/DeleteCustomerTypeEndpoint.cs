@@ -1,6 +1,5 @@
 using FastEndpoints;
 using GardaRix.Api.Features.Common.Extensions;
-using GardaRix.Api.Features.Common.Messages;
 using GardaRix.Domain.Results;
 using Microsoft.AspNetCore.Http.HttpResults;
 

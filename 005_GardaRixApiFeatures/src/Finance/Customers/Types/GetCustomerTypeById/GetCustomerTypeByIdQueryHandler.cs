@@ -1,5 +1,4 @@
 using GardaRix.Domain.Entities;
-using GardaRix.Domain.Exceptions;
 using GardaRix.Persistence.Database;
 using FastEndpoints;
 using Microsoft.EntityFrameworkCore;

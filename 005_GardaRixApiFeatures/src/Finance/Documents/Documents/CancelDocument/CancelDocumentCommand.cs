@@ -7,6 +7,7 @@ using GardaRix.Persistence.Database;
 using GardaRix.Shared.Extensions;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
+using ProblemDetails = FastEndpoints.ProblemDetails;
 
 namespace GardaRix.Api.Features.Finance.Documents.Documents.CancelDocument;
 

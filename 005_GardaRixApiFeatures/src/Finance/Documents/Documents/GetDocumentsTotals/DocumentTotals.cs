@@ -1,6 +1,6 @@
 namespace GardaRix.Api.Features.Finance.Documents.Documents.GetDocumentsTotals;
 
-public record DocumentTotals(Guid id, decimal totalTinal, decimal totalPaid)
+public class DocumentTotals(Guid id, decimal totalTinal, decimal totalPaid)
 {
     public Guid DocumentId { get; set; } = id;
     public decimal TotalFinal { get; set; } = totalTinal;

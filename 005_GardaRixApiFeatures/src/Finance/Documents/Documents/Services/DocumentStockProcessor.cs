@@ -2,7 +2,6 @@ using Microsoft.EntityFrameworkCore;
 
 using GardaRix.Api.Features.Finance.Documents.Common;
 using GardaRix.Domain.Entities;
-using GardaRix.Domain.Exceptions;
 using GardaRix.Domain.Results;
 using GardaRix.Persistence.Database;
 using GardaRix.Domain.Errors;

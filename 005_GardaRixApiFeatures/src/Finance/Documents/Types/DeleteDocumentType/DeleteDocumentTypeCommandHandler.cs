@@ -2,7 +2,6 @@ using GardaRix.Domain.Entities;
 using GardaRix.Domain.Repositories;
 using GardaRix.Domain.Results;
 using GardaRix.Persistence.Database;
-using GardaRix.Shared.Language;
 using Microsoft.EntityFrameworkCore;
 
 namespace GardaRix.Api.Features.Finance.Documents.Types.DeleteDocumentType;

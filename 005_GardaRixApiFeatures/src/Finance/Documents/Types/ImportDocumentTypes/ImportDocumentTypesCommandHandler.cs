@@ -1,5 +1,4 @@
 using GardaRix.Domain.Entities;
-using GardaRix.Domain.Entities.Documents;
 using GardaRix.Domain.Repositories;
 using GardaRix.Domain.Results;
 using GardaRix.Persistence.Database;
@@ -27,7 +26,7 @@ public class ImportDocumentTypesCommandHandler : ICommandHandler<ImportDocumentT
     {
         _documentTypeRepository = documentTypeRepository;
         _database = database;
-        _databseCoutry = configuration.GetSection("DatabaseSettings:Country").Value?.ToLower() ?? "pt";
+        _databseCoutry = configuration.GetSection("Country").Value?.ToLower() ?? "pt";
     }
 
     #endregion Constructors

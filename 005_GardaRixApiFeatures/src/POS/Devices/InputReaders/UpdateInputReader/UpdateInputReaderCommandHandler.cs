@@ -5,7 +5,6 @@ using GardaRix.Domain.Results;
 using GardaRix.Persistence.Database;
 
 using Microsoft.EntityFrameworkCore;
-using GardaRix.Api.Features.POS.Devices.InputReaders.Common;
 
 namespace GardaRix.Api.Features.POS.Devices.InputReaders.UpdateInputReader;
 

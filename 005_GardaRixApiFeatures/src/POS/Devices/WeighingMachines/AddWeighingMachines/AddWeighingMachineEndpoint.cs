@@ -26,6 +26,6 @@ public class AddWeighingMachineEndpoint: Endpoint<AddWeighingMachineCommand, Res
         
         return result.IsFailure 
             ? result.ToProblemDetails() 
-            : TypedResults.Created<AddEntityResponse>(null, result.Value);
+            : TypedResults.Created<AddEntityResponse>((string?)null, result.Value);
     }
 }

@@ -1,6 +1,5 @@
 using FastEndpoints;
 using GardaRix.Api.Features.Common.Extensions;
-using GardaRix.Api.Features.Common.Mapping;
 using GardaRix.Domain.Entities;
 using GardaRix.Persistence.Database;
 using Microsoft.AspNetCore.Mvc;

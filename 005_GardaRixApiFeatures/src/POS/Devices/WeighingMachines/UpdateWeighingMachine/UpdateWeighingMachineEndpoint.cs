@@ -11,7 +11,7 @@ public class UpdateWeighingMachineEndpoint : Endpoint<UpdateWeighingMachineComma
         AllowAnonymous();
         Put("/weighingmachines/{id:guid}");
         Description(desc => desc
-            .WithTags(Tags.WeighingMachines)
+            .WithTags("Weighing Machines")
             .WithSummary("Update a Weighing Machine")
             .WithDescription("Update a specific Weighing Machine by its unique identifier")
         );

@@ -21,7 +21,7 @@ public class CloseAllTerminalSessionsCommandHandler : ICommandHandler<CloseAllTe
 
     public async Task<Result> ExecuteAsync(CloseAllTerminalSessionsCommand command, CancellationToken ct)
     {
-        List<WorkSessionPeriod> openSessions = await _database.WorkSessionPeriods.Where(x => x.Status == WorkSessionPeriodStatus.Open).ToListAsync(ct);
+        List<WorkSessionPeriod> openSessions = await _database.WorkSessionPeriods.Where(x => x.Type == WorkSessionPeriodType.Session && x.Status == WorkSessionPeriodStatus.Open).ToListAsync(ct);
 
         foreach (WorkSessionPeriod session in openSessions)
         {

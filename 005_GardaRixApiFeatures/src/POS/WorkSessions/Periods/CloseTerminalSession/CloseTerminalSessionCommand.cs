@@ -49,7 +49,7 @@ public class CloseTerminalSessionCommandHandler : ICommandHandler<CloseTerminalS
 
         var session = await _database.WorkSessionPeriods
             .FirstOrDefaultAsync(x => x.Type == WorkSessionPeriodType.Session
-                && x.Status == WorkSessionPeriodStatus.Open, cancellationToken);
+                && x.Status == WorkSessionPeriodStatus.Open && x.CreatedWhere == terminalId.Value, cancellationToken);
         if (session == null)
         {
             return Result.EntityNotFound("WorkSessionPeriod", "Open Session Not Found");

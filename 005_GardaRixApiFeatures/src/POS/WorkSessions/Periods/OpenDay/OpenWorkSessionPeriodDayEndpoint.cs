@@ -1,5 +1,4 @@
 using FastEndpoints;
-using GardaRix.Api.Features.Common.Errors;
 using GardaRix.Api.Features.Common.Extensions;
 using GardaRix.Api.Features.Common.Requests;
 

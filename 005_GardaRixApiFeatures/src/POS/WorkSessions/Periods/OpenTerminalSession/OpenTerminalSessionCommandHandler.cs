@@ -1,4 +1,3 @@
-using GardaRix.Api.Features.Common.Entities;
 using GardaRix.Api.Features.System.Users.Users.Authentication.Services;
 using GardaRix.Domain.Repositories;
 using GardaRix.Persistence.Database;

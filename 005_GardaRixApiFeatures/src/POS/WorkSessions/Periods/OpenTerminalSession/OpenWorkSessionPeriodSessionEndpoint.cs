@@ -1,7 +1,6 @@
 using GardaRix.Api.Features.POS.WorkSessions.Periods.OpenDay;
 using GardaRix.Api.Features.Common.Extensions;
 using GardaRix.Api.Features.Common.Requests;
-using GardaRix.Api.Features.Common.Errors;
 using FastEndpoints;
 
 namespace GardaRix.Api.Features.POS.WorkSessions.Periods.OpenTerminalSession;

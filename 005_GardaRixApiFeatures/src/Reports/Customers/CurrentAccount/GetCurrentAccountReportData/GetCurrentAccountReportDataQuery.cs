@@ -1,6 +1,5 @@
 using FastEndpoints;
 using GardaRix.Application.Features.Reports.Customers.CurrentAccount;
-using GardaRix.Application.Features.Users.UserLogOut;
 using Microsoft.AspNetCore.Mvc;
 
 

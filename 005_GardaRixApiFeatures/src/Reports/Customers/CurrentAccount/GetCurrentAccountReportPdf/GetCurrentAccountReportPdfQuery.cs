@@ -2,7 +2,6 @@ using FastEndpoints;
 using GardaRix.Api.Features.Reports.Common;
 using GardaRix.Api.Features.Reports.Customers.CurrentAccount.GetCurrentAccountReportData;
 using GardaRix.Application.Features.Reports.Customers.CurrentAccount;
-using GardaRix.Application.Features.Users.UserLogOut;
 using Microsoft.AspNetCore.Mvc;
 
 

@@ -1,6 +1,5 @@
 using FastEndpoints;
 using FluentValidation;
-using GardaRix.Api.Features.Common.Validations;
 
 namespace GardaRix.Api.Features.System.Users.Profiles.ImportUserProfiles;
 

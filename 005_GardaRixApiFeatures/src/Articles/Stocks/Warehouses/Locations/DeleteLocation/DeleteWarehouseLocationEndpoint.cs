@@ -16,7 +16,7 @@ namespace GardaRix.Api.Features.Articles.Stocks.Warehouses.Locations.DeleteLocat
                     .WithTags("Stock Management")
                     .WithSummary("Delete a Location from Warehouse")
                     .WithDescription("Delete a Location from Warehouse"),
-                clearDefaultProduces: false
+                clearDefaults: false
             );
         }
 

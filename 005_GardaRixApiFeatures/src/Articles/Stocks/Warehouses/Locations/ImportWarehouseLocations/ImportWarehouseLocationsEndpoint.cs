@@ -15,7 +15,7 @@ namespace GardaRix.Api.Features.Articles.Stocks.Warehouses.Locations.ImportWareh
                     .WithTags("Warehouse Locations")
                     .WithSummary("Import Warehouse Locations")
                     .WithDescription("Add a List of Warehouse Locations to system"),
-                clearDefaultProduces: false
+                clearDefaults: false
             );
         }
 

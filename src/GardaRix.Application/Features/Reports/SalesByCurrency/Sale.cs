@@ -1,0 +1,19 @@
+namespace GardaRix.Application.Features.Reports.SalesByCurrency;
+
+/// <summary>
+/// One sales document, with its currency.
+/// </summary>
+public class Sale
+{
+    public DateTime Date { get; set; }
+    public string? DocumentNumber { get; set; }
+    public string? Customer { get; set; }
+    public string? CustomerFiscalNumber { get; set; }
+    public string? Currency { get; set; }
+    public string? CurrencyCode { get; set; }
+    public decimal Discount { get; set; }
+    public decimal NetTotal { get; set; }
+    public decimal TaxTotal { get; set; }
+    public decimal FinalTotal { get; set; }
+    public List<SaleItem>? Items { get; set; }
+}

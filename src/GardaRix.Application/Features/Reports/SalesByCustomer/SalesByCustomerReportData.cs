@@ -1,0 +1,18 @@
+using GardaRix.Application.Features.Reports.Common;
+
+namespace GardaRix.Application.Features.Reports.SalesByCustomer;
+
+/// <summary>
+/// Sales documents of a period grouped by customer.
+/// </summary>
+public class SalesByCustomerReportData : ReportData
+{
+    public List<Sale> Sales { get; set; } = [];
+    public DateOnly StartDate { get; set; }
+    public DateOnly EndDate { get; set; }
+    public decimal NetTotal { get; set; }
+    public decimal TaxTotal { get; set; }
+    public decimal DiscountTotal { get; set; }
+    public decimal FinalTotal { get; set; }
+    public decimal SalesItemsTotalQuantity { get; set; }
+}

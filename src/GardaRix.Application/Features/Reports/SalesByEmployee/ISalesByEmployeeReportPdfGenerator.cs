@@ -1,0 +1,10 @@
+namespace GardaRix.Application.Features.Reports.SalesByEmployee;
+
+/// <summary>
+/// Renders a SalesByEmployeeReportData as a PDF report; a report with no rows gives the 'No
+/// Content' page.
+/// </summary>
+public interface ISalesByEmployeeReportPdfGenerator
+{
+    byte[] GeneratePdf(SalesByEmployeeReportData data);
+}

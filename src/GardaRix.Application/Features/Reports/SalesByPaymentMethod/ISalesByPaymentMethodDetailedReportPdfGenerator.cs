@@ -1,0 +1,10 @@
+namespace GardaRix.Application.Features.Reports.SalesByPaymentMethod;
+
+/// <summary>
+/// Renders a SalesByPaymentMethodReportData as a PDF report; a report with no rows gives the 'No
+/// Content' page.
+/// </summary>
+public interface ISalesByPaymentMethodDetailedReportPdfGenerator
+{
+    byte[] GeneratePdf(SalesByPaymentMethodReportData data);
+}

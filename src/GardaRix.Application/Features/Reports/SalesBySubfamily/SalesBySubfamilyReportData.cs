@@ -1,0 +1,17 @@
+using GardaRix.Application.Features.Reports.Common;
+
+namespace GardaRix.Application.Features.Reports.SalesBySubfamily;
+
+/// <summary>
+/// Sold document lines of a period grouped by article subfamily.
+/// </summary>
+public class SalesBySubfamilyReportData : ReportData
+{
+    public List<Sale> Sales { get; set; } = [];
+    public DateOnly StartDate { get; set; }
+    public DateOnly EndDate { get; set; }
+    public decimal NetTotal { get; set; }
+    public decimal TaxTotal { get; set; }
+    public decimal FinalTotal { get; set; }
+    public decimal SalesItemsTotalQuantity { get; set; }
+}

@@ -1,0 +1,15 @@
+namespace GardaRix.Application.Features.Reports.SalesByTax.SalesByTaxByArticleClass;
+
+/// <summary>
+/// One sold document line with its tax rate and article class.
+/// </summary>
+public class Sale
+{
+    public string? ArticleClass { get; set; }
+    public string? Currency { get; set; }
+    public decimal TaxPercentage { get; set; }
+    public decimal Quantity { get; set; }
+    public decimal NetTotal { get; set; }
+    public decimal TaxTotal { get; set; }
+    public decimal FinalTotal { get; set; }
+}

@@ -1,0 +1,14 @@
+namespace GardaRix.Application.Features.Reports.SalesByTerminal;
+
+/// <summary>
+/// One line (article) of a sold document.
+/// </summary>
+public class SaleItem
+{
+    public string? Code { get; set; }
+    public string? Article { get; set; }
+    public decimal Quantity { get; set; }
+    public decimal NetTotal { get; set; }
+    public decimal TaxTotal { get; set; }
+    public decimal FinalTotal { get; set; }
+}

@@ -1,0 +1,3 @@
+namespace GardaRix.Domain.Entities.Dtos;
+
+public record CreateArticleCompositionDto(Guid ParentId, Guid ChildId, decimal Quantity);

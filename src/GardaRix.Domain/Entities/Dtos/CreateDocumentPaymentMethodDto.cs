@@ -1,0 +1,3 @@
+namespace GardaRix.Domain.Entities.Dtos;
+
+public record CreateDocumentPaymentMethodDto(Guid PaymentMethodId, decimal Amount);

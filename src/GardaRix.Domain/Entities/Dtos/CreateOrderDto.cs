@@ -1,0 +1,3 @@
+namespace GardaRix.Domain.Entities.Dtos;
+
+public record CreateOrderDto(Guid TableId, IEnumerable<CreateTicketDto> Tickets);

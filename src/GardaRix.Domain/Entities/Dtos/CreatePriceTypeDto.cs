@@ -1,0 +1,3 @@
+namespace GardaRix.Domain.Entities.Dtos;
+
+public record CreatePriceTypeDto(string Designation, int EnumValue, string? Notes, bool? IsDeleted);

@@ -1,0 +1,28 @@
+namespace GardaRix.Domain.Entities.Dtos;
+
+public record UpdateCustomerDto(
+    uint? NewOrder,
+    string? NewCode,
+    Guid? NewCustomerTypeId,
+    Guid? NewDiscountGroupId,
+    Guid? NewPriceTypeId,
+    Guid? NewCountryId,
+    string? NewName,
+    string? NewAddress,
+    string? NewLocality,
+    string? NewZipCode,
+    string? NewCity,
+    DateTime? NewBirthDate,
+    string? NewPhone,
+    string? NewFax,
+    string? NewMobilePhone,
+    string? NewEmail,
+    string? NewWebSite,
+    string? NewFiscalNumber,
+    string? NewCardNumber,
+    string? NewDiscountType,
+    decimal? NewDiscount,
+    decimal? NewCardCredit,
+    bool? NewSupplier,
+    string? NewNotes,
+    bool? IsDeleted);

@@ -1,0 +1,3 @@
+namespace GardaRix.Domain.Entities.Dtos;
+
+public record UpdateDocumentSeriesDto(string? NewDesignation, string? NewNotes);

@@ -1,0 +1,3 @@
+namespace GardaRix.Domain.Entities.Dtos;
+
+public record UpdatePreferenceParameterDto(Guid Id, uint? NewOrder, string? NewCode, string? NewValue, string? NewNotes);

@@ -1,0 +1,7 @@
+namespace GardaRix.Domain.Enums;
+
+public enum WorkSessionPeriodStatus
+{
+    Open = 0,
+    Closed = 1
+}

@@ -1,0 +1,6 @@
+namespace GardaRix.Domain.Repositories;
+
+public interface IDocumentDetailRepository
+{
+    Task<bool> ExistsAsync(Guid id, CancellationToken ct = default);
+}

@@ -1,0 +1,6 @@
+namespace GardaRix.Domain.Repositories;
+
+/// <summary>
+/// IsReferencedAsync: true when its permission items point at it.
+/// </summary>
+public interface IPermissionGroupRepository : IMasterDataRepository;

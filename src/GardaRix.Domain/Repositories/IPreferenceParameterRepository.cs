@@ -1,0 +1,3 @@
+namespace GardaRix.Domain.Repositories;
+
+public interface IPreferenceParameterRepository : IMasterDataRepository;

@@ -1,0 +1,20 @@
+using GardaRix.Domain.Entities;
+using GardaRix.Persistence.Data.Common;
+using GardaRix.Persistence.Data.Entities.Articles.ArticleTypes;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace GardaRix.Persistence.Database.Configurations.Articles;
+
+public class ArticleTypeConfiguration : IEntityTypeConfiguration<ArticleType>
+{
+    public void Configure(EntityTypeBuilder<ArticleType> builder)
+    {
+        builder.HasKey(x => x.Id);
+        builder.Property(x => x.Code).IsRequired();
+        builder.Property(x => x.Designation).IsRequired();
+        builder.HasIndex(x => x.Code);
+
+        builder.HasData(ArticleTypes.GetArticleTypesByLanguage(DataBaseConfiguration.GetLanguage()));
+    }
+}

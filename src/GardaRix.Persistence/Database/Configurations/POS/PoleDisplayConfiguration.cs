@@ -1,0 +1,20 @@
+using GardaRix.Domain.Entities;
+using GardaRix.Persistence.Data.Common;
+using GardaRix.Persistence.Data.Entities.POS.PoleDisplays;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace GardaRix.Persistence.Database.Configurations.POS;
+
+public class PoleDisplayConfiguration : IEntityTypeConfiguration<PoleDisplay>
+{
+    public void Configure(EntityTypeBuilder<PoleDisplay> builder)
+    {
+        builder.HasKey(x => x.Id);
+        builder.Property(x => x.Code).IsRequired();
+        builder.Property(x => x.Designation).IsRequired();
+        builder.HasIndex(x => x.Code);
+
+        builder.HasData(PoleDisplays.GetPoleDisplaysByLanguage(DataBaseConfiguration.GetLanguage()));
+    }
+}

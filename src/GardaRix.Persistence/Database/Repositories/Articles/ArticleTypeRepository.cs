@@ -1,0 +1,6 @@
+using GardaRix.Domain.Entities;
+using GardaRix.Domain.Repositories;
+
+namespace GardaRix.Persistence.Database.Repositories.Articles;
+
+public class ArticleTypeRepository(GardaRixDbContext database) : MasterDataRepository<ArticleType>(database), IArticleTypeRepository;
