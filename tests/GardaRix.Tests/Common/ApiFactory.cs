@@ -30,15 +30,17 @@ public sealed class ApiFactory : IDisposable
     {
     }
 
-    /// <summary>
-    /// Runs the API on the given SQLite file; an existing file there is deleted first.
-    /// </summary>
-    public ApiFactory(string databaseFilePath)
+    private ApiFactory(string databaseFilePath)
     {
         DatabaseFilePath = databaseFilePath;
         DeleteDatabaseFile();
         _factory = new ProgramFactory(databaseFilePath);
     }
+
+    /// <summary>
+    /// Runs the API on the given SQLite file; an existing file there is deleted first.
+    /// </summary>
+    public static ApiFactory OnFile(string databaseFilePath) => new(databaseFilePath);
 
     public string DatabaseFilePath { get; }
 

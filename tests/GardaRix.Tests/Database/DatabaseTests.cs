@@ -20,7 +20,7 @@ public sealed class DatabaseTests : IDisposable
     [Fact]
     public async Task Backup_copies_the_database_into_the_backup_file()
     {
-        using var factory = new ApiFactory(DatabaseFilePath);
+        using var factory = ApiFactory.OnFile(DatabaseFilePath);
         HttpClient client = factory.CreateClient();
 
         HttpResponseMessage response = await client.GetAsync("database/backup");
@@ -32,7 +32,7 @@ public sealed class DatabaseTests : IDisposable
     [Fact]
     public async Task Restore_brings_the_backed_up_database_back_on_the_next_start()
     {
-        using (var factory = new ApiFactory(DatabaseFilePath))
+        using (var factory = ApiFactory.OnFile(DatabaseFilePath))
         {
             HttpClient client = factory.CreateClient();
             await client.GetAsync("database/backup");
@@ -43,7 +43,7 @@ public sealed class DatabaseTests : IDisposable
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         }
 
-        using (var restarted = new ApiFactory(DatabaseFilePath))
+        using (var restarted = ApiFactory.OnFile(DatabaseFilePath))
         {
             var information = await restarted.CreateClient().GetFromJsonAsync<CompanyInformationResponse>("company/info");
 
@@ -55,7 +55,7 @@ public sealed class DatabaseTests : IDisposable
     [Fact]
     public async Task Restore_without_a_backup_file_is_not_found()
     {
-        using var factory = new ApiFactory(DatabaseFilePath);
+        using var factory = ApiFactory.OnFile(DatabaseFilePath);
         HttpClient client = factory.CreateClient();
         BackupInformations.DeleteBackupFile();
 

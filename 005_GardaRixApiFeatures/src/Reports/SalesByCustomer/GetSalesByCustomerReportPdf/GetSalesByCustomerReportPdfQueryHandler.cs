@@ -1,4 +1,4 @@
-using System.Globalization;
+using global::System.Globalization;
 using FastEndpoints;
 using GardaRix.Api.Features.Reports.Common;
 using GardaRix.Application.Features.Company;

@@ -4,7 +4,7 @@ using GardaRix.Application.Features.Company;
 using GardaRix.Application.Features.Reports.SalesByTerminal;
 using GardaRix.Persistence.Database;
 using Microsoft.EntityFrameworkCore;
-using System.Globalization;
+using global::System.Globalization;
 
 namespace GardaRix.Api.Features.Reports.SalesByTerminal.GetSalesByTerminalDetailedReportPdf;
 

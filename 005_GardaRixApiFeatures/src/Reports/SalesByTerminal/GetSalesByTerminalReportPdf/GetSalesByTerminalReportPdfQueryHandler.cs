@@ -6,7 +6,7 @@ using GardaRix.Domain.ValueObjects;
 using GardaRix.Persistence.Database;
 using FastEndpoints;
 using Microsoft.EntityFrameworkCore;
-using System.Globalization;
+using global::System.Globalization;
 
 namespace GardaRix.Api.Features.Reports.SalesByTerminal.GetSalesByTerminalReportPdf;
 
@@ -51,8 +51,8 @@ public class GetSalesByTerminalReportPdfQueryHandler : ICommandHandler<GetSalesB
         // Only types FT, FR, FS and NC are read, drafts and status "A" are skipped; NC rows have
         // every amount negated so summing gives net sales.
         var sales = await _database.Documents
-                .Where(d => d.Type is "FT" or "FR" or "FS" or "NC")
-                .Where(d => d.Status is not "A" && d.IsDraft == false)
+                .Where(d => d.Type == "FT" || d.Type == "FR" || d.Type == "FS" || d.Type == "NC")
+                .Where(d => d.Status != "A" && d.IsDraft == false)
                 .Where(d => d.CreatedAt >= startDate && d.CreatedAt <= endDate)
                 .OrderBy(d => d.CreatedAt)
                 .Select(d => new Sale
