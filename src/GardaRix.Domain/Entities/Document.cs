@@ -56,11 +56,24 @@ public class Document : Entity
     public string Hash { get; set; } = string.Empty;
     public string HashControl { get; set; } = string.Empty;
 
+    private string _date = string.Empty;
+    private string _systemEntryDate = string.Empty;
+
     /// <summary>
-    /// Date of the document (yyyy-MM-dd) and the date and time it was entered (yyyy-MM-ddTHH:mm:ss).
+    /// Date of the document (yyyy-MM-dd) and the date and time it was entered (yyyy-MM-ddTHH:mm:ss);
+    /// when not given (an imported document), the date and time it was created.
     /// </summary>
-    public string Date { get; set; } = string.Empty;
-    public string SystemEntryDate { get; set; } = string.Empty;
+    public string Date
+    {
+        get => _date.Length > 0 ? _date : CreatedAt.ToISO8601DateOnly();
+        set => _date = value ?? string.Empty;
+    }
+
+    public string SystemEntryDate
+    {
+        get => _systemEntryDate.Length > 0 ? _systemEntryDate : CreatedAt.ToISO8601DateTime();
+        set => _systemEntryDate = value ?? string.Empty;
+    }
 
     public string? ATCUD { get; set; }
     public string? ATDocCodeID { get; set; }

@@ -263,7 +263,7 @@ public class DocumentsApiTests(DocumentsFixture fixture) : IClassFixture<Documen
         await _fixture.PayAsync(id, document.TotalFinal);
         string today = DateTime.Now.ToString("yyyy-MM-dd");
 
-        var resp = await Client.GetAsync($"company/saft/?startDate={today}&endDate={today}"); string xml = await resp.Content.ReadAsStringAsync(); Assert.Fail(xml.Substring(0, Math.Min(3000, xml.Length)));
+        string xml = await Client.GetStringAsync($"company/saft/?startDate={today}&endDate={today}");
 
         Assert.Contains($"<InvoiceNo>{document.Number}</InvoiceNo>", xml);
         Assert.Contains($"<Hash>{document.Hash}</Hash>", xml);

@@ -19,7 +19,7 @@ public class GetCustomersReportPdfQueryHandler(ICustomersReportPdfGenerator pdfG
     public async Task<ReportPdfResponse> ExecuteAsync(GetCustomersReportPdfQuery query, CancellationToken ct)
     {
         byte[] pdfBytes = _pdfGenerator.GeneratePdf(await GetReportDataAsync(ct));
-        string fileName = $"report_of_customer_{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+        string fileName = $"report_of_customer_{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
         return new ReportPdfResponse(fileName, pdfBytes);
     }
 

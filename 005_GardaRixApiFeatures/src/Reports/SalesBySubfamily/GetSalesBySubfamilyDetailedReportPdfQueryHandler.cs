@@ -5,7 +5,7 @@ using GardaRix.Application.Features.Company;
 using GardaRix.Domain.Entities;
 using GardaRix.Persistence.Database;
 using Microsoft.EntityFrameworkCore;
-using global::System.Globalization;
+using System.Globalization;
 
 namespace GardaRix.Api.Features.Reports.SalesBySubfamily;
 

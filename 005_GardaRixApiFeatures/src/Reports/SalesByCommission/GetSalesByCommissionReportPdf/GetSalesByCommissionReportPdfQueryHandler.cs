@@ -18,7 +18,7 @@ public class GetSalesByCommissionReportPdfQueryHandler(ISalesByCommissionReportP
     {
         SalesByCommissionReportData reportData = await GetReportDataAsync(request.StartDate, request.EndDate, ct);
         byte[] pdfBytes = _pdfGenerator.GeneratePdf(reportData);
-        string fileName = $"report_commission{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+        string fileName = $"report_commission{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
         return new ReportPdfResponse(fileName, pdfBytes);
     }
 

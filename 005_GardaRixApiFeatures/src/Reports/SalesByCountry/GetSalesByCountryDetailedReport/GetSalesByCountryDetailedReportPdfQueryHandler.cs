@@ -34,7 +34,7 @@ public class GetSalesByCountryDetailedReportPdfQueryHandler : ICommandHandler<Ge
         var pdfBytes = _pdfGenerator.GeneratePdf(reportData);
         // The current local time is formatted with the invariant culture so the file name has the
         // same shape on any server. Slashes and spaces become underscores.
-        var fileName = $"print_country_report_detailed{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+        var fileName = $"print_country_report_detailed{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
 
         return new ReportPdfResponse(fileName, pdfBytes);
     }

@@ -32,7 +32,7 @@ public class GetSalesByCountryReportPdfQueryHandler(
         var pdfData = _pdfGenerator.GeneratePdf(reportData);
         // The file name uses the current time in invariant format, with slashes and spaces
         // replaced by underscores. Colons from the time stay in the name.
-        var fileName = $"print_country_report_{global::System.DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+        var fileName = $"print_country_report_{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
 
         return new ReportPdfResponse(fileName, pdfData);
     }

@@ -30,7 +30,7 @@ public class GetSalesByCurrencyDetailedReportPdfQueryHandler
         var pdfBytes = _pdfGenerator.GeneratePdf(reportData);
         // The timestamp uses invariant culture, and slashes and spaces are replaced so the name
         // carries no path separators or spaces; colons from the time part remain.
-        var fileName = $"currency_detailed_report_{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+        var fileName = $"currency_detailed_report_{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
         return new ReportPdfResponse(fileName, pdfBytes);
     }
 

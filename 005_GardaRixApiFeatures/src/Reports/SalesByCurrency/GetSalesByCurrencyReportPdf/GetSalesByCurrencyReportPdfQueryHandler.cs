@@ -30,7 +30,7 @@ public class GetSalesByCurrencyReportPdfQueryHandler(
         var data = await GetReportDataAsync(request.StartDate, request.EndDate, ct);
         var pdfBytes = _pdfGenerator.GeneratePdf(data);
         var fileName =
-            $"currency_report_{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+            $"currency_report_{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
         return new ReportPdfResponse(fileName, pdfBytes);
     }
 

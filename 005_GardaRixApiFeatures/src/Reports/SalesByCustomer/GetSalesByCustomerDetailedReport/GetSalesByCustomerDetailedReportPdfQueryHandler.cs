@@ -6,7 +6,7 @@ using GardaRix.Domain.ValueObjects;
 using GardaRix.Persistence.Database;
 using GardaRix.Shared.Features.Company;
 using Microsoft.EntityFrameworkCore;
-using global::System.Globalization;
+using System.Globalization;
 
 namespace GardaRix.Api.Features.Reports.SalesByCustomer.GetSalesByCustomerDetailedReport;
 

@@ -4,7 +4,7 @@ using GardaRix.Api.Features.Reports.Common;
 using GardaRix.Application.Features.Reports.SalesByDate;
 using GardaRix.Persistence.Database;
 using Microsoft.EntityFrameworkCore;
-using global::System.Globalization;
+using System.Globalization;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using GardaRix.Api.Features.Reports.SalesByDate;

@@ -31,7 +31,7 @@ public class GetSalesByDateReportPdfQueryHandler(
         // The invariant-culture timestamp has "/" and spaces replaced so it can sit in a file
         // name; its ":" characters are kept.
         string fileName =
-            $"print_documentdate_report_{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+            $"print_documentdate_report_{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
 
         return new ReportPdfResponse(fileName, pdfBytes);
     }

@@ -38,7 +38,7 @@ public class GetSalesByDocumentTypeDetailedReportPdfQueryHandler
 
         // Invariant culture keeps the timestamp format the same on every server; slashes and
         // spaces are replaced so the name has no path separators or spaces.
-        var fileName = $"print_documenttype_detailed_report_{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+        var fileName = $"print_documenttype_detailed_report_{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
 
         return new ReportPdfResponse(fileName, pdfBytes);
     }

@@ -7,7 +7,7 @@ using GardaRix.Domain.Entities;
 using GardaRix.Persistence.Database;
 using GardaRix.Shared.Features.Company;
 using Microsoft.EntityFrameworkCore;
-using global::System.Globalization;
+using System.Globalization;
 
 namespace GardaRix.Api.Features.Reports.SalesByDocumentType.GetSalesByDocumentTypeReportPdf;
 

@@ -31,7 +31,7 @@ public class GetSalesByEmployeeDetailedReportPdfQueryHandler : ICommandHandler<G
 
     // The invariant culture keeps the timestamp format the same on every server; slashes and
     // spaces are replaced so the value is usable in a file name.
-    var fileName = $"print_employee_detailed_report_{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+    var fileName = $"print_employee_detailed_report_{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
 
     return new ReportPdfResponse(fileName, pdf);
   }

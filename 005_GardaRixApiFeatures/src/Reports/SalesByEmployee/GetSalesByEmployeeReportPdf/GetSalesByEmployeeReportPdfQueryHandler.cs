@@ -33,7 +33,7 @@ public class GetSalesByEmployeeReportPdfQueryHandler
 
         // Invariant culture keeps the timestamp format the same on every server. Slashes and
         // spaces are replaced so the name works as a file name.
-        string fileName = $"print_employee_report_{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+        string fileName = $"print_employee_report_{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
         return new ReportPdfResponse(fileName, bytes);
     }
 

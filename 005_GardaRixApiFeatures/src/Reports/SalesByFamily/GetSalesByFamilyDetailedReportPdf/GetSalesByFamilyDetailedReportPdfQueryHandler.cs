@@ -31,7 +31,7 @@ public class GetSalesByFamilyDetailedReportPdfQueryHandler(
         byte[] pdfBytes = pdfGenerator.GeneratePdf(reportData);
         // Slashes and spaces in the invariant date text are replaced so the name holds no path
         // separator or blank, e.g. "03_05_2025_14:30:00". Colons remain.
-        string filename = $"articlefamily_detailed_report_{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+        string filename = $"articlefamily_detailed_report_{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
 
         return new ReportPdfResponse(filename, pdfBytes);
     }

@@ -33,7 +33,7 @@ public class GetSalesByPaymentConditionReportPdfQueryHandler : ICommandHandler<G
         var document = _pdfGenerator.GeneratePdf(reportData);
         // InvariantCulture fixes the date format, and slashes and spaces are replaced so the
         // timestamp is usable in a file name; colons remain.
-        var filename = $"print_paymentCondition_report_{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+        var filename = $"print_paymentCondition_report_{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
 
         return new ReportPdfResponse(filename, document);
     }

@@ -23,7 +23,7 @@ public class GetSalesByPaymentMethodDetailedReportPdfQueryHandler(
         var pdfData = _pdfGenerator.GeneratePdf(reportData);
         // The invariant-culture timestamp has its slashes and spaces replaced with underscores so
         // the file name holds no path separators.
-        var pdfName = $"print_paymentMethod_detailed_report_{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+        var pdfName = $"print_paymentMethod_detailed_report_{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
 
         return new ReportPdfResponse(pdfName, pdfData);
     }

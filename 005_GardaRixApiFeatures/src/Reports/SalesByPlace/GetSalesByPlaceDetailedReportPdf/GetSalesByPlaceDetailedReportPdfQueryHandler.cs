@@ -17,7 +17,7 @@ public class GetSalesByPlaceDetailedReportPdfQueryHandler(ISalesByPlaceDetailedR
         var placeReport = await GetReportDataAsync(query.StartDate, query.EndDate, ct);
         var pdf = pdfGenerator.GeneratePdf(placeReport);
 
-        var fileName = $"place_detailed_report_{DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
+        var fileName = $"place_detailed_report_{DateTime.Now.ToString(CultureInfo.InvariantCulture).Replace("/", "_").Replace(" ", "_")}.pdf";
         return new ReportPdfResponse(fileName, pdf);
     }
 

@@ -4,7 +4,7 @@ using GardaRix.Application.Features.Company;
 using GardaRix.Application.Features.Reports.SalesByTable;
 using GardaRix.Persistence.Database;
 using Microsoft.EntityFrameworkCore;
-using global::System.Globalization;
+using System.Globalization;
 
 namespace GardaRix.Api.Features.Reports.SalesByTable.GetSalesByTableDetailedReportPdf;
 

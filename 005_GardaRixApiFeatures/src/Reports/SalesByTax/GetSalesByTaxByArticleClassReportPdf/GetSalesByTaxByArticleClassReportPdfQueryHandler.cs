@@ -2,7 +2,7 @@ using FastEndpoints;
 using FluentValidation;
 using GardaRix.Api.Features.Reports.Common;
 using Microsoft.EntityFrameworkCore;
-using global::System.Globalization;
+using System.Globalization;
 using System.Security.Claims;
 
 namespace GardaRix.Api.Features.Reports.SalesByTax.GetSalesByTaxByArticleClassReportPdf;

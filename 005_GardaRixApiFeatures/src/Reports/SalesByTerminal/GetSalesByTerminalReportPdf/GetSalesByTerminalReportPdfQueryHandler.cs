@@ -6,7 +6,7 @@ using GardaRix.Domain.ValueObjects;
 using GardaRix.Persistence.Database;
 using FastEndpoints;
 using Microsoft.EntityFrameworkCore;
-using global::System.Globalization;
+using System.Globalization;
 
 namespace GardaRix.Api.Features.Reports.SalesByTerminal.GetSalesByTerminalReportPdf;
 

@@ -25,7 +25,7 @@ public class GetStockByArticlePdfQueryHandler(
         var reportData = await GetReportDataAsync(query, ct);
         var pdfContent = _reportPdfGenerator.GeneratePdf(reportData);
         string fileName = $"print_stock_by_article_{DateTime.Now
-            .ToString(global::System.Globalization.CultureInfo.InvariantCulture)
+            .ToString(CultureInfo.InvariantCulture)
             .Replace("/", "_")
             .Replace(" ", "_")}.pdf";
 

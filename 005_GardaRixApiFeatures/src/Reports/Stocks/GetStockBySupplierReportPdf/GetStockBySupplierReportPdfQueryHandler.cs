@@ -24,7 +24,7 @@ public class GetStockBySupplierReportPdfQueryHandler(
         var reportData = await GetReportDataAsync(query, ct);
         var pdfContent = _reportPdfGenerator.GeneratePdf(reportData);
         string fileName = $"print_stock_by_supplier_{DateTime.Now
-            .ToString(global::System.Globalization.CultureInfo.InvariantCulture)
+            .ToString(CultureInfo.InvariantCulture)
             .Replace("/", "_")
             .Replace(" ", "_")}.pdf";
 

@@ -1,4 +1,4 @@
-using global::System.Globalization;
+using System.Globalization;
 using FastEndpoints;
 using GardaRix.Api.Features.Reports.Common;
 using GardaRix.Application.Features.Company;

@@ -58,7 +58,7 @@ public class GetStockByWarehouseReportPdfQueryHandler
         var pdfBytes = _reportPdfGenerator.GeneratePdf(reportData);
 
         // Montar nome dop ficheiro
-        var printDateTime = DateTime.Now.ToString(global::System.Globalization.CultureInfo.InvariantCulture)
+        var printDateTime = DateTime.Now.ToString(CultureInfo.InvariantCulture)
             .Replace("/", "_")
             .Replace(" ", "_");
         var fileName = "print_WarehouseArticle_" + printDateTime + ".pdf";

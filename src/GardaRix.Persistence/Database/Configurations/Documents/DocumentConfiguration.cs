@@ -29,6 +29,10 @@ public class DocumentConfiguration : IEntityTypeConfiguration<Document>
 
         builder.Ignore(x => x.TypeAnalyzer);
 
+        // Saved through their getters, so a document given no date takes the one it was created at.
+        builder.Property(x => x.Date).UsePropertyAccessMode(PropertyAccessMode.Property);
+        builder.Property(x => x.SystemEntryDate).UsePropertyAccessMode(PropertyAccessMode.Property);
+
         builder.HasOne(x => x.Series).WithMany().HasForeignKey(x => x.SeriesId).OnDelete(DeleteBehavior.Restrict);
         builder.HasOne(x => x.Currency).WithMany().HasForeignKey(x => x.CurrencyId).OnDelete(DeleteBehavior.Restrict);
         builder.HasOne(x => x.PaymentCondition).WithMany().HasForeignKey(x => x.PaymentConditionId).OnDelete(DeleteBehavior.Restrict);
