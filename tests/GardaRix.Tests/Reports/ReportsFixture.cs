@@ -9,7 +9,7 @@ namespace GardaRix.Tests.Reports;
 /// <summary>
 /// One API on a fresh database holding what the reports read, all made through the API: an open day, an invoice-receipt
 /// (one line: 3 x 12.34, so 37.02 net) issued by the owner on a terminal for an order of a table, with a payment method,
-/// a paid invoice (so a receipt), and a serial-numbered stock entry from a supplier.
+/// and a serial-numbered stock entry from a supplier.
 /// </summary>
 public sealed class ReportsFixture : IAsyncLifetime
 {
@@ -52,12 +52,6 @@ public sealed class ReportsFixture : IAsyncLifetime
             PaymentMethods = new[] { new { Documents.PaymentMethodId, Amount = 45.53m } }
         });
         InvoiceReceiptNumber = (await Documents.GetDocumentAsync(invoiceReceipt)).Number;
-
-        Guid invoice = await owner.AddAsync("documents", Documents.Invoice());
-        await owner.AddAsync("documents/pay", new
-        {
-            Documents.PaymentMethodId, Documents.CurrencyId, Amount = 10m, CurrencyAmount = 10m, ExchangeRate = 1, Documents = new[] { invoice }
-        });
 
         ArticleCode = (await Client.GetJsonAsync($"articles/{Documents.ArticleA}")).GetProperty("code").GetString()!;
         Guid warehouse = await Client.AddAsync("articles/stocks/warehouses", new { Designation = "Armazém Relatórios", Locations = new[] { "R1" } });

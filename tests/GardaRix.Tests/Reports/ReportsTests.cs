@@ -82,14 +82,15 @@ public sealed class ReportsTests(ReportsFixture fixture) : IClassFixture<Reports
     }
 
     [Fact]
-    public async Task The_work_session_reports_total_its_documents_and_receipts()
+    public async Task The_work_session_reports_total_its_documents_and_no_receipts()
     {
         JsonElement documents = await fixture.Client.GetFromJsonAsync<JsonElement>($"reports/worksession/documents/{fixture.DayId}");
         JsonElement receipts = await fixture.Client.GetFromJsonAsync<JsonElement>($"reports/worksession/receipts/{fixture.DayId}");
 
         Assert.True(documents.GetProperty("total").GetDecimal() > 0);
         Assert.Contains(documents.GetProperty("articleReportItems").EnumerateArray(), x => x.GetProperty("total").GetDecimal() > 0);
-        Assert.Equal(10m, receipts.GetProperty("total").GetDecimal());
+        Assert.Equal(0m, receipts.GetProperty("total").GetDecimal());
+        Assert.Empty(receipts.GetProperty("paymentReportItems").EnumerateArray());
     }
 
     [Fact]

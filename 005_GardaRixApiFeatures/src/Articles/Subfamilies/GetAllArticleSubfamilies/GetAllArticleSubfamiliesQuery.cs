@@ -11,7 +11,7 @@ public class GetAllArticleSubfamiliesQuery : ICommand<IEnumerable<ArticleSubfami
     /// <summary>
     /// Omitted means no family filter; a value restricts the list to that family.
     /// </summary>
-    [Microsoft.AspNetCore.Mvc.FromQuery]
+    [FromQuery]
     public Guid? FamilyId { get; set; }
 }
 

@@ -4,7 +4,7 @@ namespace GardaRix.Persistence.Data.Entities.Finance.Documents.Types;
 public static partial class DocumentTypes
 {
     /// <summary>
-    /// A null country throws; every value, matched or not, returns the Angolan list.
+    /// A null country throws; Portugal gets the Portuguese list, every other value the Angolan one.
     /// </summary>
     public static IEnumerable<DocumentType> GetDocumentTypesByCountry(string country)
     {
@@ -12,6 +12,11 @@ public static partial class DocumentTypes
         {
             return Angola.GetAll();
 
+        }
+
+        if (country.ToLower() == "pt")
+        {
+            return Portuguese.GetAll();
         }
 
         //MISC for other countries

@@ -25,3 +25,21 @@ public class GetDocumentNumberByOrderQueryHandler(GardaRixDbContext database) : 
         return document?.Number;
     }
 }
+
+public class GetDocumentNumberByOrderEndpoint : Endpoint<GetDocumentNumberByOrderQuery, string>
+{
+    public override void Configure()
+    {
+        AllowAnonymous();
+        Get("documents/orders/{orderId:guid}/number");
+        Description(desc => desc
+            .WithTags("Documents")
+            .WithSummary("Get Document Number by Order")
+            .WithDescription("Get the number of the document issued for an order."));
+    }
+
+    public override async Task<string> ExecuteAsync(GetDocumentNumberByOrderQuery query, CancellationToken cancellationToken = default)
+    {
+        return await query.ExecuteAsync(cancellationToken);
+    }
+}

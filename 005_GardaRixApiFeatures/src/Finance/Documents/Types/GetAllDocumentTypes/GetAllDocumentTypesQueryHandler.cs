@@ -1,4 +1,5 @@
 using GardaRix.Domain.Entities;
+using GardaRix.Domain.Enums;
 using GardaRix.Persistence.Database;
 using Microsoft.EntityFrameworkCore;
 
