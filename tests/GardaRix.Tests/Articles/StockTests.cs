@@ -178,6 +178,13 @@ public class StockTests(ApiFactory factory) : IClassFixture<ApiFactory>
         Assert.Equal("SN-3001", (await _client.GetJsonAsync($"articles/stocks/movements/{movement}")).GetProperty("serialNumber").GetString());
     }
 
+    [Fact]
+    public async Task The_label_of_an_unknown_unique_article_is_not_found_and_totals_without_ids_are_empty()
+    {
+        Assert.Equal(HttpStatusCode.NotFound, (await _client.GetAsync($"articles/stocks/{Guid.NewGuid()}/pdf")).StatusCode);
+        Assert.Empty((await _client.GetJsonAsync("articles/stocks/totals")).EnumerateArray());
+    }
+
     private async Task<(Guid Warehouse, Guid Location, Guid OtherLocation)> AddWarehouseAsync(string designation)
     {
         Guid id = await _client.AddAsync("articles/stocks/warehouses", new { Designation = designation, Locations = new[] { "P1", "P2" } });

@@ -33,6 +33,17 @@ public class DocumentsApiTests(DocumentsFixture fixture) : IClassFixture<Documen
     }
 
     [Fact]
+    public async Task A_document_for_an_unregistered_customer_is_issued()
+    {
+        var customer = new { Name = "Joao Cliente", FiscalNumber = "123456789", City = "Faro" };
+        var details = new[] { new { ArticleId = _fixture.ArticleA, Quantity = 1, VatRateId = _fixture.VatA.Id, UnitPrice = 3 } };
+
+        Guid id = await _fixture.IssueAsync(new { Type = "FS", Customer = customer, _fixture.CurrencyId, Details = details });
+
+        Assert.Equal("Joao Cliente", (await Client.GetFromJsonAsync<JsonElement>($"documents/{id}")).GetProperty("customer").GetProperty("name").GetString());
+    }
+
+    [Fact]
     public async Task A_document_without_lines_or_customer_is_refused()
     {
         var noLines = await Client.PostAsJsonAsync("documents", new { Type = "FT", CustomerId = DocumentsFixture.FinalConsumerId, _fixture.CurrencyId });
@@ -181,9 +192,11 @@ public class DocumentsApiTests(DocumentsFixture fixture) : IClassFixture<Documen
         JsonElement page = await Client.GetFromJsonAsync<JsonElement>("receipts?pageSize=100");
         byte[] pdf = await Client.GetByteArrayAsync($"receipts/{receiptId}/pdf");
         var cancelled = await Client.PutAsJsonAsync($"receipts/{receiptId}/cancel", new { Reason = "Erro" });
+        var unknownPdf = await Client.GetAsync($"receipts/{Guid.NewGuid()}/pdf");
 
         Assert.Contains(page.GetProperty("items").EnumerateArray(), x => x.GetProperty("refNo").GetString() == refNo);
         Assert.Contains(refNo, PdfText(pdf));
+        Assert.Equal(HttpStatusCode.NotFound, unknownPdf.StatusCode);
         Assert.Equal(HttpStatusCode.OK, cancelled.StatusCode);
         Assert.Equal("A", (await Client.GetFromJsonAsync<JsonElement>($"receipts/{receiptId}")).GetProperty("status").GetString());
     }
@@ -262,11 +275,16 @@ public class DocumentsApiTests(DocumentsFixture fixture) : IClassFixture<Documen
         var document = await _fixture.GetDocumentAsync(id);
         await _fixture.PayAsync(id, document.TotalFinal);
         string today = DateTime.Now.ToString("yyyy-MM-dd");
+        JsonElement businessName = (await Client.GetFromJsonAsync<JsonElement>("preferenceparameters")).EnumerateArray().First(x => x.GetProperty("token").GetString() == "COMPANY_BUSSINESS_NAME");
+        await Client.PutAsJsonAsync($"preferenceparameters/{businessName.GetProperty("id").GetGuid()}", new { NewValue = "Loja Teste" });
 
         string xml = await Client.GetStringAsync($"company/saft/?startDate={today}&endDate={today}");
 
         Assert.Contains($"<InvoiceNo>{document.Number}</InvoiceNo>", xml);
         Assert.Contains($"<Hash>{document.Hash}</Hash>", xml);
+        Assert.Contains("<BusinessName>Loja Teste</BusinessName>", xml);
+        var invoice = System.Xml.Linq.XDocument.Parse(xml).Descendants().First(e => e.Name.LocalName == "Invoice" && e.Elements().Any(c => c.Value == document.Number));
+        Assert.Equal(document.TotalTax, decimal.Parse(invoice.Descendants().First(e => e.Name.LocalName == "TaxPayable").Value, System.Globalization.CultureInfo.InvariantCulture));
     }
 
     [Fact]

@@ -55,8 +55,9 @@ public sealed class ReportsFixture : IAsyncLifetime
 
         ArticleCode = (await Client.GetJsonAsync($"articles/{Documents.ArticleA}")).GetProperty("code").GetString()!;
         Guid warehouse = await Client.AddAsync("articles/stocks/warehouses", new { Designation = "Armazém Relatórios", Locations = new[] { "R1" } });
-        Guid location = (await Client.GetJsonAsync($"articles/stocks/warehouses/{warehouse}")).GetProperty("locations")[0].Id();
-        await Client.AddAsync("articles/stocks/movements", new
+        Guid location = (await Client.GetJsonAsync("articles/stocks/warehouses")).EnumerateArray()
+            .Single(x => x.Id() == warehouse).GetProperty("locations")[0].Id();
+        await Client.PostAsJsonAsync("articles/stocks/movements", new
         {
             SupplierId = DocumentsFixture.FinalConsumerId,
             Date = DateTime.Today,

@@ -98,8 +98,11 @@ public sealed class ReportsTests(ReportsFixture fixture) : IClassFixture<Reports
     {
         string text = await PdfTextAsync("reports/sales-by-customer/pdf?StartDate=2000-01-01&EndDate=2000-01-31");
 
-        Assert.Contains("No Content", text);
+        // The page holds only the rotated "no content" watermark, whose letters come out in another order.
+        Assert.Equal(Letters("No Content. Check the Filters"), Letters(text));
     }
+
+    private static string Letters(string text) => string.Concat(text.Where(c => !char.IsWhiteSpace(c)).Order());
 
     private async Task<string> PdfTextAsync(string route)
     {

@@ -19,15 +19,11 @@ public abstract class MasterDataRepository<TEntity>(GardaRixDbContext database)
     public virtual Task<bool> IsReferencedAsync(Guid id, CancellationToken cancellationToken = default) =>
         Database.IsReferencedAsync<TEntity>(id, cancellationToken);
 
-    public async Task<uint> GetNextOrderAsync(CancellationToken cancellationToken = default) =>
-        (await Entities.MaxAsync(entity => (uint?)entity.Order, cancellationToken) ?? 0) + 10;
+    public Task<uint> GetNextOrderAsync(CancellationToken cancellationToken = default) =>
+        Numbering.NextOrderAsync(Entities.Select(entity => entity.Order), cancellationToken);
 
-    public async Task<string> GetNextCodeAsync(CancellationToken cancellationToken = default)
-    {
-        List<string> codes = await Entities.Select(entity => entity.Code).ToListAsync(cancellationToken);
-        int highest = codes.Select(code => int.TryParse(code, out int number) ? number : 0).DefaultIfEmpty(0).Max();
-        return (highest + 10).ToString();
-    }
+    public Task<string> GetNextCodeAsync(CancellationToken cancellationToken = default) =>
+        Numbering.NextCodeAsync(Entities.Select(entity => entity.Code), cancellationToken);
 
     public Task<bool> CodeExistsAsync(string code, Guid? exceptId = null, CancellationToken cancellationToken = default) =>
         Others(exceptId).AnyAsync(entity => entity.Code == code, cancellationToken);

@@ -34,7 +34,7 @@ public class CompanyInformationsHelper : ICompanyInformationsHelper
         // If a token appears more than once, the first loaded row wins. The query sets no order,
         // so which row that is isn't fixed.
         var companyName = preferenceParameters.Where(x => x.Token == "COMPANY_NAME").Select(x => x.Value).FirstOrDefault();
-        var companyBusinessName = preferenceParameters.Where(x => x.Token == "COMPANY_BUSINESS_NAME").Select(x => x.Value).FirstOrDefault();
+        var companyBusinessName = preferenceParameters.Where(x => x.Token == "COMPANY_BUSSINESS_NAME").Select(x => x.Value).FirstOrDefault();
         var companyAddress = preferenceParameters.Where(x => x.Token == "COMPANY_ADDRESS").Select(x => x.Value).FirstOrDefault();
         var companyCity = preferenceParameters.Where(x => x.Token == "COMPANY_CITY").Select(x => x.Value).FirstOrDefault();
         var companyCountryCode2 = preferenceParameters.Where(x => x.Token == "COMPANY_COUNTRY_CODE2").Select(x => x.Value).FirstOrDefault();

@@ -32,6 +32,7 @@ namespace GardaRix.Infrastructure.Features.Finance.Saft.Helpers
                 {
                     GrossTotal = document.TotalFinal,
                     NetTotal = document.TotalNet,
+                    TaxPayable = document.TotalTax,
                     DocId = document.Id,
                     DocParentId = document.ParentId,
                     DocType = document.Type,

@@ -88,9 +88,9 @@ public class GetSalesByTerminalDetailedReportPdfQueryHandler
                         Code = dd.Article.Code,
                         Article = dd.Article.Designation,
                         Quantity = dd.Quantity,
-                        NetTotal = dd.TotalNet * (d.Type == "NC" ? -1 : 1),
-                        TaxTotal = dd.TotalTax * (d.Type == "NC" ? -1 : 1),
-                        FinalTotal = dd.TotalFinal * (d.Type == "NC" ? -1 : 1),
+                        NetTotal = dd.TotalNet * (dd.Document.Type == "NC" ? -1 : 1),
+                        TaxTotal = dd.TotalTax * (dd.Document.Type == "NC" ? -1 : 1),
+                        FinalTotal = dd.TotalFinal * (dd.Document.Type == "NC" ? -1 : 1),
                     })
                     .ToList(),
             })

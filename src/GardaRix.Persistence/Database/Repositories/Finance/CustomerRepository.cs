@@ -17,15 +17,11 @@ public class CustomerRepository(GardaRixDbContext database) : ICustomerRepositor
         await database.Documents.AnyAsync(document => document.CustomerId == id, cancellationToken)
         || await database.IsReferencedAsync<Customer>(id, cancellationToken);
 
-    public async Task<uint> GetNextOrderAsync(CancellationToken cancellationToken = default) =>
-        (await database.Customers.MaxAsync(customer => (uint?)customer.Order, cancellationToken) ?? 0) + 10;
+    public Task<uint> GetNextOrderAsync(CancellationToken cancellationToken = default) =>
+        Numbering.NextOrderAsync(database.Customers.Select(customer => customer.Order), cancellationToken);
 
-    public async Task<string> GetNextCodeAsync(CancellationToken cancellationToken = default)
-    {
-        List<string> codes = await database.Customers.Select(customer => customer.Code).ToListAsync(cancellationToken);
-        int highest = codes.Select(code => int.TryParse(code, out int number) ? number : 0).DefaultIfEmpty(0).Max();
-        return (highest + 10).ToString();
-    }
+    public Task<string> GetNextCodeAsync(CancellationToken cancellationToken = default) =>
+        Numbering.NextCodeAsync(database.Customers.Select(customer => customer.Code), cancellationToken);
 
     public Task<bool> CodeExistsAsync(string code, Guid? exceptId = null, CancellationToken cancellationToken = default) =>
         Others(exceptId).AnyAsync(customer => customer.Code == code, cancellationToken);

@@ -21,6 +21,7 @@ public class GetArticleSerialNumberPdfEndpoint :
         ExecuteAsync(GetArticleSerialNumberPdfQuery query, CancellationToken cancellationToken = default)
     {
         var response = await query.ExecuteAsync(cancellationToken);
+        if (response is null) return TypedResults.NotFound();
         return TypedResults.File(response.FileContent, "application/octet-stream", response.FileName);
     }
 }

@@ -21,6 +21,7 @@ public class GetArticleSerialNumberPdfQueryHandler : ICommandHandler<GetArticleS
         var companyInformation = await new GetCompanyInformationQuery().ExecuteAsync(ct);
 
         WarehouseArticle warehouseArticle = await new GetWarehouseArticleByIdQuery{ Id = query.Id }.ExecuteAsync(ct);
+        if (warehouseArticle is null) return null!;
 
         byte[] pdfBytes = _pdfGenerator.GeneratePdf(warehouseArticle, companyInformation, ct);
         string fileName = warehouseArticle.SerialNumber?.Replace("/", "_").Replace(" ", "_") + ".pdf";

@@ -37,7 +37,7 @@ public class GetArticlesTotalStocksQueryHandler : ICommandHandler<GetArticlesTot
 
         // Requested ids without movements are appended with zero. A repeated id gets only one row,
         // because later passes find the row already added.
-        foreach (var id in query.ArticleIds)
+        foreach (var id in query.ArticleIds ?? [])
         {
             if (!data.Any(x => x.ArticleId == id))
             {

@@ -53,7 +53,7 @@ public class DocumentStockProcessor(GardaRixDbContext database) : IDocumentStock
 						stockMovement.DetailId = detail.Id;
 						stockMovement.DocumentNumber = document.Number;
 						stockMovement.Date = DateTime.Now;
-						stockMovement.CustomerId = document.CustomerId;
+						stockMovement.CustomerId = document.CustomerId == Guid.Empty ? null : document.CustomerId;
 						stockMovements.Add(stockMovement);
 					}
 				}
@@ -67,7 +67,7 @@ public class DocumentStockProcessor(GardaRixDbContext database) : IDocumentStock
 					stockMovement.DetailId = detail.Id;
 					stockMovement.DocumentNumber = document.Number;
 					stockMovement.Date = DateTime.Now;
-					stockMovement.CustomerId = document.CustomerId;
+					stockMovement.CustomerId = document.CustomerId == Guid.Empty ? null : document.CustomerId;
 					stockMovements.Add(stockMovement);
 				}
 			}

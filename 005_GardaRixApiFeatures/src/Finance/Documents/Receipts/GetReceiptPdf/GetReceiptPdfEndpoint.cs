@@ -29,6 +29,7 @@ public class GetReceiptPdfEndpoint : Endpoint<GetReceiptPdfQuery, Results<FileCo
     {
         GardaRix.Api.Features.Finance.Documents.Common.GetPdfResponse response = await query.ExecuteAsync(cancellationToken);
 
+        if (response is null) return TypedResults.NotFound();
         return TypedResults.File(response.FileContent, "application/octet-stream", response.FileName);
     }
 }

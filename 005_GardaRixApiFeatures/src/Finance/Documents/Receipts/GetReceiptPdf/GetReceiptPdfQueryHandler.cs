@@ -34,6 +34,7 @@ public class GetReceiptPdfQueryHandler : ICommandHandler<GetReceiptPdfQuery, Gar
             Id = query.Id
         };
         Receipt receipt = await receiptQuery.ExecuteAsync(ct);
+        if (receipt is null) return null!;
 
         byte[] bytes = _pdfGenerator.GeneratePdf(companyInformations, receipt, query.CopyNumber ?? 1, ct);
 
