@@ -223,7 +223,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("619b6302-f8f9-4a10-85a8-e0971a621267"),
+                            Id = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "30",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -252,7 +252,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("dba80b41-eb17-40e4-ab6e-493d6666a3fe"),
+                            Id = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "40",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -281,7 +281,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("05fe5d92-faed-4f0c-9264-257f83be978d"),
+                            Id = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "50",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -310,7 +310,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("f3c85222-79e1-456c-864b-72384a6d8e47"),
+                            Id = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "60",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -339,7 +339,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("025cab88-08cc-4e0b-8efe-a09c76295e01"),
+                            Id = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "70",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -368,7 +368,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("fc826997-4636-4f67-954c-cea537b6e686"),
+                            Id = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "80",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -397,7 +397,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("ddebbba9-6bf3-4b00-aad2-755ce5c2d16d"),
+                            Id = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "90",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -426,7 +426,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("4aebf669-f933-44b8-9d7b-c70f8f85132a"),
+                            Id = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "100",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -455,7 +455,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("479fcfe4-8758-46ed-ae8d-3e8d1375dcea"),
+                            Id = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "110",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -630,7 +630,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("98fd5399-861c-452c-8913-4998cded07d3"),
+                            Id = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
                             ClassId = new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"),
                             Code = "170",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -659,7 +659,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("d9c34b44-1a26-4e41-87ba-a9ef312354c7"),
+                            Id = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
                             ClassId = new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"),
                             Code = "180",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -688,7 +688,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("2304b711-65be-484e-90aa-707b5ef7f85a"),
+                            Id = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
                             ClassId = new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"),
                             Code = "190",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -7031,8 +7031,33 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
+                            Id = new Guid("f8878cf5-0f88-4270-8a55-1fc2488d81a2"),
+                            Acronym = "FT",
+                            Code = "20",
+                            CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Credit = true,
+                            CreditDebit = -1,
+                            Designation = "Fatura (Guia)",
+                            IsDeleted = false,
+                            Order = 20u,
+                            PrintCopies = 1,
+                            PrintOpenDrawer = false,
+                            PrintRequestConfirmation = false,
+                            PrintRequestMotive = true,
+                            SaftAuditFile = true,
+                            SaftDocumentType = 1,
+                            StockMode = 1,
+                            UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            WayBill = true,
+                            WsAtDocument = true
+                        },
+                        new
+                        {
                             Id = new Guid("2c69b109-318a-4375-a573-28e5984b6503"),
-                            Acronym = "VD",
+                            Acronym = "FS",
                             AcronymLastSerie = 6,
                             Code = "30",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -7040,7 +7065,7 @@ namespace GardaRix.Persistence.Migrations
                             CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
                             Credit = true,
                             CreditDebit = 0,
-                            Designation = "Venda a Dinheiro",
+                            Designation = "Fatura Simplificada",
                             IsDeleted = false,
                             Order = 30u,
                             PrintCopies = 1,
@@ -7210,6 +7235,31 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
+                            Id = new Guid("63d8eb04-983c-4524-96de-979a240b362c"),
+                            Acronym = "GC",
+                            AcronymLastSerie = 6,
+                            Code = "100",
+                            CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Credit = true,
+                            Designation = "Guia de Consignação",
+                            IsDeleted = false,
+                            Order = 100u,
+                            PrintCopies = 1,
+                            PrintOpenDrawer = false,
+                            PrintRequestConfirmation = false,
+                            PrintRequestMotive = true,
+                            SaftAuditFile = true,
+                            SaftDocumentType = 3,
+                            StockMode = 0,
+                            UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            WayBill = true,
+                            WsAtDocument = true
+                        },
+                        new
+                        {
                             Id = new Guid("f03d2788-bed6-41ab-8d44-100039103e83"),
                             Acronym = "GD",
                             AcronymLastSerie = 6,
@@ -7236,16 +7286,42 @@ namespace GardaRix.Persistence.Migrations
                         new
                         {
                             Id = new Guid("afed98d3-eae7-43a7-a7be-515753594c8f"),
-                            Acronym = "CM",
+                            Acronym = "DC",
                             AcronymLastSerie = 6,
                             Code = "120",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
                             CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
                             CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
                             Credit = true,
-                            Designation = "Consulta Mesa",
+                            Designation = "Documento de Conferência",
                             IsDeleted = false,
                             Order = 120u,
+                            PrintCopies = 1,
+                            PrintOpenDrawer = false,
+                            PrintRequestConfirmation = false,
+                            PrintRequestMotive = true,
+                            SaftAuditFile = true,
+                            SaftDocumentType = 2,
+                            StockMode = 0,
+                            UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            WayBill = false,
+                            WsAtDocument = false
+                        },
+                        new
+                        {
+                            Id = new Guid("b8554d36-642a-4083-b608-8f1da35f0fec"),
+                            Acronym = "FC",
+                            AcronymLastSerie = 6,
+                            Code = "130",
+                            CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Credit = true,
+                            CreditDebit = -1,
+                            Designation = "Fatura de Consignação",
+                            IsDeleted = false,
+                            Order = 130u,
                             PrintCopies = 1,
                             PrintOpenDrawer = false,
                             PrintRequestConfirmation = false,
@@ -7286,7 +7362,7 @@ namespace GardaRix.Persistence.Migrations
                         new
                         {
                             Id = new Guid("6f4249d0-4aaf-4711-814f-7f9533a1ef7f"),
-                            Acronym = "PP",
+                            Acronym = "FP",
                             AcronymLastSerie = 6,
                             Code = "150",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -7311,7 +7387,7 @@ namespace GardaRix.Persistence.Migrations
                         new
                         {
                             Id = new Guid("a009168d-fed1-4f52-b9e3-77e280b18ff5"),
-                            Acronym = "RG",
+                            Acronym = "RC",
                             AcronymLastSerie = 6,
                             Code = "160",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -7328,6 +7404,32 @@ namespace GardaRix.Persistence.Migrations
                             PrintRequestMotive = true,
                             SaftAuditFile = true,
                             SaftDocumentType = 4,
+                            StockMode = 0,
+                            UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            WayBill = false,
+                            WsAtDocument = false
+                        },
+                        new
+                        {
+                            Id = new Guid("235f06f3-5ec3-4e13-977b-325614b07e35"),
+                            Acronym = "CC",
+                            AcronymLastSerie = 6,
+                            Code = "170",
+                            CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Credit = true,
+                            CreditDebit = -1,
+                            Designation = "Entrada Conta Corrente",
+                            IsDeleted = false,
+                            Order = 170u,
+                            PrintCopies = 1,
+                            PrintOpenDrawer = false,
+                            PrintRequestConfirmation = false,
+                            PrintRequestMotive = false,
+                            SaftAuditFile = false,
+                            SaftDocumentType = 0,
                             StockMode = 0,
                             UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
                             UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
@@ -14867,7 +14969,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("d6de3891-45d1-433a-9fa5-27994bb3ba24"),
+                            Id = new Guid("6aefa317-ab70-42c6-8b2a-b0bd199d0e80"),
                             Code = "20",
                             CountryRegion = "AO",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -14886,7 +14988,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("4d088b49-129a-4551-b4a7-812483a6fb7f"),
+                            Id = new Guid("969965dc-f636-4687-9737-0f17b217afe5"),
                             Code = "30",
                             CountryRegion = "AO",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -15383,47 +15485,47 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("619b6302-f8f9-4a10-85a8-e0971a621267"),
+                                    ArticleId = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
                                     Label = "Sumol-Laranja"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("dba80b41-eb17-40e4-ab6e-493d6666a3fe"),
+                                    ArticleId = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
                                     Label = "Sumol-Maracujá"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("05fe5d92-faed-4f0c-9264-257f83be978d"),
+                                    ArticleId = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
                                     Label = "Coca-Cola Garrafa"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("f3c85222-79e1-456c-864b-72384a6d8e47"),
+                                    ArticleId = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
                                     Label = "Coca-Cola Lata"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("025cab88-08cc-4e0b-8efe-a09c76295e01"),
+                                    ArticleId = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
                                     Label = "Cuca - Garrafa"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("fc826997-4636-4f67-954c-cea537b6e686"),
+                                    ArticleId = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
                                     Label = "Cuca - Lata"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("ddebbba9-6bf3-4b00-aad2-755ce5c2d16d"),
+                                    ArticleId = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
                                     Label = "Nocal - Garrafa"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("4aebf669-f933-44b8-9d7b-c70f8f85132a"),
+                                    ArticleId = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
                                     Label = "Nocal - Lata"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("479fcfe4-8758-46ed-ae8d-3e8d1375dcea"),
+                                    ArticleId = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
                                     Label = "Eka - Lata"
                                 },
                                 new
@@ -15453,17 +15555,17 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("98fd5399-861c-452c-8913-4998cded07d3"),
+                                    ArticleId = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
                                     Label = "Deslocação - Huambo"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("d9c34b44-1a26-4e41-87ba-a9ef312354c7"),
+                                    ArticleId = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
                                     Label = "Instalação/Configuração/Formação"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("2304b711-65be-484e-90aa-707b5ef7f85a"),
+                                    ArticleId = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
                                     Label = "Deslocação Benguela"
                                 });
                         });
@@ -15508,63 +15610,63 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("619b6302-f8f9-4a10-85a8-e0971a621267"),
+                                    ArticleId = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("dba80b41-eb17-40e4-ab6e-493d6666a3fe"),
+                                    ArticleId = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("05fe5d92-faed-4f0c-9264-257f83be978d"),
+                                    ArticleId = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("f3c85222-79e1-456c-864b-72384a6d8e47"),
+                                    ArticleId = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("025cab88-08cc-4e0b-8efe-a09c76295e01"),
+                                    ArticleId = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("fc826997-4636-4f67-954c-cea537b6e686"),
+                                    ArticleId = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("ddebbba9-6bf3-4b00-aad2-755ce5c2d16d"),
+                                    ArticleId = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("4aebf669-f933-44b8-9d7b-c70f8f85132a"),
+                                    ArticleId = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("479fcfe4-8758-46ed-ae8d-3e8d1375dcea"),
+                                    ArticleId = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
@@ -15606,21 +15708,21 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("98fd5399-861c-452c-8913-4998cded07d3"),
+                                    ArticleId = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
                                     PromotionValue = 0m,
                                     UsePromotion = true,
                                     Value = 120000m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("d9c34b44-1a26-4e41-87ba-a9ef312354c7"),
+                                    ArticleId = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 1000000m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("2304b711-65be-484e-90aa-707b5ef7f85a"),
+                                    ArticleId = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 350000m
@@ -15667,63 +15769,63 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("619b6302-f8f9-4a10-85a8-e0971a621267"),
+                                    ArticleId = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("dba80b41-eb17-40e4-ab6e-493d6666a3fe"),
+                                    ArticleId = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("05fe5d92-faed-4f0c-9264-257f83be978d"),
+                                    ArticleId = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("f3c85222-79e1-456c-864b-72384a6d8e47"),
+                                    ArticleId = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("025cab88-08cc-4e0b-8efe-a09c76295e01"),
+                                    ArticleId = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("fc826997-4636-4f67-954c-cea537b6e686"),
+                                    ArticleId = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("ddebbba9-6bf3-4b00-aad2-755ce5c2d16d"),
+                                    ArticleId = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("4aebf669-f933-44b8-9d7b-c70f8f85132a"),
+                                    ArticleId = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("479fcfe4-8758-46ed-ae8d-3e8d1375dcea"),
+                                    ArticleId = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -15765,21 +15867,21 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("98fd5399-861c-452c-8913-4998cded07d3"),
+                                    ArticleId = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("d9c34b44-1a26-4e41-87ba-a9ef312354c7"),
+                                    ArticleId = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("2304b711-65be-484e-90aa-707b5ef7f85a"),
+                                    ArticleId = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -15826,63 +15928,63 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("619b6302-f8f9-4a10-85a8-e0971a621267"),
+                                    ArticleId = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("dba80b41-eb17-40e4-ab6e-493d6666a3fe"),
+                                    ArticleId = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("05fe5d92-faed-4f0c-9264-257f83be978d"),
+                                    ArticleId = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("f3c85222-79e1-456c-864b-72384a6d8e47"),
+                                    ArticleId = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("025cab88-08cc-4e0b-8efe-a09c76295e01"),
+                                    ArticleId = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("fc826997-4636-4f67-954c-cea537b6e686"),
+                                    ArticleId = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("ddebbba9-6bf3-4b00-aad2-755ce5c2d16d"),
+                                    ArticleId = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("4aebf669-f933-44b8-9d7b-c70f8f85132a"),
+                                    ArticleId = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("479fcfe4-8758-46ed-ae8d-3e8d1375dcea"),
+                                    ArticleId = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -15924,21 +16026,21 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("98fd5399-861c-452c-8913-4998cded07d3"),
+                                    ArticleId = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("d9c34b44-1a26-4e41-87ba-a9ef312354c7"),
+                                    ArticleId = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("2304b711-65be-484e-90aa-707b5ef7f85a"),
+                                    ArticleId = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -15985,63 +16087,63 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("619b6302-f8f9-4a10-85a8-e0971a621267"),
+                                    ArticleId = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("dba80b41-eb17-40e4-ab6e-493d6666a3fe"),
+                                    ArticleId = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("05fe5d92-faed-4f0c-9264-257f83be978d"),
+                                    ArticleId = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("f3c85222-79e1-456c-864b-72384a6d8e47"),
+                                    ArticleId = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("025cab88-08cc-4e0b-8efe-a09c76295e01"),
+                                    ArticleId = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("fc826997-4636-4f67-954c-cea537b6e686"),
+                                    ArticleId = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("ddebbba9-6bf3-4b00-aad2-755ce5c2d16d"),
+                                    ArticleId = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("4aebf669-f933-44b8-9d7b-c70f8f85132a"),
+                                    ArticleId = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("479fcfe4-8758-46ed-ae8d-3e8d1375dcea"),
+                                    ArticleId = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -16083,21 +16185,21 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("98fd5399-861c-452c-8913-4998cded07d3"),
+                                    ArticleId = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("d9c34b44-1a26-4e41-87ba-a9ef312354c7"),
+                                    ArticleId = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("2304b711-65be-484e-90aa-707b5ef7f85a"),
+                                    ArticleId = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -16144,63 +16246,63 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("619b6302-f8f9-4a10-85a8-e0971a621267"),
+                                    ArticleId = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("dba80b41-eb17-40e4-ab6e-493d6666a3fe"),
+                                    ArticleId = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("05fe5d92-faed-4f0c-9264-257f83be978d"),
+                                    ArticleId = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("f3c85222-79e1-456c-864b-72384a6d8e47"),
+                                    ArticleId = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("025cab88-08cc-4e0b-8efe-a09c76295e01"),
+                                    ArticleId = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("fc826997-4636-4f67-954c-cea537b6e686"),
+                                    ArticleId = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("ddebbba9-6bf3-4b00-aad2-755ce5c2d16d"),
+                                    ArticleId = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("4aebf669-f933-44b8-9d7b-c70f8f85132a"),
+                                    ArticleId = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("479fcfe4-8758-46ed-ae8d-3e8d1375dcea"),
+                                    ArticleId = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -16242,21 +16344,21 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("98fd5399-861c-452c-8913-4998cded07d3"),
+                                    ArticleId = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("d9c34b44-1a26-4e41-87ba-a9ef312354c7"),
+                                    ArticleId = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("2304b711-65be-484e-90aa-707b5ef7f85a"),
+                                    ArticleId = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -16467,6 +16569,11 @@ namespace GardaRix.Persistence.Migrations
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
+                    b.HasOne("GardaRix.Domain.Entities.Order", "Order")
+                        .WithMany()
+                        .HasForeignKey("OrderId")
+                        .OnDelete(DeleteBehavior.Restrict);
+
                     b.HasOne("GardaRix.Domain.Entities.Document", null)
                         .WithMany()
                         .HasForeignKey("ParentId")
@@ -16640,6 +16747,8 @@ namespace GardaRix.Persistence.Migrations
                     b.Navigation("Customer")
                         .IsRequired();
 
+                    b.Navigation("Order");
+
                     b.Navigation("PaymentCondition");
 
                     b.Navigation("Series");
@@ -16715,7 +16824,7 @@ namespace GardaRix.Persistence.Migrations
 
             modelBuilder.Entity("GardaRix.Domain.Entities.DocumentPaymentMethod", b =>
                 {
-                    b.HasOne("GardaRix.Domain.Entities.Document", null)
+                    b.HasOne("GardaRix.Domain.Entities.Document", "Document")
                         .WithMany("PaymentMethods")
                         .HasForeignKey("DocumentId")
                         .OnDelete(DeleteBehavior.Cascade)
@@ -16726,6 +16835,8 @@ namespace GardaRix.Persistence.Migrations
                         .HasForeignKey("PaymentMethodId")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
+
+                    b.Navigation("Document");
 
                     b.Navigation("PaymentMethod");
                 });

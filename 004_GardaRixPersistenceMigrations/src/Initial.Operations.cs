@@ -1139,116 +1139,6 @@ namespace GardaRix.Persistence.Migrations
                 });
 
             migrationBuilder.CreateTable(
-                name: "Documents",
-                columns: table => new
-                {
-                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
-                    CreatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
-                    UpdatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
-                    Number = table.Column<string>(type: "TEXT", nullable: false),
-                    Type = table.Column<string>(type: "TEXT", nullable: false),
-                    SeriesId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    Status = table.Column<string>(type: "TEXT", nullable: false),
-                    StatusDate = table.Column<string>(type: "TEXT", nullable: true),
-                    StatusReason = table.Column<string>(type: "TEXT", nullable: true),
-                    StatusUser = table.Column<string>(type: "TEXT", nullable: true),
-                    SourceBilling = table.Column<string>(type: "TEXT", nullable: false),
-                    SelfBillingIndicator = table.Column<int>(type: "INTEGER", nullable: false),
-                    CashVatSchemeIndicator = table.Column<int>(type: "INTEGER", nullable: false),
-                    ThirdPartiesBillingIndicator = table.Column<int>(type: "INTEGER", nullable: false),
-                    EACCode = table.Column<string>(type: "TEXT", nullable: true),
-                    Hash = table.Column<string>(type: "TEXT", nullable: false),
-                    HashControl = table.Column<string>(type: "TEXT", nullable: false),
-                    Date = table.Column<string>(type: "TEXT", nullable: false),
-                    SystemEntryDate = table.Column<string>(type: "TEXT", nullable: false),
-                    ATCUD = table.Column<string>(type: "TEXT", nullable: true),
-                    ATDocCodeID = table.Column<string>(type: "TEXT", nullable: true),
-                    ATValidAuditResult = table.Column<string>(type: "TEXT", nullable: true),
-                    ATResendDocument = table.Column<bool>(type: "INTEGER", nullable: true),
-                    ATQRCode = table.Column<string>(type: "TEXT", nullable: true),
-                    CustomerId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    CustomerName = table.Column<string>(type: "TEXT", nullable: false),
-                    CustomerFiscalNumber = table.Column<string>(type: "TEXT", nullable: true),
-                    CustomerAddress = table.Column<string>(type: "TEXT", nullable: true),
-                    CustomerCity = table.Column<string>(type: "TEXT", nullable: true),
-                    CustomerZipCode = table.Column<string>(type: "TEXT", nullable: true),
-                    CustomerCountryId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    CustomerCountry = table.Column<string>(type: "TEXT", nullable: true),
-                    CustomerEmail = table.Column<string>(type: "TEXT", nullable: true),
-                    CustomerPhone = table.Column<string>(type: "TEXT", nullable: true),
-                    CustomerFax = table.Column<string>(type: "TEXT", nullable: true),
-                    CurrencyId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    ExchangeRate = table.Column<decimal>(type: "TEXT", precision: 18, scale: 6, nullable: false),
-                    PaymentConditionId = table.Column<Guid>(type: "TEXT", nullable: true),
-                    ParentId = table.Column<Guid>(type: "TEXT", nullable: true),
-                    OrderId = table.Column<Guid>(type: "TEXT", nullable: true),
-                    ShipToDeliveryID = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipToDeliveryDate = table.Column<DateTime>(type: "TEXT", nullable: true),
-                    ShipToWarehouseID = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipToLocationID = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipToAddressDetail = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipToCity = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipToPostalCode = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipToCountry = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipToRegion = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipFromDeliveryID = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipFromDeliveryDate = table.Column<DateTime>(type: "TEXT", nullable: true),
-                    ShipFromWarehouseID = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipFromLocationID = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipFromAddressDetail = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipFromCity = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipFromPostalCode = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipFromCountry = table.Column<string>(type: "TEXT", nullable: true),
-                    ShipFromRegion = table.Column<string>(type: "TEXT", nullable: true),
-                    MovementStartTime = table.Column<DateTime>(type: "TEXT", nullable: false),
-                    MovementEndTime = table.Column<DateTime>(type: "TEXT", nullable: false),
-                    TotalNet = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    TotalDiscount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    TotalTax = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    TotalFinal = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    TotalDelivery = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    TotalChange = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    WithholdingTaxAmount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    Discount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    Paid = table.Column<bool>(type: "INTEGER", nullable: false),
-                    PaymentDate = table.Column<DateTime>(type: "TEXT", nullable: true),
-                    IsDraft = table.Column<bool>(type: "INTEGER", nullable: false),
-                    Notes = table.Column<string>(type: "TEXT", nullable: true),
-                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
-                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
-                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
-                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_Documents", x => x.Id);
-                    table.ForeignKey(
-                        name: "FK_Documents_Currencies_CurrencyId",
-                        column: x => x.CurrencyId,
-                        principalTable: "Currencies",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Restrict);
-                    table.ForeignKey(
-                        name: "FK_Documents_DocumentSeries_SeriesId",
-                        column: x => x.SeriesId,
-                        principalTable: "DocumentSeries",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Restrict);
-                    table.ForeignKey(
-                        name: "FK_Documents_Documents_ParentId",
-                        column: x => x.ParentId,
-                        principalTable: "Documents",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Restrict);
-                    table.ForeignKey(
-                        name: "FK_Documents_PaymentConditions_PaymentConditionId",
-                        column: x => x.PaymentConditionId,
-                        principalTable: "PaymentConditions",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Restrict);
-                });
-
-            migrationBuilder.CreateTable(
                 name: "PermissionProfiles",
                 columns: table => new
                 {
@@ -1533,6 +1423,323 @@ namespace GardaRix.Persistence.Migrations
                 });
 
             migrationBuilder.CreateTable(
+                name: "Orders",
+                columns: table => new
+                {
+                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
+                    TableId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    OrderStatus = table.Column<int>(type: "INTEGER", nullable: false),
+                    Notes = table.Column<string>(type: "TEXT", nullable: true),
+                    CreatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
+                    UpdatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
+                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
+                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
+                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
+                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Orders", x => x.Id);
+                    table.ForeignKey(
+                        name: "FK_Orders_Tables_TableId",
+                        column: x => x.TableId,
+                        principalTable: "Tables",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "ArticleCompositions",
+                columns: table => new
+                {
+                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
+                    ParentId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    ChildId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    Quantity = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
+                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
+                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
+                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
+                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_ArticleCompositions", x => x.Id);
+                    table.ForeignKey(
+                        name: "FK_ArticleCompositions_Articles_ChildId",
+                        column: x => x.ChildId,
+                        principalTable: "Articles",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                    table.ForeignKey(
+                        name: "FK_ArticleCompositions_Articles_ParentId",
+                        column: x => x.ParentId,
+                        principalTable: "Articles",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Cascade);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "WarehouseArticles",
+                columns: table => new
+                {
+                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
+                    ArticleId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    WarehouseLocationId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    SerialNumber = table.Column<string>(type: "TEXT", nullable: true),
+                    Quantity = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
+                    Status = table.Column<int>(type: "INTEGER", nullable: false),
+                    Notes = table.Column<string>(type: "TEXT", nullable: true),
+                    IsDeleted = table.Column<bool>(type: "INTEGER", nullable: false),
+                    CreatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
+                    UpdatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
+                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
+                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
+                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
+                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_WarehouseArticles", x => x.Id);
+                    table.ForeignKey(
+                        name: "FK_WarehouseArticles_Articles_ArticleId",
+                        column: x => x.ArticleId,
+                        principalTable: "Articles",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                    table.ForeignKey(
+                        name: "FK_WarehouseArticles_WarehouseLocations_WarehouseLocationId",
+                        column: x => x.WarehouseLocationId,
+                        principalTable: "WarehouseLocations",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "Documents",
+                columns: table => new
+                {
+                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
+                    CreatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
+                    UpdatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
+                    Number = table.Column<string>(type: "TEXT", nullable: false),
+                    Type = table.Column<string>(type: "TEXT", nullable: false),
+                    SeriesId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    Status = table.Column<string>(type: "TEXT", nullable: false),
+                    StatusDate = table.Column<string>(type: "TEXT", nullable: true),
+                    StatusReason = table.Column<string>(type: "TEXT", nullable: true),
+                    StatusUser = table.Column<string>(type: "TEXT", nullable: true),
+                    SourceBilling = table.Column<string>(type: "TEXT", nullable: false),
+                    SelfBillingIndicator = table.Column<int>(type: "INTEGER", nullable: false),
+                    CashVatSchemeIndicator = table.Column<int>(type: "INTEGER", nullable: false),
+                    ThirdPartiesBillingIndicator = table.Column<int>(type: "INTEGER", nullable: false),
+                    EACCode = table.Column<string>(type: "TEXT", nullable: true),
+                    Hash = table.Column<string>(type: "TEXT", nullable: false),
+                    HashControl = table.Column<string>(type: "TEXT", nullable: false),
+                    Date = table.Column<string>(type: "TEXT", nullable: false),
+                    SystemEntryDate = table.Column<string>(type: "TEXT", nullable: false),
+                    ATCUD = table.Column<string>(type: "TEXT", nullable: true),
+                    ATDocCodeID = table.Column<string>(type: "TEXT", nullable: true),
+                    ATValidAuditResult = table.Column<string>(type: "TEXT", nullable: true),
+                    ATResendDocument = table.Column<bool>(type: "INTEGER", nullable: true),
+                    ATQRCode = table.Column<string>(type: "TEXT", nullable: true),
+                    CustomerId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    CustomerName = table.Column<string>(type: "TEXT", nullable: false),
+                    CustomerFiscalNumber = table.Column<string>(type: "TEXT", nullable: true),
+                    CustomerAddress = table.Column<string>(type: "TEXT", nullable: true),
+                    CustomerCity = table.Column<string>(type: "TEXT", nullable: true),
+                    CustomerZipCode = table.Column<string>(type: "TEXT", nullable: true),
+                    CustomerCountryId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    CustomerCountry = table.Column<string>(type: "TEXT", nullable: true),
+                    CustomerEmail = table.Column<string>(type: "TEXT", nullable: true),
+                    CustomerPhone = table.Column<string>(type: "TEXT", nullable: true),
+                    CustomerFax = table.Column<string>(type: "TEXT", nullable: true),
+                    CurrencyId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    ExchangeRate = table.Column<decimal>(type: "TEXT", precision: 18, scale: 6, nullable: false),
+                    PaymentConditionId = table.Column<Guid>(type: "TEXT", nullable: true),
+                    ParentId = table.Column<Guid>(type: "TEXT", nullable: true),
+                    OrderId = table.Column<Guid>(type: "TEXT", nullable: true),
+                    ShipToDeliveryID = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipToDeliveryDate = table.Column<DateTime>(type: "TEXT", nullable: true),
+                    ShipToWarehouseID = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipToLocationID = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipToAddressDetail = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipToCity = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipToPostalCode = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipToCountry = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipToRegion = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipFromDeliveryID = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipFromDeliveryDate = table.Column<DateTime>(type: "TEXT", nullable: true),
+                    ShipFromWarehouseID = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipFromLocationID = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipFromAddressDetail = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipFromCity = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipFromPostalCode = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipFromCountry = table.Column<string>(type: "TEXT", nullable: true),
+                    ShipFromRegion = table.Column<string>(type: "TEXT", nullable: true),
+                    MovementStartTime = table.Column<DateTime>(type: "TEXT", nullable: false),
+                    MovementEndTime = table.Column<DateTime>(type: "TEXT", nullable: false),
+                    TotalNet = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    TotalDiscount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    TotalTax = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    TotalFinal = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    TotalDelivery = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    TotalChange = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    WithholdingTaxAmount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    Discount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    Paid = table.Column<bool>(type: "INTEGER", nullable: false),
+                    PaymentDate = table.Column<DateTime>(type: "TEXT", nullable: true),
+                    IsDraft = table.Column<bool>(type: "INTEGER", nullable: false),
+                    Notes = table.Column<string>(type: "TEXT", nullable: true),
+                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
+                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
+                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
+                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Documents", x => x.Id);
+                    table.ForeignKey(
+                        name: "FK_Documents_Currencies_CurrencyId",
+                        column: x => x.CurrencyId,
+                        principalTable: "Currencies",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                    table.ForeignKey(
+                        name: "FK_Documents_DocumentSeries_SeriesId",
+                        column: x => x.SeriesId,
+                        principalTable: "DocumentSeries",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                    table.ForeignKey(
+                        name: "FK_Documents_Documents_ParentId",
+                        column: x => x.ParentId,
+                        principalTable: "Documents",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                    table.ForeignKey(
+                        name: "FK_Documents_Orders_OrderId",
+                        column: x => x.OrderId,
+                        principalTable: "Orders",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                    table.ForeignKey(
+                        name: "FK_Documents_PaymentConditions_PaymentConditionId",
+                        column: x => x.PaymentConditionId,
+                        principalTable: "PaymentConditions",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "Tickets",
+                columns: table => new
+                {
+                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
+                    OrderId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    TicketId = table.Column<int>(type: "INTEGER", nullable: false),
+                    PriceType = table.Column<int>(type: "INTEGER", nullable: false),
+                    Discount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
+                    CreatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
+                    UpdatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
+                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
+                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
+                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
+                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Tickets", x => x.Id);
+                    table.ForeignKey(
+                        name: "FK_Tickets_Orders_OrderId",
+                        column: x => x.OrderId,
+                        principalTable: "Orders",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Cascade);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "UniqueArticleCompositions",
+                columns: table => new
+                {
+                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
+                    ParentId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    ChildId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
+                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
+                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
+                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_UniqueArticleCompositions", x => x.Id);
+                    table.ForeignKey(
+                        name: "FK_UniqueArticleCompositions_WarehouseArticles_ChildId",
+                        column: x => x.ChildId,
+                        principalTable: "WarehouseArticles",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                    table.ForeignKey(
+                        name: "FK_UniqueArticleCompositions_WarehouseArticles_ParentId",
+                        column: x => x.ParentId,
+                        principalTable: "WarehouseArticles",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Cascade);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "DocumentDetails",
+                columns: table => new
+                {
+                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
+                    CreatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
+                    UpdatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
+                    DocumentId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    ArticleId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    Order = table.Column<uint>(type: "INTEGER", nullable: false),
+                    Code = table.Column<string>(type: "TEXT", nullable: false),
+                    Designation = table.Column<string>(type: "TEXT", nullable: false),
+                    Quantity = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    Unit = table.Column<string>(type: "TEXT", nullable: true),
+                    Price = table.Column<decimal>(type: "TEXT", precision: 18, scale: 6, nullable: false),
+                    PriceType = table.Column<int>(type: "INTEGER", nullable: false),
+                    TaxId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    TaxCode = table.Column<string>(type: "TEXT", nullable: true),
+                    TaxType = table.Column<string>(type: "TEXT", nullable: true),
+                    TaxDesignation = table.Column<string>(type: "TEXT", nullable: true),
+                    TaxDescription = table.Column<string>(type: "TEXT", nullable: true),
+                    TaxCountryRegion = table.Column<string>(type: "TEXT", nullable: true),
+                    TaxPercentage = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    VatExemptionReason = table.Column<string>(type: "TEXT", nullable: true),
+                    VatExemptionCode = table.Column<string>(type: "TEXT", nullable: true),
+                    Discount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    TotalNet = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    TotalDiscount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    TotalTax = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    TotalFinal = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
+                    Notes = table.Column<string>(type: "TEXT", nullable: true),
+                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
+                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
+                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
+                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_DocumentDetails", x => x.Id);
+                    table.ForeignKey(
+                        name: "FK_DocumentDetails_Articles_ArticleId",
+                        column: x => x.ArticleId,
+                        principalTable: "Articles",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                    table.ForeignKey(
+                        name: "FK_DocumentDetails_Documents_DocumentId",
+                        column: x => x.DocumentId,
+                        principalTable: "Documents",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Cascade);
+                });
+
+            migrationBuilder.CreateTable(
                 name: "DocumentPaymentMethods",
                 columns: table => new
                 {
@@ -1598,126 +1805,20 @@ namespace GardaRix.Persistence.Migrations
                 });
 
             migrationBuilder.CreateTable(
-                name: "Orders",
+                name: "OrderDetails",
                 columns: table => new
                 {
                     Id = table.Column<Guid>(type: "TEXT", nullable: false),
-                    TableId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    OrderStatus = table.Column<int>(type: "INTEGER", nullable: false),
-                    Notes = table.Column<string>(type: "TEXT", nullable: true),
-                    CreatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
-                    UpdatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
-                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
-                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
-                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
-                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_Orders", x => x.Id);
-                    table.ForeignKey(
-                        name: "FK_Orders_Tables_TableId",
-                        column: x => x.TableId,
-                        principalTable: "Tables",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Restrict);
-                });
-
-            migrationBuilder.CreateTable(
-                name: "ArticleCompositions",
-                columns: table => new
-                {
-                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
-                    ParentId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    ChildId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    Quantity = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
-                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
-                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
-                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
-                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_ArticleCompositions", x => x.Id);
-                    table.ForeignKey(
-                        name: "FK_ArticleCompositions_Articles_ChildId",
-                        column: x => x.ChildId,
-                        principalTable: "Articles",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Restrict);
-                    table.ForeignKey(
-                        name: "FK_ArticleCompositions_Articles_ParentId",
-                        column: x => x.ParentId,
-                        principalTable: "Articles",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Cascade);
-                });
-
-            migrationBuilder.CreateTable(
-                name: "DocumentDetails",
-                columns: table => new
-                {
-                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
-                    CreatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
-                    UpdatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
-                    DocumentId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    TicketId = table.Column<Guid>(type: "TEXT", nullable: false),
                     ArticleId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    Order = table.Column<uint>(type: "INTEGER", nullable: false),
-                    Code = table.Column<string>(type: "TEXT", nullable: false),
                     Designation = table.Column<string>(type: "TEXT", nullable: false),
-                    Quantity = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    Unit = table.Column<string>(type: "TEXT", nullable: true),
-                    Price = table.Column<decimal>(type: "TEXT", precision: 18, scale: 6, nullable: false),
-                    PriceType = table.Column<int>(type: "INTEGER", nullable: false),
-                    TaxId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    TaxCode = table.Column<string>(type: "TEXT", nullable: true),
-                    TaxType = table.Column<string>(type: "TEXT", nullable: true),
-                    TaxDesignation = table.Column<string>(type: "TEXT", nullable: true),
-                    TaxDescription = table.Column<string>(type: "TEXT", nullable: true),
-                    TaxCountryRegion = table.Column<string>(type: "TEXT", nullable: true),
-                    TaxPercentage = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    VatExemptionReason = table.Column<string>(type: "TEXT", nullable: true),
-                    VatExemptionCode = table.Column<string>(type: "TEXT", nullable: true),
-                    Discount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    TotalNet = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    TotalDiscount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    TotalTax = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    TotalFinal = table.Column<decimal>(type: "TEXT", precision: 18, scale: 4, nullable: false),
-                    Notes = table.Column<string>(type: "TEXT", nullable: true),
-                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
-                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
-                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
-                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_DocumentDetails", x => x.Id);
-                    table.ForeignKey(
-                        name: "FK_DocumentDetails_Articles_ArticleId",
-                        column: x => x.ArticleId,
-                        principalTable: "Articles",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Restrict);
-                    table.ForeignKey(
-                        name: "FK_DocumentDetails_Documents_DocumentId",
-                        column: x => x.DocumentId,
-                        principalTable: "Documents",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Cascade);
-                });
-
-            migrationBuilder.CreateTable(
-                name: "WarehouseArticles",
-                columns: table => new
-                {
-                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
-                    ArticleId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    WarehouseLocationId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    SerialNumber = table.Column<string>(type: "TEXT", nullable: true),
                     Quantity = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
-                    Status = table.Column<int>(type: "INTEGER", nullable: false),
+                    Unit = table.Column<string>(type: "TEXT", nullable: true),
+                    Price = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
+                    Discount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
+                    Vat = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
+                    VatExemptionReasonId = table.Column<Guid>(type: "TEXT", nullable: true),
                     Notes = table.Column<string>(type: "TEXT", nullable: true),
-                    IsDeleted = table.Column<bool>(type: "INTEGER", nullable: false),
                     CreatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
                     UpdatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
                     CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
@@ -1727,87 +1828,25 @@ namespace GardaRix.Persistence.Migrations
                 },
                 constraints: table =>
                 {
-                    table.PrimaryKey("PK_WarehouseArticles", x => x.Id);
+                    table.PrimaryKey("PK_OrderDetails", x => x.Id);
                     table.ForeignKey(
-                        name: "FK_WarehouseArticles_Articles_ArticleId",
+                        name: "FK_OrderDetails_Articles_ArticleId",
                         column: x => x.ArticleId,
                         principalTable: "Articles",
                         principalColumn: "Id",
                         onDelete: ReferentialAction.Restrict);
                     table.ForeignKey(
-                        name: "FK_WarehouseArticles_WarehouseLocations_WarehouseLocationId",
-                        column: x => x.WarehouseLocationId,
-                        principalTable: "WarehouseLocations",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Restrict);
-                });
-
-            migrationBuilder.CreateTable(
-                name: "WorkSessionMovements",
-                columns: table => new
-                {
-                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
-                    PeriodId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    Type = table.Column<int>(type: "INTEGER", nullable: false),
-                    Amount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
-                    DocumentId = table.Column<Guid>(type: "TEXT", nullable: true),
-                    PaymentId = table.Column<Guid>(type: "TEXT", nullable: true),
-                    Notes = table.Column<string>(type: "TEXT", nullable: true),
-                    CreatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
-                    UpdatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
-                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
-                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
-                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
-                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_WorkSessionMovements", x => x.Id);
-                    table.ForeignKey(
-                        name: "FK_WorkSessionMovements_Documents_DocumentId",
-                        column: x => x.DocumentId,
-                        principalTable: "Documents",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Restrict);
-                    table.ForeignKey(
-                        name: "FK_WorkSessionMovements_Payments_PaymentId",
-                        column: x => x.PaymentId,
-                        principalTable: "Payments",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Restrict);
-                    table.ForeignKey(
-                        name: "FK_WorkSessionMovements_WorkSessionPeriods_PeriodId",
-                        column: x => x.PeriodId,
-                        principalTable: "WorkSessionPeriods",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Restrict);
-                });
-
-            migrationBuilder.CreateTable(
-                name: "Tickets",
-                columns: table => new
-                {
-                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
-                    OrderId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    TicketId = table.Column<int>(type: "INTEGER", nullable: false),
-                    PriceType = table.Column<int>(type: "INTEGER", nullable: false),
-                    Discount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
-                    CreatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
-                    UpdatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
-                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
-                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
-                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
-                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_Tickets", x => x.Id);
-                    table.ForeignKey(
-                        name: "FK_Tickets_Orders_OrderId",
-                        column: x => x.OrderId,
-                        principalTable: "Orders",
+                        name: "FK_OrderDetails_Tickets_TicketId",
+                        column: x => x.TicketId,
+                        principalTable: "Tickets",
                         principalColumn: "Id",
                         onDelete: ReferentialAction.Cascade);
+                    table.ForeignKey(
+                        name: "FK_OrderDetails_VatExemptionReasons_VatExemptionReasonId",
+                        column: x => x.VatExemptionReasonId,
+                        principalTable: "VatExemptionReasons",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
                 });
 
             migrationBuilder.CreateTable(
@@ -1864,48 +1903,15 @@ namespace GardaRix.Persistence.Migrations
                 });
 
             migrationBuilder.CreateTable(
-                name: "UniqueArticleCompositions",
+                name: "WorkSessionMovements",
                 columns: table => new
                 {
                     Id = table.Column<Guid>(type: "TEXT", nullable: false),
-                    ParentId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    ChildId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    CreatedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
-                    CreatedBy = table.Column<Guid>(type: "TEXT", nullable: false),
-                    UpdatedAt = table.Column<DateTime>(type: "TEXT", nullable: true),
-                    UpdatedBy = table.Column<Guid>(type: "TEXT", nullable: false)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_UniqueArticleCompositions", x => x.Id);
-                    table.ForeignKey(
-                        name: "FK_UniqueArticleCompositions_WarehouseArticles_ChildId",
-                        column: x => x.ChildId,
-                        principalTable: "WarehouseArticles",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Restrict);
-                    table.ForeignKey(
-                        name: "FK_UniqueArticleCompositions_WarehouseArticles_ParentId",
-                        column: x => x.ParentId,
-                        principalTable: "WarehouseArticles",
-                        principalColumn: "Id",
-                        onDelete: ReferentialAction.Cascade);
-                });
-
-            migrationBuilder.CreateTable(
-                name: "OrderDetails",
-                columns: table => new
-                {
-                    Id = table.Column<Guid>(type: "TEXT", nullable: false),
-                    TicketId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    ArticleId = table.Column<Guid>(type: "TEXT", nullable: false),
-                    Designation = table.Column<string>(type: "TEXT", nullable: false),
-                    Quantity = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
-                    Unit = table.Column<string>(type: "TEXT", nullable: true),
-                    Price = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
-                    Discount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
-                    Vat = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
-                    VatExemptionReasonId = table.Column<Guid>(type: "TEXT", nullable: true),
+                    PeriodId = table.Column<Guid>(type: "TEXT", nullable: false),
+                    Type = table.Column<int>(type: "INTEGER", nullable: false),
+                    Amount = table.Column<decimal>(type: "TEXT", precision: 18, scale: 5, nullable: false),
+                    DocumentId = table.Column<Guid>(type: "TEXT", nullable: true),
+                    PaymentId = table.Column<Guid>(type: "TEXT", nullable: true),
                     Notes = table.Column<string>(type: "TEXT", nullable: true),
                     CreatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
                     UpdatedWhere = table.Column<Guid>(type: "TEXT", nullable: false),
@@ -1916,23 +1922,23 @@ namespace GardaRix.Persistence.Migrations
                 },
                 constraints: table =>
                 {
-                    table.PrimaryKey("PK_OrderDetails", x => x.Id);
+                    table.PrimaryKey("PK_WorkSessionMovements", x => x.Id);
                     table.ForeignKey(
-                        name: "FK_OrderDetails_Articles_ArticleId",
-                        column: x => x.ArticleId,
-                        principalTable: "Articles",
+                        name: "FK_WorkSessionMovements_Documents_DocumentId",
+                        column: x => x.DocumentId,
+                        principalTable: "Documents",
                         principalColumn: "Id",
                         onDelete: ReferentialAction.Restrict);
                     table.ForeignKey(
-                        name: "FK_OrderDetails_Tickets_TicketId",
-                        column: x => x.TicketId,
-                        principalTable: "Tickets",
+                        name: "FK_WorkSessionMovements_Payments_PaymentId",
+                        column: x => x.PaymentId,
+                        principalTable: "Payments",
                         principalColumn: "Id",
-                        onDelete: ReferentialAction.Cascade);
+                        onDelete: ReferentialAction.Restrict);
                     table.ForeignKey(
-                        name: "FK_OrderDetails_VatExemptionReasons_VatExemptionReasonId",
-                        column: x => x.VatExemptionReasonId,
-                        principalTable: "VatExemptionReasons",
+                        name: "FK_WorkSessionMovements_WorkSessionPeriods_PeriodId",
+                        column: x => x.PeriodId,
+                        principalTable: "WorkSessionPeriods",
                         principalColumn: "Id",
                         onDelete: ReferentialAction.Restrict);
                 });
@@ -2231,15 +2237,19 @@ namespace GardaRix.Persistence.Migrations
                 {
                     { new Guid("005ac531-31a1-44bb-9346-058f9c9ad01a"), "OR", 6, "140", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, null, "Orçamento", false, null, 140u, 1, false, false, false, true, 2, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, false },
                     { new Guid("09b6aa6e-dc0e-41fd-8dbe-8678a3d11cbc"), "FR", 6, "40", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, 0, "Fatura-Recibo", false, null, 40u, 1, true, false, true, true, 1, 1, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, true },
-                    { new Guid("2c69b109-318a-4375-a573-28e5984b6503"), "VD", 6, "30", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, 0, "Venda a Dinheiro", false, null, 30u, 1, true, false, true, true, 1, 1, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, true },
+                    { new Guid("235f06f3-5ec3-4e13-977b-325614b07e35"), "CC", 6, "170", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, -1, "Entrada Conta Corrente", false, null, 170u, 1, false, false, false, false, 0, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, false },
+                    { new Guid("2c69b109-318a-4375-a573-28e5984b6503"), "FS", 6, "30", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, 0, "Fatura Simplificada", false, null, 30u, 1, true, false, true, true, 1, 1, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, true },
                     { new Guid("3942d940-ed13-4a62-a352-97f1ce006d8a"), "ND", 6, "50", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, -1, "Nota de Débito", false, null, 50u, 1, false, false, true, true, 1, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, true },
-                    { new Guid("6f4249d0-4aaf-4711-814f-7f9533a1ef7f"), "PP", 6, "150", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, null, "Fatura Pró-Forma", false, null, 150u, 1, false, false, false, true, 2, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, false },
+                    { new Guid("63d8eb04-983c-4524-96de-979a240b362c"), "GC", 6, "100", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, null, "Guia de Consignação", false, null, 100u, 1, false, false, true, true, 3, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, true },
+                    { new Guid("6f4249d0-4aaf-4711-814f-7f9533a1ef7f"), "FP", 6, "150", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, null, "Fatura Pró-Forma", false, null, 150u, 1, false, false, false, true, 2, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, false },
                     { new Guid("7af04618-74a6-42a3-aaba-454b7076f5a6"), "FT", 6, "10", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, -1, "Fatura", false, null, 10u, 1, false, false, true, true, 1, 1, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, true },
                     { new Guid("95f6a472-1b12-43aa-a215-a4b406b18924"), "GR", 6, "70", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, null, "Guia de Remessa", false, null, 70u, 1, false, false, true, true, 3, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, true },
                     { new Guid("96bcf534-0dab-48bb-a69e-166e81ae6f7b"), "GT", 6, "80", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, null, "Guia de Transporte", false, null, 80u, 1, false, false, true, true, 3, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, true },
-                    { new Guid("a009168d-fed1-4f52-b9e3-77e280b18ff5"), "RG", 6, "160", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, 1, "Recibo", false, null, 160u, 1, true, false, true, true, 4, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, false },
-                    { new Guid("afed98d3-eae7-43a7-a7be-515753594c8f"), "CM", 6, "120", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, null, "Consulta Mesa", false, null, 120u, 1, false, false, true, true, 2, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, false },
+                    { new Guid("a009168d-fed1-4f52-b9e3-77e280b18ff5"), "RC", 6, "160", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, 1, "Recibo", false, null, 160u, 1, true, false, true, true, 4, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, false },
+                    { new Guid("afed98d3-eae7-43a7-a7be-515753594c8f"), "DC", 6, "120", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, null, "Documento de Conferência", false, null, 120u, 1, false, false, true, true, 2, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, false },
+                    { new Guid("b8554d36-642a-4083-b608-8f1da35f0fec"), "FC", 6, "130", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, -1, "Fatura de Consignação", false, null, 130u, 1, false, false, true, true, 2, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, false },
                     { new Guid("f03d2788-bed6-41ab-8d44-100039103e83"), "GD", 6, "110", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, null, "Guia ou Nota de Devolução", false, null, 110u, 1, false, false, true, true, 3, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, true },
+                    { new Guid("f8878cf5-0f88-4270-8a55-1fc2488d81a2"), "FT", null, "20", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, -1, "Fatura (Guia)", false, null, 20u, 1, false, false, true, true, 1, 1, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, true },
                     { new Guid("f8e96786-fed8-4143-be9e-b03c3a984a2c"), "GA", 6, "90", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, null, "Guia de Movimentação de Ativos Fixos Próprios", false, null, 90u, 1, false, false, true, true, 3, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), true, true },
                     { new Guid("fa924162-beed-4f2f-938d-919deafb7d47"), "NC", 6, "60", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, 1, "Nota de Crédito", false, null, 60u, 1, false, false, true, true, 1, 0, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, true }
                 });
@@ -2711,9 +2721,9 @@ namespace GardaRix.Persistence.Migrations
                 columns: new[] { "Id", "Code", "CountryRegion", "CreatedAt", "CreatedBy", "CreatedWhere", "Description", "Designation", "ExpirationDate", "IsDeleted", "Notes", "Order", "ReasonCode", "TaxCode", "TaxType", "UpdatedAt", "UpdatedBy", "UpdatedWhere", "Value" },
                 values: new object[,]
                 {
-                    { new Guid("4d088b49-129a-4551-b4a7-812483a6fb7f"), "30", "AO", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), "IVA", "IVA (5%)", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), false, null, 30u, null, "NOR", "IVA", null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 5m },
+                    { new Guid("6aefa317-ab70-42c6-8b2a-b0bd199d0e80"), "20", "AO", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), "IVA", "IVA (7%)", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), false, null, 20u, null, "NOR", "IVA", null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 7m },
+                    { new Guid("969965dc-f636-4687-9737-0f17b217afe5"), "30", "AO", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), "IVA", "IVA (5%)", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), false, null, 30u, null, "NOR", "IVA", null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 5m },
                     { new Guid("cee00590-7317-41b8-af46-66560401096b"), "10", "AO", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), "IVA", "IVA (14%)", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), false, null, 10u, null, "NOR", "IVA", null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 14m },
-                    { new Guid("d6de3891-45d1-433a-9fa5-27994bb3ba24"), "20", "AO", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), "IVA", "IVA (7%)", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), false, null, 20u, null, "NOR", "IVA", null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 7m },
                     { new Guid("e74faad7-f5c9-4206-a662-f95820014195"), "100", "AO", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), "Isenção", "Isento", new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), true, null, 100u, null, "ISE", "IVA", null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m }
                 });
 
@@ -2777,24 +2787,24 @@ namespace GardaRix.Persistence.Migrations
                 values: new object[,]
                 {
                     { new Guid("0217cfa5-1503-41ce-a24a-8ca4fbe8db7f"), null, new Guid("0763a749-0066-49f1-a9cf-5f9577395476"), "140", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Carregar Cartão de Cliente", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 140u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("42e26888-36e0-4642-bd5b-afbf589c1aea"), null, new Guid("49ea35ba-35f3-440f-946e-ab32578ed741"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("e74faad7-f5c9-4206-a662-f95820014195"), new Guid("f60f97c0-390e-4d76-90d7-204b6ea57949"), new Guid("e74faad7-f5c9-4206-a662-f95820014195"), null, null, null, "Carregar Cartão de Cliente", 40m, true, 50m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("025cab88-08cc-4e0b-8efe-a09c76295e01"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "70", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Cuca - Garrafa", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 70u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec10f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Cuca - Garrafa", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("05fe5d92-faed-4f0c-9264-257f83be978d"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "50", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Coca-Cola Garrafa", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 50u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec05f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Coca-Cola Garrafa", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
                     { new Guid("072db1bf-6182-43de-8065-d4bbd8c9f8c2"), null, new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"), "130", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Assistência Técnica (Deslocação)", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 130u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("5574f4f6-0548-4470-840b-c0df7f440f2f"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Assistência Técnica (Deslocação)", 30m, true, 35m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
                     { new Guid("133cc225-517d-4c24-88b0-cd7c08cf5727"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "10", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "7up G", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 10u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec05f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "7up G", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("2304b711-65be-484e-90aa-707b5ef7f85a"), null, new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"), "190", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Deslocação Benguela", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 190u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("d0c8169b-a5bc-46cb-b8ff-186b0ba39929"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Deslocação Benguela", 0m, false, 350000m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
+                    { new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "100", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Nocal - Lata", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 100u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec10f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Nocal - Lata", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
                     { new Guid("32829702-33fa-48d5-917c-4c1db8720777"), null, new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"), "160", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Cartão de Parqueamento", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 160u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("d0c8169b-a5bc-46cb-b8ff-186b0ba39929"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Cartão de Parqueamento", 62m, true, 82m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
                     { new Guid("32deb30d-ffa2-45e4-bca6-03569b9e8b08"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "20", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Ice-tea G", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 20u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec05f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Ice-tea G", 0.75m, true, 1m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("479fcfe4-8758-46ed-ae8d-3e8d1375dcea"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "110", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Eka - Lata", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 110u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec10f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Eka - Lata", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("4aebf669-f933-44b8-9d7b-c70f8f85132a"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "100", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Nocal - Lata", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 100u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec10f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Nocal - Lata", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
+                    { new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "50", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Coca-Cola Garrafa", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 50u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec05f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Coca-Cola Garrafa", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
+                    { new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "80", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Cuca - Lata", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 80u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec10f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Cuca - Lata", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
                     { new Guid("5a852060-43b9-4e71-a230-b733bb150427"), null, new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"), "120", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Assistência Técnica (Nossas Instalações)", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 120u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("5574f4f6-0548-4470-840b-c0df7f440f2f"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Assistência Técnica (Nossas Instalações)", 20m, true, 24m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("619b6302-f8f9-4a10-85a8-e0971a621267"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "30", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Sumol-Laranja", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 30u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec05f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Sumol-Laranja", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("98fd5399-861c-452c-8913-4998cded07d3"), null, new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"), "170", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Deslocação - Huambo", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 170u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("d0c8169b-a5bc-46cb-b8ff-186b0ba39929"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Deslocação - Huambo", 0m, true, 120000m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("d9c34b44-1a26-4e41-87ba-a9ef312354c7"), null, new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"), "180", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Instalação/Configuração/Formação", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 180u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("d0c8169b-a5bc-46cb-b8ff-186b0ba39929"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Instalação/Configuração/Formação", 0m, false, 1000000m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("dba80b41-eb17-40e4-ab6e-493d6666a3fe"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "40", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Sumol-Maracujá", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 40u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec05f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Sumol-Maracujá", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("ddebbba9-6bf3-4b00-aad2-755ce5c2d16d"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "90", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Nocal - Garrafa", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 90u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec10f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Nocal - Garrafa", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("f3c85222-79e1-456c-864b-72384a6d8e47"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "60", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Coca-Cola Lata", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 60u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec05f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Coca-Cola Lata", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("f4c6294d-0a57-4f36-951d-87ab2e076ef1"), null, new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"), "150", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Bilhete de Parqueamento", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 150u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("d0c8169b-a5bc-46cb-b8ff-186b0ba39929"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Bilhete de Parqueamento", 20m, true, 28m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
-                    { new Guid("fc826997-4636-4f67-954c-cea537b6e686"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "80", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Cuca - Lata", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 80u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec10f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Cuca - Lata", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m }
+                    { new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "90", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Nocal - Garrafa", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 90u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec10f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Nocal - Garrafa", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
+                    { new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "110", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Eka - Lata", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 110u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec10f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Eka - Lata", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
+                    { new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "60", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Coca-Cola Lata", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 60u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec05f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Coca-Cola Lata", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
+                    { new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "30", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Sumol-Laranja", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 30u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec05f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Sumol-Laranja", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
+                    { new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "70", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Cuca - Garrafa", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 70u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec10f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Cuca - Garrafa", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
+                    { new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"), null, new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"), "170", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Deslocação - Huambo", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 170u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("d0c8169b-a5bc-46cb-b8ff-186b0ba39929"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Deslocação - Huambo", 0m, true, 120000m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
+                    { new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"), null, new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"), "40", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Sumol-Maracujá", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 40u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("e8abd521-775c-4545-a445-7ea3c5ec05f1"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Sumol-Maracujá", 40m, true, 80m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
+                    { new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"), null, new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"), "180", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Instalação/Configuração/Formação", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 180u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("d0c8169b-a5bc-46cb-b8ff-186b0ba39929"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Instalação/Configuração/Formação", 0m, false, 1000000m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
+                    { new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"), null, new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"), "190", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Deslocação Benguela", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 190u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("d0c8169b-a5bc-46cb-b8ff-186b0ba39929"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Deslocação Benguela", 0m, false, 350000m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m },
+                    { new Guid("f4c6294d-0a57-4f36-951d-87ab2e076ef1"), null, new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"), "150", null, null, new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified), new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), 0m, "Bilhete de Parqueamento", 0m, null, true, false, false, new Guid("4c81aa20-98ec-4497-b740-165cdb5fa395"), 0m, null, 150u, false, false, new Guid("18f564aa-7da5-4a1c-9091-8014638b818c"), new Guid("d0c8169b-a5bc-46cb-b8ff-186b0ba39929"), null, new Guid("edf4841e-e451-4c7b-9bd0-ee02860ba937"), false, null, new Guid("00000000-0000-0000-0000-000000000000"), new Guid("00000000-0000-0000-0000-000000000000"), false, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, new Guid("cee00590-7317-41b8-af46-66560401096b"), null, null, null, "Bilhete de Parqueamento", 20m, true, 28m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m, 0m, false, 0m }
                 });
 
             migrationBuilder.InsertData(
@@ -3521,9 +3531,6 @@ namespace GardaRix.Persistence.Migrations
                 name: "WorkSessionPeriods");
 
             migrationBuilder.DropTable(
-                name: "Orders");
-
-            migrationBuilder.DropTable(
                 name: "PermissionGroups");
 
             migrationBuilder.DropTable(
@@ -3546,9 +3553,6 @@ namespace GardaRix.Persistence.Migrations
 
             migrationBuilder.DropTable(
                 name: "Receipts");
-
-            migrationBuilder.DropTable(
-                name: "Tables");
 
             migrationBuilder.DropTable(
                 name: "ArticleClasses");
@@ -3575,6 +3579,9 @@ namespace GardaRix.Persistence.Migrations
                 name: "DocumentSeries");
 
             migrationBuilder.DropTable(
+                name: "Orders");
+
+            migrationBuilder.DropTable(
                 name: "PaymentConditions");
 
             migrationBuilder.DropTable(
@@ -3582,9 +3589,6 @@ namespace GardaRix.Persistence.Migrations
 
             migrationBuilder.DropTable(
                 name: "PaymentMethods");
-
-            migrationBuilder.DropTable(
-                name: "Places");
 
             migrationBuilder.DropTable(
                 name: "ArticleFamilies");
@@ -3599,16 +3603,22 @@ namespace GardaRix.Persistence.Migrations
                 name: "FiscalYears");
 
             migrationBuilder.DropTable(
-                name: "MovementTypes");
-
-            migrationBuilder.DropTable(
-                name: "PriceTypes");
+                name: "Tables");
 
             migrationBuilder.DropTable(
                 name: "CommissionGroups");
 
             migrationBuilder.DropTable(
                 name: "DiscountGroups");
+
+            migrationBuilder.DropTable(
+                name: "Places");
+
+            migrationBuilder.DropTable(
+                name: "MovementTypes");
+
+            migrationBuilder.DropTable(
+                name: "PriceTypes");
         }
     }
 }

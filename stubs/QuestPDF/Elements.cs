@@ -157,6 +157,9 @@ namespace QuestPDF.Elements
             var plan = base.Measure(Inner(space));
             if (plan.IsWrap)
                 return plan;
+            // Content taller than a fixed height is cut at that height rather than carried to the next page.
+            if (plan.Kind == Fit.Partial && MaxHeight.HasValue)
+                plan = Plan.Full(plan.Width, plan.Height);
             var width = Math.Max(plan.Width, MinWidth ?? 0);
             var height = Math.Max(plan.Height, MinHeight ?? 0);
             return plan.With(width, height);

@@ -96,6 +96,7 @@ public class Document : Entity
     /// </summary>
     public Guid? ParentId { get; set; }
     public Guid? OrderId { get; set; }
+    public Order? Order { get; set; }
 
     public ShipAddress? ShipToAddress { get; set; }
     public ShipAddress? ShipFromAddress { get; set; }

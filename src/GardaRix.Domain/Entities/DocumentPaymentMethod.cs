@@ -14,6 +14,7 @@ public class DocumentPaymentMethod : Entity
     public Guid UpdatedWhere { get; set; }
 
     public Guid DocumentId { get; set; }
+    public Document Document { get; set; } = null!;
     public Guid PaymentMethodId { get; set; }
     public PaymentMethod PaymentMethod { get; set; } = null!;
     public decimal Amount { get; set; }

@@ -94,6 +94,17 @@ public sealed class ReportsTests(ReportsFixture fixture) : IClassFixture<Reports
     }
 
     [Fact]
+    public async Task A_unique_article_label_carries_its_serial_number()
+    {
+        JsonElement unique = (await fixture.Client.GetFromJsonAsync<JsonElement>($"articles/{fixture.Documents.ArticleA}/unique-articles"))
+            .EnumerateArray().Single(x => x.GetProperty("serialNumber").GetString() == ReportsFixture.SerialNumber);
+
+        string text = await PdfTextAsync($"articles/stocks/{unique.GetProperty("id").GetGuid()}/pdf");
+
+        Assert.Contains($"SN: {ReportsFixture.SerialNumber}", text);
+    }
+
+    [Fact]
     public async Task A_report_over_an_empty_period_is_the_no_content_page()
     {
         string text = await PdfTextAsync("reports/sales-by-customer/pdf?StartDate=2000-01-01&EndDate=2000-01-31");

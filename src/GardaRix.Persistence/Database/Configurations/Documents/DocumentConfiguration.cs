@@ -39,7 +39,8 @@ public class DocumentConfiguration : IEntityTypeConfiguration<Document>
         builder.HasOne<Document>().WithMany().HasForeignKey(x => x.ParentId).OnDelete(DeleteBehavior.Restrict);
 
         builder.HasMany(x => x.Details).WithOne(x => x.Document).HasForeignKey(x => x.DocumentId).OnDelete(DeleteBehavior.Cascade);
-        builder.HasMany(x => x.PaymentMethods).WithOne().HasForeignKey(x => x.DocumentId).OnDelete(DeleteBehavior.Cascade);
+        builder.HasOne(x => x.Order).WithMany().HasForeignKey(x => x.OrderId).OnDelete(DeleteBehavior.Restrict);
+        builder.HasMany(x => x.PaymentMethods).WithOne(x => x.Document).HasForeignKey(x => x.DocumentId).OnDelete(DeleteBehavior.Cascade);
 
         // The customer and the addresses are kept as they were when the document was issued.
         builder.OwnsOne(x => x.Customer, customer =>
