@@ -98,10 +98,13 @@ namespace QuestPDF.Elements
             var context = _current = new RenderContext();
             try
             {
-                context.TotalPages = context.Lay(document, null);
+                // Composed once, as QuestPDF does; the page-counting pass and the drawing pass lay out the same elements.
+                var container = new DocumentContainer();
+                document.Compose(container);
+                context.TotalPages = context.Lay(container, null);
                 var pdf = new PdfDocument();
                 pdf.Options.CompressContentStreams = true;
-                context.Lay(document, pdf);
+                context.Lay(container, pdf);
                 using var stream = new MemoryStream();
                 pdf.Save(stream);
                 return stream.ToArray();
@@ -113,11 +116,10 @@ namespace QuestPDF.Elements
         }
 
         /// <summary>Lays out every page, drawing into <paramref name="pdf"/> when given; returns the page count.</summary>
-        private int Lay(IDocument document, PdfDocument? pdf)
+        private int Lay(DocumentContainer container, PdfDocument? pdf)
         {
             const int pageLimit = 10_000;
-            var container = new DocumentContainer();
-            document.Compose(container);
+            container.Pages.ForEach(page => page.ContentSlot.Reset());
             PageNumber = 0;
 
             foreach (var page in container.Pages)

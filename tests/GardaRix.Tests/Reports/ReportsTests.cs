@@ -105,6 +105,24 @@ public sealed class ReportsTests(ReportsFixture fixture) : IClassFixture<Reports
     }
 
     [Fact]
+    public async Task The_detailed_payment_method_report_shows_each_line_final_total()
+    {
+        string text = await PdfTextAsync($"reports/sales-by-payment-method/detailed/pdf?{Today}");
+        string final = $"{Math.Round(37.02m * (1 + fixture.Documents.VatA.Value / 100), 2):F2}".Replace('.', ',');
+
+        // The line, its group's subtotal and the report total.
+        Assert.Equal(3, text.Split(' ').Count(word => word == final));
+    }
+
+    [Fact]
+    public async Task The_customers_report_counts_each_customer_once()
+    {
+        string text = await PdfTextAsync("reports/ofcustomer/pdf");
+
+        Assert.Contains("Número de Registos : 1", text);
+    }
+
+    [Fact]
     public async Task A_report_over_an_empty_period_is_the_no_content_page()
     {
         string text = await PdfTextAsync("reports/sales-by-customer/pdf?StartDate=2000-01-01&EndDate=2000-01-31");

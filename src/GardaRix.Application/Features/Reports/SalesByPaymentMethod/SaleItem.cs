@@ -10,5 +10,5 @@ public class SaleItem
     public decimal Quantity { get; set; }
     public decimal NetTotal { get; set; }
     public decimal TaxTotal { get; set; }
-    public decimal FinalTotal { get; set; }
+    public decimal FinalTotal => NetTotal + TaxTotal;
 }
