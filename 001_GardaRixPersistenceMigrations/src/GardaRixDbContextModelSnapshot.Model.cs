@@ -222,7 +222,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
+                            Id = new Guid("7ace6b50-93fd-4410-83af-8b2530453e70"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "30",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -251,7 +251,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
+                            Id = new Guid("3d4bf327-652b-4677-8927-bbed7c4cad35"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "40",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -280,7 +280,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
+                            Id = new Guid("39dd9e3c-3976-470f-be76-9b5519ddb0fd"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "50",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -309,7 +309,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
+                            Id = new Guid("b76318c4-357f-4a8d-9372-5bfb5fdbb219"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "60",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -338,7 +338,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
+                            Id = new Guid("03b09857-9793-4ed7-a2ef-a4c3c931b206"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "70",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -367,7 +367,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
+                            Id = new Guid("925fa299-30ca-4772-8829-6a84e21fc219"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "80",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -396,7 +396,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
+                            Id = new Guid("a7266f76-8005-4155-902b-9e1218355586"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "90",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -425,7 +425,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
+                            Id = new Guid("e1719099-3e51-4f2a-8e17-12f449997218"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "100",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -454,7 +454,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
+                            Id = new Guid("6a7810ce-551c-4355-9a73-817b108c0ff8"),
                             ClassId = new Guid("6924945d-f99e-476b-9c4d-78fb9e2b30a3"),
                             Code = "110",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -629,7 +629,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
+                            Id = new Guid("e91d89d4-fda9-4937-9c4b-79e8e3aaa1c9"),
                             ClassId = new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"),
                             Code = "170",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -658,7 +658,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
+                            Id = new Guid("a22d1f76-222c-4976-8208-bda328801189"),
                             ClassId = new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"),
                             Code = "180",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -687,7 +687,7 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
+                            Id = new Guid("f160ee09-f02e-4917-a1c2-00bf38f03b80"),
                             ClassId = new Guid("7622e5d2-2d52-4be9-bb8b-e5efae5ec791"),
                             Code = "190",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
@@ -14951,12 +14951,12 @@ namespace GardaRix.Persistence.Migrations
                         {
                             Id = new Guid("cee00590-7317-41b8-af46-66560401096b"),
                             Code = "10",
-                            CountryRegion = "AO",
+                            CountryRegion = "PT",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
                             CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
                             CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
-                            Description = "IVA",
-                            Designation = "IVA (14%)",
+                            Description = "Continente",
+                            Designation = "Normal",
                             ExpirationDate = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
                             IsDeleted = false,
                             Order = 10u,
@@ -14964,41 +14964,98 @@ namespace GardaRix.Persistence.Migrations
                             TaxType = "IVA",
                             UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
                             UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
-                            Value = 14m
+                            Value = 23m
                         },
                         new
                         {
-                            Id = new Guid("6aefa317-ab70-42c6-8b2a-b0bd199d0e80"),
+                            Id = new Guid("f73e3b41-4967-48c6-9f9a-260abf2146e1"),
                             Code = "20",
-                            CountryRegion = "AO",
+                            CountryRegion = "PT",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
                             CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
                             CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
-                            Description = "IVA",
-                            Designation = "IVA (7%)",
+                            Description = "Continente",
+                            Designation = "Intermédia",
                             ExpirationDate = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
                             IsDeleted = false,
                             Order = 20u,
+                            TaxCode = "INT",
+                            TaxType = "IVA",
+                            UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Value = 13m
+                        },
+                        new
+                        {
+                            Id = new Guid("7e89eaed-ce56-4565-8eec-98f2e8d004a5"),
+                            Code = "30",
+                            CountryRegion = "PT",
+                            CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Description = "Continente",
+                            Designation = "Reduzido",
+                            ExpirationDate = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            IsDeleted = false,
+                            Order = 30u,
+                            TaxCode = "RED",
+                            TaxType = "IVA",
+                            UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Value = 6m
+                        },
+                        new
+                        {
+                            Id = new Guid("ecd64d02-5249-4303-a35c-c662ffba4844"),
+                            Code = "40",
+                            CountryRegion = "PT-MA",
+                            CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Description = "Região Autónoma Madeira",
+                            Designation = "Normal (R.A.Madeira)",
+                            ExpirationDate = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            IsDeleted = false,
+                            Order = 40u,
                             TaxCode = "NOR",
                             TaxType = "IVA",
                             UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
                             UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
-                            Value = 7m
+                            Value = 22m
                         },
                         new
                         {
-                            Id = new Guid("969965dc-f636-4687-9737-0f17b217afe5"),
-                            Code = "30",
-                            CountryRegion = "AO",
+                            Id = new Guid("f0281b91-83d7-482f-bfd8-e52461983136"),
+                            Code = "50",
+                            CountryRegion = "PT-MA",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
                             CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
                             CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
-                            Description = "IVA",
-                            Designation = "IVA (5%)",
+                            Description = "Região Autónoma Madeira",
+                            Designation = "Intermédia (R.A.Madeira)",
+                            ExpirationDate = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            IsDeleted = true,
+                            Order = 50u,
+                            TaxCode = "RED",
+                            TaxType = "IVA",
+                            UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Value = 12m
+                        },
+                        new
+                        {
+                            Id = new Guid("b57d85a5-843e-4b84-9660-9124006b9b05"),
+                            Code = "60",
+                            CountryRegion = "PT-MA",
+                            CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Description = "Região Autónoma Madeira",
+                            Designation = "Reduzida (R.A.Madeira)",
                             ExpirationDate = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
                             IsDeleted = false,
-                            Order = 30u,
-                            TaxCode = "NOR",
+                            Order = 60u,
+                            TaxCode = "ISE",
                             TaxType = "IVA",
                             UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
                             UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
@@ -15006,13 +15063,70 @@ namespace GardaRix.Persistence.Migrations
                         },
                         new
                         {
-                            Id = new Guid("e74faad7-f5c9-4206-a662-f95820014195"),
-                            Code = "100",
-                            CountryRegion = "AO",
+                            Id = new Guid("389661c1-05f6-4830-bc06-176e2fdb3dc2"),
+                            Code = "70",
+                            CountryRegion = "PT-AC",
                             CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
                             CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
                             CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
-                            Description = "Isenção",
+                            Description = "Região Autánoma Açores",
+                            Designation = "Normal (R.A.Açores)",
+                            ExpirationDate = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            IsDeleted = true,
+                            Order = 70u,
+                            TaxCode = "NOR",
+                            TaxType = "IVA",
+                            UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Value = 18m
+                        },
+                        new
+                        {
+                            Id = new Guid("52c6ce3c-9246-4b8b-a143-b84733a074d4"),
+                            Code = "80",
+                            CountryRegion = "PT-AC",
+                            CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Description = "Região Autónoma Açores",
+                            Designation = "Intermédia (R.A.Açores)",
+                            ExpirationDate = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            IsDeleted = true,
+                            Order = 80u,
+                            TaxCode = "RED",
+                            TaxType = "IVA",
+                            UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Value = 9m
+                        },
+                        new
+                        {
+                            Id = new Guid("e4478dea-9272-4090-a71a-df775b96c4b3"),
+                            Code = "90",
+                            CountryRegion = "PT-AC",
+                            CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Description = "Região Autónoma Açores",
+                            Designation = "Reduzida (R.A.Açores)",
+                            ExpirationDate = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            IsDeleted = true,
+                            Order = 90u,
+                            TaxCode = "ISE",
+                            TaxType = "IVA",
+                            UpdatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            UpdatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Value = 4m
+                        },
+                        new
+                        {
+                            Id = new Guid("e74faad7-f5c9-4206-a662-f95820014195"),
+                            Code = "100",
+                            CountryRegion = "PT",
+                            CreatedAt = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
+                            CreatedBy = new Guid("00000000-0000-0000-0000-000000000000"),
+                            CreatedWhere = new Guid("00000000-0000-0000-0000-000000000000"),
+                            Description = "Continente",
                             Designation = "Isento",
                             ExpirationDate = new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified),
                             IsDeleted = true,
@@ -15484,47 +15598,47 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
+                                    ArticleId = new Guid("7ace6b50-93fd-4410-83af-8b2530453e70"),
                                     Label = "Sumol-Laranja"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
+                                    ArticleId = new Guid("3d4bf327-652b-4677-8927-bbed7c4cad35"),
                                     Label = "Sumol-Maracujá"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
+                                    ArticleId = new Guid("39dd9e3c-3976-470f-be76-9b5519ddb0fd"),
                                     Label = "Coca-Cola Garrafa"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
+                                    ArticleId = new Guid("b76318c4-357f-4a8d-9372-5bfb5fdbb219"),
                                     Label = "Coca-Cola Lata"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
+                                    ArticleId = new Guid("03b09857-9793-4ed7-a2ef-a4c3c931b206"),
                                     Label = "Cuca - Garrafa"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
+                                    ArticleId = new Guid("925fa299-30ca-4772-8829-6a84e21fc219"),
                                     Label = "Cuca - Lata"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
+                                    ArticleId = new Guid("a7266f76-8005-4155-902b-9e1218355586"),
                                     Label = "Nocal - Garrafa"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
+                                    ArticleId = new Guid("e1719099-3e51-4f2a-8e17-12f449997218"),
                                     Label = "Nocal - Lata"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
+                                    ArticleId = new Guid("6a7810ce-551c-4355-9a73-817b108c0ff8"),
                                     Label = "Eka - Lata"
                                 },
                                 new
@@ -15554,17 +15668,17 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
+                                    ArticleId = new Guid("e91d89d4-fda9-4937-9c4b-79e8e3aaa1c9"),
                                     Label = "Deslocação - Huambo"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
+                                    ArticleId = new Guid("a22d1f76-222c-4976-8208-bda328801189"),
                                     Label = "Instalação/Configuração/Formação"
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
+                                    ArticleId = new Guid("f160ee09-f02e-4917-a1c2-00bf38f03b80"),
                                     Label = "Deslocação Benguela"
                                 });
                         });
@@ -15609,63 +15723,63 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
+                                    ArticleId = new Guid("7ace6b50-93fd-4410-83af-8b2530453e70"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
+                                    ArticleId = new Guid("3d4bf327-652b-4677-8927-bbed7c4cad35"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
+                                    ArticleId = new Guid("39dd9e3c-3976-470f-be76-9b5519ddb0fd"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
+                                    ArticleId = new Guid("b76318c4-357f-4a8d-9372-5bfb5fdbb219"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
+                                    ArticleId = new Guid("03b09857-9793-4ed7-a2ef-a4c3c931b206"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
+                                    ArticleId = new Guid("925fa299-30ca-4772-8829-6a84e21fc219"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
+                                    ArticleId = new Guid("a7266f76-8005-4155-902b-9e1218355586"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
+                                    ArticleId = new Guid("e1719099-3e51-4f2a-8e17-12f449997218"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
+                                    ArticleId = new Guid("6a7810ce-551c-4355-9a73-817b108c0ff8"),
                                     PromotionValue = 40m,
                                     UsePromotion = true,
                                     Value = 80m
@@ -15707,21 +15821,21 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
+                                    ArticleId = new Guid("e91d89d4-fda9-4937-9c4b-79e8e3aaa1c9"),
                                     PromotionValue = 0m,
                                     UsePromotion = true,
                                     Value = 120000m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
+                                    ArticleId = new Guid("a22d1f76-222c-4976-8208-bda328801189"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 1000000m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
+                                    ArticleId = new Guid("f160ee09-f02e-4917-a1c2-00bf38f03b80"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 350000m
@@ -15768,63 +15882,63 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
+                                    ArticleId = new Guid("7ace6b50-93fd-4410-83af-8b2530453e70"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
+                                    ArticleId = new Guid("3d4bf327-652b-4677-8927-bbed7c4cad35"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
+                                    ArticleId = new Guid("39dd9e3c-3976-470f-be76-9b5519ddb0fd"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
+                                    ArticleId = new Guid("b76318c4-357f-4a8d-9372-5bfb5fdbb219"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
+                                    ArticleId = new Guid("03b09857-9793-4ed7-a2ef-a4c3c931b206"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
+                                    ArticleId = new Guid("925fa299-30ca-4772-8829-6a84e21fc219"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
+                                    ArticleId = new Guid("a7266f76-8005-4155-902b-9e1218355586"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
+                                    ArticleId = new Guid("e1719099-3e51-4f2a-8e17-12f449997218"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
+                                    ArticleId = new Guid("6a7810ce-551c-4355-9a73-817b108c0ff8"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -15866,21 +15980,21 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
+                                    ArticleId = new Guid("e91d89d4-fda9-4937-9c4b-79e8e3aaa1c9"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
+                                    ArticleId = new Guid("a22d1f76-222c-4976-8208-bda328801189"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
+                                    ArticleId = new Guid("f160ee09-f02e-4917-a1c2-00bf38f03b80"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -15927,63 +16041,63 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
+                                    ArticleId = new Guid("7ace6b50-93fd-4410-83af-8b2530453e70"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
+                                    ArticleId = new Guid("3d4bf327-652b-4677-8927-bbed7c4cad35"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
+                                    ArticleId = new Guid("39dd9e3c-3976-470f-be76-9b5519ddb0fd"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
+                                    ArticleId = new Guid("b76318c4-357f-4a8d-9372-5bfb5fdbb219"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
+                                    ArticleId = new Guid("03b09857-9793-4ed7-a2ef-a4c3c931b206"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
+                                    ArticleId = new Guid("925fa299-30ca-4772-8829-6a84e21fc219"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
+                                    ArticleId = new Guid("a7266f76-8005-4155-902b-9e1218355586"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
+                                    ArticleId = new Guid("e1719099-3e51-4f2a-8e17-12f449997218"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
+                                    ArticleId = new Guid("6a7810ce-551c-4355-9a73-817b108c0ff8"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -16025,21 +16139,21 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
+                                    ArticleId = new Guid("e91d89d4-fda9-4937-9c4b-79e8e3aaa1c9"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
+                                    ArticleId = new Guid("a22d1f76-222c-4976-8208-bda328801189"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
+                                    ArticleId = new Guid("f160ee09-f02e-4917-a1c2-00bf38f03b80"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -16086,63 +16200,63 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
+                                    ArticleId = new Guid("7ace6b50-93fd-4410-83af-8b2530453e70"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
+                                    ArticleId = new Guid("3d4bf327-652b-4677-8927-bbed7c4cad35"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
+                                    ArticleId = new Guid("39dd9e3c-3976-470f-be76-9b5519ddb0fd"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
+                                    ArticleId = new Guid("b76318c4-357f-4a8d-9372-5bfb5fdbb219"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
+                                    ArticleId = new Guid("03b09857-9793-4ed7-a2ef-a4c3c931b206"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
+                                    ArticleId = new Guid("925fa299-30ca-4772-8829-6a84e21fc219"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
+                                    ArticleId = new Guid("a7266f76-8005-4155-902b-9e1218355586"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
+                                    ArticleId = new Guid("e1719099-3e51-4f2a-8e17-12f449997218"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
+                                    ArticleId = new Guid("6a7810ce-551c-4355-9a73-817b108c0ff8"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -16184,21 +16298,21 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
+                                    ArticleId = new Guid("e91d89d4-fda9-4937-9c4b-79e8e3aaa1c9"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
+                                    ArticleId = new Guid("a22d1f76-222c-4976-8208-bda328801189"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
+                                    ArticleId = new Guid("f160ee09-f02e-4917-a1c2-00bf38f03b80"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -16245,63 +16359,63 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("9497a21f-664d-46d6-bf71-6ddf55829a71"),
+                                    ArticleId = new Guid("7ace6b50-93fd-4410-83af-8b2530453e70"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("ea59239e-9645-4f9b-a2c4-77238f2dbdd0"),
+                                    ArticleId = new Guid("3d4bf327-652b-4677-8927-bbed7c4cad35"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("347afa9f-9f4f-483f-ab47-38337f9f0c2b"),
+                                    ArticleId = new Guid("39dd9e3c-3976-470f-be76-9b5519ddb0fd"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("8f936137-5ead-44c4-9b22-6aaab05492bc"),
+                                    ArticleId = new Guid("b76318c4-357f-4a8d-9372-5bfb5fdbb219"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("b18b6d1f-61c0-43e0-8298-4e0757fe0f58"),
+                                    ArticleId = new Guid("03b09857-9793-4ed7-a2ef-a4c3c931b206"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("39e25700-a527-4b15-a8b7-ac9e134da54e"),
+                                    ArticleId = new Guid("925fa299-30ca-4772-8829-6a84e21fc219"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("76eda39d-4c1b-4e73-a191-bf679cb83f32"),
+                                    ArticleId = new Guid("a7266f76-8005-4155-902b-9e1218355586"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("2d993f7f-8574-40b1-b289-f2e36af3a135"),
+                                    ArticleId = new Guid("e1719099-3e51-4f2a-8e17-12f449997218"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("7fec7f0d-7d55-4812-8fc4-1aee36ed497f"),
+                                    ArticleId = new Guid("6a7810ce-551c-4355-9a73-817b108c0ff8"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
@@ -16343,21 +16457,21 @@ namespace GardaRix.Persistence.Migrations
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("bb8f6745-0e73-453f-abd3-03b7132e8015"),
+                                    ArticleId = new Guid("e91d89d4-fda9-4937-9c4b-79e8e3aaa1c9"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("eb29dd8a-f37c-4a9b-808d-9518f10653ca"),
+                                    ArticleId = new Guid("a22d1f76-222c-4976-8208-bda328801189"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m
                                 },
                                 new
                                 {
-                                    ArticleId = new Guid("eb3348ce-f032-4060-b9da-cf98e6e2effd"),
+                                    ArticleId = new Guid("f160ee09-f02e-4917-a1c2-00bf38f03b80"),
                                     PromotionValue = 0m,
                                     UsePromotion = false,
                                     Value = 0m

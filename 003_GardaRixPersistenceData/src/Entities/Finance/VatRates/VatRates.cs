@@ -20,10 +20,13 @@ namespace GardaRix.Persistence.Data.Entities.Finance.VatRates
                 //Angola
                 return Angola.GetAll();
             }
+            else if (country.ToLower() == "pt")
+            {
+                return Portuguese.GetAll();
+            }
             else
             {
-                // Every country other than "ao", including "pt" and an empty string, gets Angola's
-                // list; Portugal's list is reached only by calling Portuguese.GetAll directly.
+                // Every other country, including an empty string, gets Angola's list.
                 return Angola.GetAll();
             }
         }

@@ -5,7 +5,7 @@ using Microsoft.EntityFrameworkCore;
 namespace GardaRix.Persistence.Database.Repositories.System;
 
 public class CommissionGroupRepository(GardaRixDbContext database)
-    : UsersMasterDataRepository<CommissionGroup>(database), ICommissionGroupRepository
+    : MasterDataRepository<CommissionGroup>(database), ICommissionGroupRepository
 {
     public override async Task<bool> IsReferencedAsync(Guid id, CancellationToken cancellationToken = default) =>
         await Database.Users.AnyAsync(x => x.CommissionGroupId == id, cancellationToken)

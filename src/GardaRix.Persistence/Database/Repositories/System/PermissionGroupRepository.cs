@@ -5,7 +5,7 @@ using Microsoft.EntityFrameworkCore;
 namespace GardaRix.Persistence.Database.Repositories.System;
 
 public class PermissionGroupRepository(GardaRixDbContext database)
-    : UsersMasterDataRepository<PermissionGroup>(database), IPermissionGroupRepository
+    : MasterDataRepository<PermissionGroup>(database), IPermissionGroupRepository
 {
     public override Task<bool> IsReferencedAsync(Guid id, CancellationToken cancellationToken = default) =>
         Database.PermissionItems.AnyAsync(x => x.PermissionGroupId == id, cancellationToken);

@@ -5,7 +5,7 @@ using Microsoft.EntityFrameworkCore;
 namespace GardaRix.Persistence.Database.Repositories.System;
 
 public class UserProfileRepository(GardaRixDbContext database)
-    : UsersMasterDataRepository<UserProfile>(database), IUserProfileRepository
+    : MasterDataRepository<UserProfile>(database), IUserProfileRepository
 {
     public override async Task<bool> IsReferencedAsync(Guid id, CancellationToken cancellationToken = default) =>
         await Database.Users.AnyAsync(x => x.ProfileId == id, cancellationToken)
