@@ -1,4 +1,5 @@
 ﻿using System;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -12,6 +13,11 @@ namespace GardaRix.Persistence.Migrations
     /// </summary>
     public partial class Initial : Migration
     {
+        /// <summary>
+        /// The model the migration leads to is the snapshot's (its seed rows take their column types from it).
+        /// </summary>
+        public override IModel TargetModel => new GardaRixDbContextModelSnapshot().Model;
+
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
