@@ -158,7 +158,6 @@ public class SalesByCommissionReportPdfModel(SalesByCommissionReportData data)
                     .AlignMiddle()
                     .Text(item.Sum(x => x.Quantity).ToMoney() ?? "");
 
-                  // Discounts are summed, so an article sold twice at 10 % shows 20 %.
                   itemsTable
                     .Cell()
                     .Background(background)
@@ -166,7 +165,7 @@ public class SalesByCommissionReportPdfModel(SalesByCommissionReportData data)
                     .ShowEntire()
                     .PaddingLeft(3)
                     .AlignMiddle()
-                    .Text(item.Sum(x => x.Discount).ToMoney() + " %");
+                    .Text(item.Average(x => x.Discount).ToMoney() + " %");
 
                   itemsTable
                     .Cell()
@@ -177,8 +176,8 @@ public class SalesByCommissionReportPdfModel(SalesByCommissionReportData data)
                     .AlignMiddle()
                     .Text(item.Sum(x => x.NetTotal).ToMoney() ?? "");
 
-                  // Rate 0 prints 0 instead of dividing by zero; for example, price 50 and rate 10
-                  // give 50 * 100 / 10 = 500.
+                  // The article's net sales times the user's rate; for example, net 100 and rate 5,5
+                  // give 100 * 5,5 / 100 = 5,50.
                   itemsTable
                     .Cell()
                     .Background(background)
@@ -187,15 +186,13 @@ public class SalesByCommissionReportPdfModel(SalesByCommissionReportData data)
                     .PaddingLeft(3)
                     .AlignMiddle()
                     .PaddingRight(5)
-                    .Text(((commission == 0) ? 0 : item.Last().Price * 100 / commission).ToMoney() ?? "")
+                    .Text((item.Sum(x => x.NetTotal) * commission / 100).ToMoney() ?? "")
                     .AlignRight();
 
                   // Counts article rows, not sales; it is reset after each user's table.
                   _total += 1;
-                  // Adds the rate once per article row and is never reset, so later users' totals
-                  // include earlier users' amounts; with a rate of 5 and three rows the figure
-                  // grows by 15.
-                  _totalCommission += commission;
+                  // Adds the row's commission; it is reset after each user's table.
+                  _totalCommission += item.Sum(x => x.NetTotal) * commission / 100;
                 }
 
                 itemsTable
@@ -236,8 +233,9 @@ public class SalesByCommissionReportPdfModel(SalesByCommissionReportData data)
                   .ExtendHorizontal()
                   .Height(7);
 
-                // Reset so the next user's record count starts at zero.
+                // Reset so the next user's record count and commission start at zero.
                 _total = 0;
+                _totalCommission = 0;
               });
             }
           }

@@ -1,0 +1,59 @@
+using GardaRix.Application.Features.Reports.Customers;
+using GardaRix.Application.Features.Reports.SalesByCommission;
+using GardaRix.Application.Features.Reports.SalesByCountry;
+using GardaRix.Application.Features.Reports.SalesByCurrency;
+using GardaRix.Application.Features.Reports.SalesByCustomer;
+using GardaRix.Application.Features.Reports.SalesByEmployee;
+using GardaRix.Application.Features.Reports.SalesByTable;
+using GardaRix.Application.Features.Reports.Stocks;
+using GardaRix.Infrastructure.Features.Reports.Customers;
+using GardaRix.Infrastructure.Features.Reports.SalesByCommission;
+using GardaRix.Infrastructure.Features.Reports.SalesByCountry;
+using GardaRix.Infrastructure.Features.Reports.SalesByCurrency;
+using GardaRix.Infrastructure.Features.Reports.SalesByCustomer;
+using GardaRix.Infrastructure.Features.Reports.SalesByEmployee;
+using GardaRix.Infrastructure.Features.Reports.SalesByTable;
+using GardaRix.Infrastructure.Features.Reports.Stocks.ByArticle;
+using GardaRix.Shared.Features.Company;
+using UglyToad.PdfPig;
+using CommissionSale = GardaRix.Application.Features.Reports.SalesByCommission.Sale;
+using CountrySale = GardaRix.Application.Features.Reports.SalesByCountry.Sale;
+using CurrencySale = GardaRix.Application.Features.Reports.SalesByCurrency.Sale;
+using CustomerSale = GardaRix.Application.Features.Reports.SalesByCustomer.Sale;
+using EmployeeSale = GardaRix.Application.Features.Reports.SalesByEmployee.Sale;
+
+namespace GardaRix.Tests.Reports;
+
+/// <summary>
+/// The figures that the report models print from the data they are given (issue 16).
+/// </summary>
+public sealed class ReportModelFiguresTests
+{
+    private static readonly CompanyInformation Company = new() { Name = "Empresa" };
+
+    public ReportModelFiguresTests() => QuestPDF.Settings.License = QuestPDF.Infrastructure.LicenseType.Community;
+
+    [Fact]
+    public void The_commission_report_prints_net_times_rate_per_user_and_the_mean_discount()
+    {
+        Guid ana = Guid.NewGuid(), rui = Guid.NewGuid();
+        CommissionSale Line(Guid user, string name, decimal rate, string article, decimal net) =>
+            new() { Date = DateTime.Today, UserId = user, User = name, UserCommission = rate, Article = article, Price = 10, Quantity = 1, Discount = 10, NetTotal = net };
+
+        string text = Text(new SalesByCommissionReportPdfGenerator().GeneratePdf(new SalesByCommissionReportData
+        {
+            Company = Company,
+            Sales = [Line(ana, "Ana", 5.5m, "Caneta", 60), Line(ana, "Ana", 5.5m, "Caneta", 40), Line(rui, "Rui", 10, "Lapis", 30)]
+        }));
+
+        Assert.Contains("Caneta 10,00 2,00 10,00 % 100,00 5,50", text);
+        Assert.Contains("Total comissão utilizador : 5,50", text);
+        Assert.Contains("Total comissão utilizador : 3,00", text);
+    }
+
+    private static string Text(byte[] pdf)
+    {
+        using PdfDocument document = PdfDocument.Open(pdf);
+        return string.Join(" ", document.GetPages().SelectMany(page => page.GetWords()).Select(word => word.Text));
+    }
+}
