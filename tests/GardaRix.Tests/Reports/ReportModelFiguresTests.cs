@@ -51,6 +51,22 @@ public sealed class ReportModelFiguresTests
         Assert.Contains("Total comissão utilizador : 3,00", text);
     }
 
+    [Fact]
+    public void The_detailed_employee_report_prints_each_item_row_its_own_total()
+    {
+        List<GardaRix.Application.Features.Reports.SalesByEmployee.SaleItem> items = [new() { Designation = "A", Quantity = 1, FinalTotal = 10.00m }, new() { Designation = "B", Quantity = 1, FinalTotal = 20.00m }, new() { Designation = "C", Quantity = 1, FinalTotal = 27.01m }];
+        string text = Text(new SalesByEmployeeDetailedReportPdfGenerator().GeneratePdf(new SalesByEmployeeReportData
+        {
+            Company = Company,
+            FinalTotal = 57.01m,
+            Sales = [new EmployeeSale { Employee = "Ana", Date = DateTime.Today, FinalTotal = 57.01m, Items = items }]
+        }));
+
+        Assert.Contains("27,01", text.Split(' '));
+        // The group's subtotal and the report total only.
+        Assert.Equal(2, text.Split(' ').Count(word => word == "57,01"));
+    }
+
     private static string Text(byte[] pdf)
     {
         using PdfDocument document = PdfDocument.Open(pdf);

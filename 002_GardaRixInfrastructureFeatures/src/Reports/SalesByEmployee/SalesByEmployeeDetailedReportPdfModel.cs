@@ -224,9 +224,6 @@ public class SalesByEmployeeDetailedReportPdfModel : ReportPdfModel<SalesByEmplo
                                       .AlignMiddle()
                                       .Text( $"{item.TaxTotal.ToMoney() ?? ""}" );
 
-                                  // This is the sale's FinalTotal, so it repeats on every item row
-                                  // of that sale and is not a per-item amount. A sale with 3 items
-                                  // shows its full total 3 times.
                                   itemsTable
                                       .Cell()
                                       .Background( currentRow )
@@ -234,7 +231,7 @@ public class SalesByEmployeeDetailedReportPdfModel : ReportPdfModel<SalesByEmplo
                                       .PaddingVertical( 2f )
                                       .PaddingRight( 5f )
                                       .AlignMiddle()
-                                      .Text( $"{sale.FinalTotal.ToMoney() ?? ""}" )
+                                      .Text( $"{item.FinalTotal.ToMoney() ?? ""}" )
                                       .AlignRight();
 
                                   rowCounter++;
@@ -298,9 +295,6 @@ public class SalesByEmployeeDetailedReportPdfModel : ReportPdfModel<SalesByEmplo
                               .Text( $"{salesByEmployeeGroup.Sum( x => x.TaxTotal ).ToMoney() ?? ""}" )
                               .Bold();
 
-                          // Sums the FinalTotal of each sale once, whereas the rows above repeat
-                          // it for each item. Adding up the T.Ilíq. column by hand will therefore
-                          // overcount for any sale with more than one item.
                           itemsTable
                               .Cell()
                               .AlignMiddle()
