@@ -67,6 +67,17 @@ public sealed class ReportModelFiguresTests
         Assert.Equal(2, text.Split(' ').Count(word => word == "57,01"));
     }
 
+    [Fact]
+    public void The_customers_report_counts_each_type_on_its_own()
+    {
+        Customer Of(string type) => new() { Name = "C", Type = type, TypeCode = type };
+        string text = Text(new CustomersReportPdfGenerator().GeneratePdf(new CustomersReportData { Company = Company, Customers = [Of("A"), Of("A"), Of("A"), Of("B"), Of("B")] }));
+
+        Assert.Contains("Número de Registos : 3", text);
+        Assert.Contains("Número de Registos : 2", text);
+        Assert.DoesNotContain("Número de Registos : 5", text);
+    }
+
     private static string Text(byte[] pdf)
     {
         using PdfDocument document = PdfDocument.Open(pdf);

@@ -97,11 +97,8 @@ namespace GardaRix.Infrastructure.Features.Reports.Customers
                             // This is an empty full-width spacer row of 7 points that separates
                             // the header from the first customer.
                             itemsTable.Cell().ColumnSpan(5).ExtendHorizontal().Height(7);
-                            // _total is a field that is never reset, so the record count shown
-                            // under each group is cumulative: with groups of 3 and 5 customers,
-                            // the footers read 3 and then 8. Rendering the same model twice would
-                            // keep adding to it.
-                            _total += customersGroup.Count();
+                            // The record count shown under each group is that group's own.
+                            _total = customersGroup.Count();
                             // The counter starts at 2 so that the first data row takes the white
                             // background; rows then alternate white and light grey.
                             var row = 2;
