@@ -78,6 +78,22 @@ public sealed class ReportModelFiguresTests
         Assert.DoesNotContain("Número de Registos : 5", text);
     }
 
+    [Fact]
+    public void The_detailed_table_report_parts_same_named_tables_of_two_places_and_totals_once()
+    {
+        Order Of(string place, string table) => new() { Place = place, Table = table, Items = [new() { Designation = "X", Quantity = 1 }] };
+        string text = Text(new SalesByTableDetailedReportPdfGenerator().GeneratePdf(new SalesByTableReportData
+        {
+            Company = Company,
+            Orders = [Of("Sala", "1"), Of("Esplanada", "1"), Of("Sala", "2")]
+        }));
+
+        Assert.Contains("(Sala)/ 1", text);
+        Assert.Contains("(Esplanada)/ 1", text);
+        Assert.Contains("(Sala)/ 2", text);
+        Assert.Equal(1, text.Split(' ').Count(word => word == "Totais"));
+    }
+
     private static string Text(byte[] pdf)
     {
         using PdfDocument document = PdfDocument.Open(pdf);

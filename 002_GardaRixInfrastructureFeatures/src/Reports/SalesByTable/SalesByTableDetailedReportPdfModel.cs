@@ -19,12 +19,10 @@ namespace GardaRix.Infrastructure.Features.Reports.SalesByTable
         {
             page.Content().AlignCenter().Column(columnDescriptor =>
             {
-                // One section per distinct Table value; groups keep the order in which each table
+                // One section per place and table; groups keep the order in which each table
                 // first appears in Data.Orders.
-                foreach (var salesByTableGroup in Data.Orders.GroupBy(o => o.Table))
+                foreach (var salesByTableGroup in Data.Orders.GroupBy(o => new { o.Place, o.Table }))
                 {
-                    // The header takes Place from the group's first document only, so every
-                    // document sharing a Table is shown under that document's Place.
                     var firstSaleDocument = salesByTableGroup.First();
                     // 1. Zona / Mesa Header
                     columnDescriptor.Item().Text($"({firstSaleDocument.Place})" +
@@ -187,10 +185,9 @@ namespace GardaRix.Infrastructure.Features.Reports.SalesByTable
                     });
                     // horizontal line
                     columnDescriptor.Item().PaddingVertical(7).LineHorizontal(0.5f).LineColor(Colors.Black);
-                    // The overall totals come from Data rather than from this group, so every
-                    // section repeats the same grand totals.
-                    DesignFinalTable(columnDescriptor);
                 }
+
+                DesignFinalTable(columnDescriptor);
 
             });
 
