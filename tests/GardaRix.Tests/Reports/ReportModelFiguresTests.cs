@@ -94,6 +94,16 @@ public sealed class ReportModelFiguresTests
         Assert.Equal(1, text.Split(' ').Count(word => word == "Totais"));
     }
 
+    [Fact]
+    public void The_stock_by_article_report_counts_each_family_on_its_own()
+    {
+        Article Of(string family, string designation) => new() { Family = family, Designation = designation };
+        string text = Text(new StockByArticleReportPdfGenerator().GeneratePdf(new StockReportData { Company = Company, Articles = [Of("F1", "A"), Of("F1", "B"), Of("F2", "C")] }));
+
+        Assert.Contains("Número de Registos : 2", text);
+        Assert.Contains("Número de Registos : 1", text);
+    }
+
     private static string Text(byte[] pdf)
     {
         using PdfDocument document = PdfDocument.Open(pdf);

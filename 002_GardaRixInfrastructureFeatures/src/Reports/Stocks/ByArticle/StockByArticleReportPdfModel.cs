@@ -126,9 +126,7 @@ public class StockByArticleReportPdfModel(StockReportData data)
                     }
                 });
 
-                // This count is the total number of movements in the whole report, not the rows in
-                // this family, so every group shows the same figure.
-                columnDescriptor.Item().PaddingLeft(0).PaddingBottom(3).Text($"Número de Registos : {Data.Articles.Count}").ParagraphSpacing(20).AlignRight();
+                columnDescriptor.Item().PaddingLeft(0).PaddingBottom(3).Text($"Número de Registos : {articlesByFamilyGroup.Count()}").ParagraphSpacing(20).AlignRight();
                 columnDescriptor.Item().Height(15);
             }
         });
