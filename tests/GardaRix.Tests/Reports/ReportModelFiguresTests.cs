@@ -68,6 +68,20 @@ public sealed class ReportModelFiguresTests
     }
 
     [Fact]
+    public void The_country_currency_and_customer_reports_print_the_group_discount_as_summed()
+    {
+        string[] texts =
+        [
+            Text(new SalesByCountryReportPdfGenerator().GeneratePdf(new SalesByCountryReportData { Company = Company, DiscountTotal = 1.50m, Sales = [new CountrySale { Country = "Portugal", Discount = 0.50m, NetTotal = 40 }, new CountrySale { Country = "Portugal", Discount = 1, NetTotal = 50 }] })),
+            Text(new SalesByCurrencyReportPdfGenerator().GeneratePdf(new SalesByCurrencyReportData { Company = Company, DiscountTotal = 1.50m, Sales = [new CurrencySale { Currency = "Euro", Discount = 0.50m, NetTotal = 40 }, new CurrencySale { Currency = "Euro", Discount = 1, NetTotal = 50 }] })),
+            Text(new SalesByCustomerReportPdfGenerator().GeneratePdf(new SalesByCustomerReportData { Company = Company, DiscountTotal = 1.50m, Sales = [new CustomerSale { Customer = "Ana", Discount = 0.50m, NetTotal = 40 }, new CustomerSale { Customer = "Ana", Discount = 1, NetTotal = 50 }] }))
+        ];
+
+        // The group's discount and the report's total: 1,50 (not 1,50 × 90 / 100 = 1,35).
+        Assert.All(texts, text => Assert.Equal(2, text.Split(' ').Count(word => word == "1,50")));
+    }
+
+    [Fact]
     public void The_customers_report_counts_each_type_on_its_own()
     {
         Customer Of(string type) => new() { Name = "C", Type = type, TypeCode = type };
@@ -102,6 +116,19 @@ public sealed class ReportModelFiguresTests
 
         Assert.Contains("Número de Registos : 2", text);
         Assert.Contains("Número de Registos : 1", text);
+    }
+
+    [Fact]
+    public void The_customer_reports_part_same_named_customers_by_tax_number()
+    {
+        SalesByCustomerReportData data = new()
+        {
+            Company = Company,
+            Sales = [new CustomerSale { Customer = "Ana", CustomerFiscalNumber = "111", Items = [] }, new CustomerSale { Customer = "Ana", CustomerFiscalNumber = "222", Items = [] }]
+        };
+
+        Assert.Contains("(222) Ana", Text(new SalesByCustomerReportPdfGenerator().GeneratePdf(data)));
+        Assert.Contains("(222) Ana", Text(new SalesByCustomerDetailedReportPdfGenerator().GeneratePdf(data)));
     }
 
     private static string Text(byte[] pdf)

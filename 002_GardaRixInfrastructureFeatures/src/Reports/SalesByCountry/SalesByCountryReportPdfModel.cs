@@ -225,7 +225,7 @@ public class SalesByCountryReportPdfModel(SalesByCountryReportData data) : Repor
                                 .PaddingBottom(3f)
                                 .PaddingLeft(0f)
                                 .PaddingRight(5f)
-                                .Text((salesByCountryGroup.Sum(x => x.Discount) * salesByCountryGroup.Sum(x => x.NetTotal) / 100).ToMoney() ?? "")
+                                .Text(salesByCountryGroup.Sum(x => x.Discount).ToMoney() ?? "")
                                 .ParagraphSpacing(20f)
                                 .AlignRight();
 

@@ -246,16 +246,12 @@ namespace GardaRix.Infrastructure.Features.Reports.SalesByCurrency
                                     .AlignRight()
                                     .Bold();
 
-                                // Unlike the other subtotals, this figure is computed from two
-                                // group sums rather than a single field. For example, discounts
-                                // summing to 10 and net totals summing to 200 give 10 * 200 / 100
-                                // = 20.
                                 groupTotalTable
                                     .Cell()
                                     .PaddingLeft(0)
                                     .PaddingBottom(3)
                                     .PaddingRight(5)
-                                    .Text((salesByCurrencyGroup.Sum(x => x.Discount) * salesByCurrencyGroup.Sum(x => x.NetTotal) / 100).ToMoney())
+                                    .Text(salesByCurrencyGroup.Sum(x => x.Discount).ToMoney())
                                     .ParagraphSpacing(20)
                                     .AlignRight();
 

@@ -22,16 +22,13 @@ public class SalesByCustomerDetailedReportPdfModel : ReportPdfModel<SalesByCusto
             .AlignCenter()
             .Column(columnDescriptor =>
             {
-                // Groups by the customer name value alone, so two customers sharing a name fall
-                // into one group. Groups appear in first-occurrence order of Data.Sales, and an
-                // empty Sales list produces only the final totals table.
-                var groupedSales = Data.Sales.GroupBy(x => x.Customer);
+                // Groups by customer name and tax number. Groups appear in first-occurrence order
+                // of Data.Sales, and an empty Sales list produces only the final totals table.
+                var groupedSales = Data.Sales.GroupBy(x => new { x.Customer, x.CustomerFiscalNumber });
 
                 foreach (var salesByCustomerGroup in groupedSales)
                 {
-                    // Every group has at least one element, so First() cannot throw here. The
-                    // heading takes the fiscal number from this first sale only; other sales in
-                    // the same group are assumed to carry the same one.
+                    // Every group has at least one element, so First() cannot throw here.
                     var firstSale = salesByCustomerGroup.First();
 
                     columnDescriptor

@@ -35,12 +35,9 @@ public class SalesByCustomerReportPdfModel : ReportPdfModel<SalesByCustomerRepor
         .Column(
             columnDescriptor =>
             {
-                // Groups by customer name only, so two customers with the same name but different
-                // tax numbers fall into one block.
-                foreach (var group in Data.Sales.GroupBy(x => x.Customer))
+                // One block per customer name and tax number.
+                foreach (var group in Data.Sales.GroupBy(x => new { x.Customer, x.CustomerFiscalNumber }))
                 {
-                    // The heading takes the tax number from the group's first sale; other sales in
-                    // the group may carry a different one.
                     var customer = group.First();
 
                     columnDescriptor
@@ -251,16 +248,12 @@ public class SalesByCustomerReportPdfModel : ReportPdfModel<SalesByCustomerRepor
                         .Bold()
                         .AlignRight();
 
-                        // Multiplies the group's summed Discount by its summed net total and
-                        // divides by 100. For example, discounts 5 and 5 with net totals 100 and
-                        // 200 give 10 × 300 / 100 = 30. The report total uses Data.DiscountTotal
-                        // instead, so the two figures come from different calculations.
                         groupTotalTable
                         .Cell()
                         .PaddingLeft(0)
                         .PaddingBottom(3)
                         .PaddingRight(5)
-                        .Text($"{(group.Sum(x => x.Discount) * group.Sum(x => x.NetTotal) / 100).ToMoney()}")
+                        .Text($"{group.Sum(x => x.Discount).ToMoney()}")
                         .ParagraphSpacing(20)
                         .AlignRight();
 
