@@ -138,10 +138,10 @@ public class DocumentStockProcessor(GardaRixDbContext database) : IDocumentStock
 	
 	public async Task<Result<IEnumerable<StockMovement>>> ProcessCancellationAsync(Document document)
 	{
-		// Cancelling reverses the emission, so quantities go back in as positive.
+		// Cancelling reverses the emission: goods taken out go back in, goods a credit note returned go out.
 		IEnumerable<StockMovement> stockMovements = await ProcessDocumentDetailsAsync(
 			document, 
-			quantityMultiplier: 1);
+			quantityMultiplier: document.TypeAnalyzer.IsCreditNote() ? -1 : 1);
 
 		return Result.Success(stockMovements);
 	}
