@@ -32,6 +32,31 @@ public class PaymentsAndCancellationsTests(DocumentsFixture fixture) : IClassFix
         Assert.Equal(before, await StockAsync(_fixture.ArticleA));
     }
 
+    [Fact]
+    public async Task One_receipt_for_two_partly_paid_invoices_pays_what_each_still_owes_and_is_listed_once()
+    {
+        Guid a = await _fixture.IssueAsync(_fixture.Invoice());
+        Guid b = await _fixture.IssueAsync(_fixture.Invoice());
+        decimal total = (await _fixture.GetDocumentAsync(a)).TotalFinal;
+        await _fixture.PayAsync(a, total - 10);
+        await _fixture.PayAsync(b, total - 20);
+
+        HttpResponseMessage paid = await Client.PostAsJsonAsync("documents/pay", new
+        {
+            _fixture.PaymentMethodId, _fixture.CurrencyId, Amount = 30, CurrencyAmount = 30, ExchangeRate = 1, Documents = new[] { a, b }
+        });
+        Guid receiptId = (await paid.Content.ReadFromJsonAsync<DocumentsFixture.IdResponse>())!.Id;
+        JsonElement receipt = await Client.GetFromJsonAsync<JsonElement>($"receipts/{receiptId}");
+        string refNo = receipt.GetProperty("refNo").GetString()!;
+        JsonElement page = await Client.GetFromJsonAsync<JsonElement>($"receipts?search={Uri.EscapeDataString(refNo)}&pageSize=100");
+
+        var credited = receipt.GetProperty("payments").EnumerateArray().ToDictionary(x => x.GetProperty("documentId").GetGuid(), x => x.GetProperty("creditAmount").GetDecimal());
+        Assert.Equal(new Dictionary<Guid, decimal> { [a] = 10, [b] = 20 }, credited);
+        Assert.True((await _fixture.GetDocumentAsync(a)).Paid && (await _fixture.GetDocumentAsync(b)).Paid);
+        Assert.Equal(30m, Assert.Single(page.GetProperty("items").EnumerateArray()).GetProperty("amount").GetDecimal());
+        Assert.Equal(1, page.GetProperty("totalItems").GetInt32());
+    }
+
     private async Task<decimal> StockAsync(Guid articleId) =>
         Assert.Single((await Client.GetFromJsonAsync<JsonElement>($"articles/stocks/totals?articleIds={articleId}")).EnumerateArray())
             .GetProperty("quantity").GetDecimal();

@@ -69,7 +69,7 @@ public class PayDocumentsCommandHandler : ICommandHandler<PayDocumentsCommand,
 
         foreach (Document document in documents)
         {
-            decimal amountToPay = Math.Min(remainingAmount, document.TotalFinal);
+            decimal amountToPay = Math.Min(remainingAmount, document.TotalFinal - await _documentPaymentRepository.GetTotalPaidAsync(document.Id, ct));
 
             Result<Payment> addDocument = await document.AssociateReceiptAsync(receipt,
                                                                                _documentPaymentRepository,

@@ -37,6 +37,10 @@ public class GetReceiptsQueryHandler : ICommandHandler<GetReceiptsQuery, GardaRi
             paymentsQuery = paymentsQuery.Where(d => d.Receipt.RefNo.Contains(query.Search!));
         }
 
+        // One row per receipt: the first of its payments that the filters keep.
+        IQueryable<GardaRix.Domain.Entities.Payment> filteredPayments = paymentsQuery;
+        paymentsQuery = filteredPayments.Where(p => p.Id == filteredPayments.Where(x => x.ReceiptId == p.ReceiptId).OrderBy(x => x.Id).Select(x => x.Id).First());
+
         GardaRix.Api.Features.Common.Pagination.PaginationData paginationData = await query.GetPaginationDataAsync(paymentsQuery, cancellationToken);
 
         List<GardaRix.Api.Features.Finance.Documents.Receipts.Common.ReceiptViewModel> items = await paymentsQuery
