@@ -57,6 +57,19 @@ public class PaymentsAndCancellationsTests(DocumentsFixture fixture) : IClassFix
         Assert.Equal(1, page.GetProperty("totalItems").GetInt32());
     }
 
+    [Fact]
+    public async Task Totals_list_an_unpaid_document_with_nothing_paid()
+    {
+        Guid id = await _fixture.IssueAsync(_fixture.Invoice());
+        decimal total = (await _fixture.GetDocumentAsync(id)).TotalFinal;
+
+        JsonElement row = Assert.Single((await Client.GetFromJsonAsync<JsonElement>($"documents/totals?ids={id}")).EnumerateArray());
+
+        Assert.Equal(id, row.GetProperty("documentId").GetGuid());
+        Assert.Equal(0m, row.GetProperty("totalPaid").GetDecimal());
+        Assert.Equal(total, row.GetProperty("totalToPay").GetDecimal());
+    }
+
     private async Task<decimal> StockAsync(Guid articleId) =>
         Assert.Single((await Client.GetFromJsonAsync<JsonElement>($"articles/stocks/totals?articleIds={articleId}")).EnumerateArray())
             .GetProperty("quantity").GetDecimal();

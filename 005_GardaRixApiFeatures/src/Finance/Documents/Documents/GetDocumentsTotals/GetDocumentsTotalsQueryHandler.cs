@@ -16,10 +16,9 @@ public class GetDocumentsTotalsQueryHandler : ICommandHandler<GetDocumentsTotals
 
     public async Task<IEnumerable<DocumentTotals>> ExecuteAsync(GetDocumentsTotalsQuery query, CancellationToken cancellationToken = default)
     {
-        var totals =  await _database.Payments
-            .Where(p => p.Receipt.Status != "A" && query.Ids.Contains(p.DocumentId))
-            .GroupBy(p => p.Document)
-            .Select(group => new DocumentTotals(group.Key.Id, group.Key.TotalFinal, (decimal)group.Sum(p => (double)p.CreditAmount)))
+        var totals =  await _database.Documents
+            .Where(d => query.Ids.Contains(d.Id))
+            .Select(d => new DocumentTotals(d.Id, d.TotalFinal, (decimal)_database.Payments.Where(p => p.DocumentId == d.Id && p.Receipt.Status != "A").Sum(p => (double)p.CreditAmount)))
             .ToListAsync(cancellationToken);
         return totals ?? [];
     }
