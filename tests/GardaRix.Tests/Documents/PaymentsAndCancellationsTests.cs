@@ -70,6 +70,20 @@ public class PaymentsAndCancellationsTests(DocumentsFixture fixture) : IClassFix
         Assert.Equal(total, row.GetProperty("totalToPay").GetDecimal());
     }
 
+    [Fact]
+    public async Task Cancelling_a_receipt_makes_the_invoice_it_paid_unpaid_and_payable_again()
+    {
+        Guid id = await _fixture.IssueAsync(_fixture.Invoice());
+        decimal total = (await _fixture.GetDocumentAsync(id)).TotalFinal;
+        Guid receiptId = await _fixture.PayAsync(id, total);
+
+        await Client.PutAsJsonAsync($"receipts/{receiptId}/cancel", new { Reason = "Erro" });
+
+        Assert.False((await _fixture.GetDocumentAsync(id)).Paid);
+        await _fixture.PayAsync(id, total);
+        Assert.True((await _fixture.GetDocumentAsync(id)).Paid);
+    }
+
     private async Task<decimal> StockAsync(Guid articleId) =>
         Assert.Single((await Client.GetFromJsonAsync<JsonElement>($"articles/stocks/totals?articleIds={articleId}")).EnumerateArray())
             .GetProperty("quantity").GetDecimal();

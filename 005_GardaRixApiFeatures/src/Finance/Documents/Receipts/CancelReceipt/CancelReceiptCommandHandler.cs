@@ -18,13 +18,15 @@ public class CancelReceiptCommandHandler : ICommandHandler<CancelReceiptCommand,
 
     public async Task<Result> ExecuteAsync(CancelReceiptCommand command, CancellationToken cancellationToken = default)
     {
-        var receipt = await _database.Receipts.FirstOrDefaultAsync(x => x.Id == command.Id, cancellationToken);
+        var receipt = await _database.Receipts.Include(x => x.Payments).ThenInclude(x => x.Document).FirstOrDefaultAsync(x => x.Id == command.Id, cancellationToken);
         if (receipt == null)
             return Result.EntityNotFound<Receipt>(command.Id.ToString());
 
         receipt.Status = "A";
         receipt.StatusDate = DateTime.Now.ToISO8601DateOnly();
         receipt.StatusReason = command.Reason;
+        foreach (var payment in receipt.Payments)
+            (payment.Document.Paid, payment.Document.PaymentDate) = (false, null);
 
         await _database.SaveChangesAsync(cancellationToken);
         return Result.Success();
