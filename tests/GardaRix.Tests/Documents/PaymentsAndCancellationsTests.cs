@@ -84,6 +84,22 @@ public class PaymentsAndCancellationsTests(DocumentsFixture fixture) : IClassFix
         Assert.True((await _fixture.GetDocumentAsync(id)).Paid);
     }
 
+    [Fact]
+    public async Task An_imported_document_payment_method_keeps_its_id()
+    {
+        Guid documentId = await _fixture.IssueAsync(_fixture.Invoice());
+        Guid id = Guid.NewGuid();
+
+        HttpResponseMessage response = await Client.PostAsJsonAsync("documents/payment-methods/import", new
+        {
+            PaymentMethods = new[] { new { Id = id, DocumentId = documentId, _fixture.PaymentMethodId, Amount = 1 } }
+        });
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        JsonElement document = await Client.GetFromJsonAsync<JsonElement>($"documents/{documentId}");
+        Assert.Equal(id, Assert.Single(document.GetProperty("paymentMethods").EnumerateArray()).GetProperty("id").GetGuid());
+    }
+
     private async Task<decimal> StockAsync(Guid articleId) =>
         Assert.Single((await Client.GetFromJsonAsync<JsonElement>($"articles/stocks/totals?articleIds={articleId}")).EnumerateArray())
             .GetProperty("quantity").GetDecimal();

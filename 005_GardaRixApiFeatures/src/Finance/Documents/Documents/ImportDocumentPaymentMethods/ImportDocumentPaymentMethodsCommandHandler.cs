@@ -61,6 +61,7 @@ public class ImportDocumentPaymentMethodsCommandHandler
 
             var paymentMethod = new DocumentPaymentMethod
             {
+                Id = dto.Id,
                 DocumentId = dto.DocumentId,
                 PaymentMethodId = dto.PaymentMethodId,
                 Amount = dto.Amount,
