@@ -43,9 +43,9 @@ public class GetSalesBySubfamilyDetailedReportPdfQueryHandler : ICommandHandler<
     {
         // Time of day is dropped so the range always starts at midnight of the start day.
         startDate = startDate.Date;
-        // The end bound becomes 23:59 on the end day and is compared inclusively, so a range
-        // ending on day D covers that day's entries up to 23:59.
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        // The end bound becomes the last tick of the end day and is compared inclusively, so a range
+        // ending on day D covers all of that day's entries.
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         var companyInfo = await _companyInformationService.GetCompanyInformationAsync(ct);
 

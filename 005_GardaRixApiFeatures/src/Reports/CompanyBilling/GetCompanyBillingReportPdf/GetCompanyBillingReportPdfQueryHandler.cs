@@ -39,9 +39,9 @@ public class GetCompanyBillingReportPdfQueryHandler(
     {
         // Dropping the time makes the range start at midnight of the start day.
         startDate = startDate.Date;
-        // End is the last minute of the end day, so documents stamped after 23:59 that day are
-        // excluded; e.g. 2024-03-05 becomes 2024-03-05 23:59.
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        // End is the last tick of the end day, so the whole day is included; e.g. 2024-03-05 becomes
+        // 2024-03-05 23:59:59.9999999.
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         var companyInfo = await companyInfoService.GetCompanyInformationAsync(ct);
         // Only finished, non-cancelled FT, FR, FS and NC documents count; NC amounts are negated

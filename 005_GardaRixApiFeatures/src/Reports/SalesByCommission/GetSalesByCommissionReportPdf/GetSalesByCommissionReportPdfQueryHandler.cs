@@ -25,7 +25,7 @@ public class GetSalesByCommissionReportPdfQueryHandler(ISalesByCommissionReportP
     private async Task<SalesByCommissionReportData> GetReportDataAsync(DateTime startDate, DateTime endDate, CancellationToken ct)
     {
         startDate = startDate.Date;
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         GardaRix.Shared.Features.Company.CompanyInformation companyInformation = await _companyInformationService.GetCompanyInformationAsync(ct);
 

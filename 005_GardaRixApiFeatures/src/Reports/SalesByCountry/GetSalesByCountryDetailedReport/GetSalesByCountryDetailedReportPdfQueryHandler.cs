@@ -42,9 +42,9 @@ public class GetSalesByCountryDetailedReportPdfQueryHandler : ICommandHandler<Ge
     private async Task<SalesByCountryReportData> GetReportDataAsync(DateTime startDate, DateTime endDate, CancellationToken ct)
     {
         var fromDate = startDate.Date;
-        // The end of the range becomes 23:59 of the end date, whatever time of day was passed, so
-        // the whole last day is covered and the report end date stays on that day.
-        var toDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        // The end of the range becomes the last tick of the end date, whatever time of day was passed,
+        // so the whole last day is covered and the report end date stays on that day.
+        var toDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         // Buscar informações da empresa
         var companyInfo = await _companyInformationService.GetCompanyInformationAsync(ct);

@@ -40,10 +40,9 @@ public class GetSalesByCountryReportPdfQueryHandler(
     private async Task<SalesByCountryReportData> GetReportDataAsync(DateTime startDate, DateTime endDate, CancellationToken ct)
     {
         var start = startDate.Date;
-        // End is the last minute of endDate (e.g. 2024-03-10 becomes 2024-03-10 23:59), so the
-        // whole end day is included, but a document created within its final minute after 23:59:00
-        // falls outside the range.
-        var end = endDate.Date.AddDays(1).AddMinutes(-1);
+        // End is the last tick of endDate (e.g. 2024-03-10 becomes 2024-03-10 23:59:59.9999999), so the
+        // whole end day is included.
+        var end = endDate.Date.AddDays(1).AddTicks(-1);
 
         var companyInformation = await _companyInformationService.GetCompanyInformationAsync(ct);
 

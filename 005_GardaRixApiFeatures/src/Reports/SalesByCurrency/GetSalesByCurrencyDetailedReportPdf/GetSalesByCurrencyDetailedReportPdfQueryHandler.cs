@@ -42,10 +42,9 @@ public class GetSalesByCurrencyDetailedReportPdfQueryHandler
         // Only the calendar day of the start is used, so any time of day the caller passes is
         // ignored.
         startDate = startDate.Date;
-        // The end bound is 23:59 of the end day, not midnight of the next, so documents created in
-        // that day's final minute fall outside the range; e.g. end 2024-03-10 becomes 2024-03-10
-        // 23:59:00.
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        // The end bound is the last tick of the end day, so documents created in that day's final
+        // minute count too; e.g. end 2024-03-10 becomes 2024-03-10 23:59:59.9999999.
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         var company = await _companyInformationService.GetCompanyInformationAsync(ct);
 

@@ -43,9 +43,9 @@ public class GetSalesByCurrencyReportPdfQueryHandler(
         var companyInfo = await _companyInformationService.GetCompanyInformationAsync(ct);
         // Only the calendar day of the start is used, so the range always begins at midnight.
         startDate = startDate.Date;
-        // The end bound is 23:59 of the last day, so a document created during that final minute
-        // (e.g. 23:59:30) falls outside the range; DateOnly still reports the chosen day.
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        // The end bound is the last tick of the last day, so a document created during its final
+        // minute (e.g. 23:59:30) is included; DateOnly still reports the chosen day.
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         // Credit notes ("NC") are negated on every total and line total so that summing them
         // subtracts returns; quantity and price keep their stored sign. Cancelled ("A") and draft

@@ -38,9 +38,8 @@ public class GetSalesByCustomerDetailedReportPdfQueryHandler(
     {
         startDate = startDate.Date;
         // Widens the range to whole days. Start becomes midnight of the start day and end becomes
-        // 23:59:00 of the end day, so an end date of the 10th keeps documents up to 23:59:00 on
-        // the 10th.
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        // the last tick of the end day, so an end date of the 10th keeps all documents of the 10th.
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         CompanyInformation companyInformation = await companyInformationService.GetCompanyInformationAsync(ct);
 

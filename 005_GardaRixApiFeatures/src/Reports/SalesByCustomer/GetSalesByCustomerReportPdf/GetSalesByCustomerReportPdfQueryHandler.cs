@@ -38,10 +38,9 @@ public class GetSalesByCustomerReportPdfQueryHandler(
     private async Task<SalesByCustomerReportData> GetReportDataAsync(DateTime startDate, DateTime endDate, CancellationToken ct)
     {
         startDate = startDate.Date;
-        // The range is whole days: 2024-03-05 to 2024-03-07 becomes 00:00 on the 5th through 23:59
-        // on the 7th, so anything created in the final minute of the end day (after 23:59:00) is
-        // not included.
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        // The range is whole days: 2024-03-05 to 2024-03-07 becomes 00:00 on the 5th through
+        // 23:59:59.9999999 on the 7th.
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         var company = await _companyInformationService.GetCompanyInformationAsync(ct);
 

@@ -43,9 +43,9 @@ public class GetSalesByDateReportPdfQueryHandler(
     )
     {
         startDate = startDate.Date;
-        // The upper bound is 23:59 of the last day, so records created during that day's final
-        // minute (after 23:59:00) fall outside the range.
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        // The upper bound is the last tick of the last day, so the whole day, its final minute
+        // included, is in the range.
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         var company = await _companyInformationService.GetCompanyInformationAsync(ct);
 

@@ -48,9 +48,9 @@ public class GetSalesByDocumentTypeDetailedReportPdfQueryHandler
     {
         // Drops the time so the whole first day is included whatever time the caller sent.
         startDate = startDate.Date;
-        // Moves the end to 23:59 of its own day so the query's inclusive upper bound covers that
-        // day; an end of day D at 14:30 becomes D at 23:59.
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        // Moves the end to the last tick of its own day so the query's inclusive upper bound covers
+        // that day; an end of day D at 14:30 becomes D at 23:59:59.9999999.
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         var company = await _companyInformationService.GetCompanyInformationAsync(ct);
 

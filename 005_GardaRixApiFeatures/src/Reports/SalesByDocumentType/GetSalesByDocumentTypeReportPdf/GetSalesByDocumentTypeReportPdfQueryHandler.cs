@@ -27,10 +27,9 @@ public class GetSalesByDocumentTypeReportPdfQueryHandler(
     public async Task<ReportPdfResponse> ExecuteAsync(GetSalesByDocumentTypeReportPdfQuery request, CancellationToken ct)
     {
         var startDate = request.StartDate.Date;
-        // The end bound is the last minute of the end day, compared inclusively; a document
-        // created within the final minute, after 23:59:00, falls outside the range. Example:
-        // EndDate 2024-03-10 gives 2024-03-10 23:59.
-        var endDate = request.EndDate.Date.AddDays(1).AddMinutes(-1);
+        // The end bound is the last tick of the end day, compared inclusively, so the whole day counts.
+        // Example: EndDate 2024-03-10 gives 2024-03-10 23:59:59.9999999.
+        var endDate = request.EndDate.Date.AddDays(1).AddTicks(-1);
 
         var data = await GetReportDataAsync(startDate, endDate, ct);
 

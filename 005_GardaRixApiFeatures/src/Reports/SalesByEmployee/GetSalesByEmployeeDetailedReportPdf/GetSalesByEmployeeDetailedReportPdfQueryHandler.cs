@@ -39,9 +39,8 @@ public class GetSalesByEmployeeDetailedReportPdfQueryHandler : ICommandHandler<G
   private async Task<SalesByEmployeeReportData> GetReportDataAsync(DateTime startDate, DateTime endDate, CancellationToken ct)
   {
     startDate = startDate.Date;
-    // End is pushed to 23:59 of the end day so the whole day is included; documents created in
-    // that day's last minute, from 23:59 up to midnight, fall outside the range.
-    endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+    // End is pushed to the last tick of the end day (23:59:59.9999999) so the whole day is included.
+    endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
     var company = await _companyInformationService.GetCompanyInformationAsync(ct);
 

@@ -46,9 +46,9 @@ public class GetSalesByFamilyDetailedReportPdfQueryHandler(
     private async Task<SalesByFamilyReportData> GetReportDataAsync(DateTime startDate, DateTime endDate, CancellationToken ct)
     {
         startDate = startDate.Date;
-        // The end bound is the last minute of the end day, e.g. an end of 5 March becomes 5 March
-        // 23:59, so times from 23:59 to midnight fall outside the range.
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        // The end bound is the last tick of the end day, e.g. an end of 5 March becomes 5 March
+        // 23:59:59.9999999, so the whole day is in the range.
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         CompanyInformation? companyInformation = await companyInformationService.GetCompanyInformationAsync(ct);
         // Only FT, FR, FS and NC documents are counted, and status "A" and drafts are excluded. NC

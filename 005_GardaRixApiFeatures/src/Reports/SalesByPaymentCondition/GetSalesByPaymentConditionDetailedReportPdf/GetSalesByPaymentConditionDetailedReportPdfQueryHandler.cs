@@ -37,10 +37,9 @@ namespace GardaRix.Api.Features.Reports.SalesByPaymentCondition.GetSalesByPaymen
         )
         {
             startDate = startDate.Date;
-            // The end date is moved to 23:59 of the chosen day so the inclusive comparison below
-            // covers that whole day up to that minute; a range of one day gives 00:00 to 23:59 of
-            // the same date.
-            endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+            // The end date is moved to the last tick of the chosen day so the inclusive comparison below
+            // covers that whole day; a range of one day gives 00:00 to 23:59:59.9999999 of the same date.
+            endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
             var company = await companyInformationService.GetCompanyInformationAsync(ct);
 

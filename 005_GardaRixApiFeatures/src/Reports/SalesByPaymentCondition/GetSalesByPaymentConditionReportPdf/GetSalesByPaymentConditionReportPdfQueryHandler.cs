@@ -41,9 +41,9 @@ public class GetSalesByPaymentConditionReportPdfQueryHandler : ICommandHandler<G
     private async Task<SalesByPaymentConditionReportData> GetReportDataAsync(DateTime startDate, DateTime endDate, CancellationToken ct)
     {
         var start = startDate.Date;
-        // End is the last minute of endDate (23:59), so documents created in its final minute's
-        // seconds after 23:59:00 fall outside; e.g. endDate 2024-03-10 gives 2024-03-10 23:59:00.
-        var end = endDate.Date.AddDays(1).AddMinutes(-1);
+        // End is the last tick of endDate, so the whole end day counts; e.g. endDate 2024-03-10 gives
+        // 2024-03-10 23:59:59.9999999.
+        var end = endDate.Date.AddDays(1).AddTicks(-1);
 
         var companyInformation = await _companyInformationService.GetCompanyInformationAsync(ct);
 

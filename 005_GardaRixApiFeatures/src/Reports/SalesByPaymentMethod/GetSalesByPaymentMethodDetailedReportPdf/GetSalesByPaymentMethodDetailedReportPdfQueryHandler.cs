@@ -32,11 +32,9 @@ public class GetSalesByPaymentMethodDetailedReportPdfQueryHandler(
     {
         // Adjust dates for database query
         startDate = startDate.Date;
-        // Makes the range inclusive of whole calendar days, so the end day runs until 23:59. For
-        // example, an end date of 2024-03-10 14:30 becomes 2024-03-10 23:59, while the start
-        // becomes 2024-03-10 00:00. Rows created in the final minute after 23:59 fall outside the
-        // range.
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        // Makes the range inclusive of whole calendar days. For example, an end date of 2024-03-10 14:30
+        // becomes 2024-03-10 23:59:59.9999999, while the start becomes 2024-03-10 00:00.
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
         var companyInformation = await _companyInformationService.GetCompanyInformationAsync(ct);
 
         // One row is produced per payment method entry rather than per document. A document paid

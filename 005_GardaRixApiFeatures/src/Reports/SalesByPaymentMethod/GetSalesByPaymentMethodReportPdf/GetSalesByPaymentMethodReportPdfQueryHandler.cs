@@ -41,9 +41,9 @@ namespace GardaRix.Api.Features.Reports.SalesByPaymentMethod.GetSalesByPaymentMe
         private async Task<SalesByPaymentMethodReportData> GetReportDataAsync(DateTime startDate, DateTime endDate, CancellationToken ct)
         {
             startDate = startDate.Date;
-            // Both bounds are widened to whole days: an end date of day D becomes D at 23:59, so
-            // payments stamped later than 23:59:00 on D fall outside the range.
-            endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+            // Both bounds are widened to whole days: an end date of day D becomes D at 23:59:59.9999999,
+            // so payments stamped any time on D fall inside the range.
+            endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
             var companyInfo = await _companyInformationService.GetCompanyInformationAsync(ct);
 

@@ -24,7 +24,7 @@ public class GetSalesByPlaceDetailedReportPdfQueryHandler(ISalesByPlaceDetailedR
     private async Task<SalesByPlaceReportData> GetReportDataAsync(DateTime startDate, DateTime endDate, CancellationToken ct)
     {
         startDate = startDate.Date; // force begin of the day
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1); // force end of the day
+        endDate = endDate.Date.AddDays(1).AddTicks(-1); // force end of the day
 
         var companyInformation = await companyInformationService.GetCompanyInformationAsync(ct);
 

@@ -30,7 +30,7 @@ public class GetSalesByTableDetailedReportPdfQueryHandler(
     private async Task<SalesByTableReportData> GetReportDataAsync(DateTime startDate, DateTime endDate, CancellationToken ct)
     {
         startDate = startDate.Date;
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         var companyInformation = await companyInformationService.GetCompanyInformationAsync(ct);
 

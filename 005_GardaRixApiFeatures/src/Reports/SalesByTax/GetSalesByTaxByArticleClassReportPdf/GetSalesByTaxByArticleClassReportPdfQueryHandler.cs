@@ -35,9 +35,9 @@ public class GetSalesByTaxByArticleClassReportPdfQueryHandler(
     private async Task<Application.Features.Reports.SalesByTax.SalesByTaxByArticleClass.SalesByTaxByArticleClassReportData> GetReportDataAsync(GetSalesByTaxByArticleClassReportPdfQuery query, CancellationToken ct)
     {
         var startDate = query.StartDate.Date;
-        // End is the last minute of the end day: EndDate 2024-03-31 gives 31 Mar 23:59, and
-        // CreatedAt is compared inclusively, so times after 23:59:00 on that day are not counted.
-        var endDate = query.EndDate.Date.AddDays(1).AddMinutes(-1);
+        // End is the last tick of the end day: EndDate 2024-03-31 gives 31 Mar 23:59:59.9999999, and
+        // CreatedAt is compared inclusively, so the whole day is counted.
+        var endDate = query.EndDate.Date.AddDays(1).AddTicks(-1);
 
         var companyInformation = await _companyInformationService.GetCompanyInformationAsync(ct);
 

@@ -38,9 +38,9 @@ public class GetSalesByVatAndArticleTypeReportPdfQueryHandler(
     private async Task<SalesByTaxByArticleTypeReportData> GetReportDataAsync(GetSalesByTaxByArticleTypeReportPdfQuery query, CancellationToken ct)
     {
         var startDate = query.StartDate.Date;
-        // End bound is 23:59 of the last day, inclusive, so sales in that day's final minute after
-        // 23:59:00 are not counted; the start bound is midnight of the first day.
-        var endDate = query.EndDate.Date.AddDays(1).AddMinutes(-1);
+        // End bound is the last tick of the last day, inclusive, so that whole day is counted; the
+        // start bound is midnight of the first day.
+        var endDate = query.EndDate.Date.AddDays(1).AddTicks(-1);
 
         var companyInfo = await _companyInformationService.GetCompanyInformationAsync(ct);
 

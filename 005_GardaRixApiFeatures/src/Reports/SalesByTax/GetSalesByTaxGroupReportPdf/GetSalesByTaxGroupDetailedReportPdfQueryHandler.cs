@@ -46,9 +46,8 @@ public class GetSalesByTaxGroupDetailedReportPdfQueryHandler
     private async Task<SalesByTaxReportData> GetReportDataAsync(GetSalesByTaxGroupDetailedReportPdfQuery query, CancellationToken ct)
     {
         var startDate = query.StartDate.Date;
-        // End bound is 23:59 of the last day, so the range is inclusive of whole days; documents
-        // created in that day's final minute (after 23:59:00) fall outside it.
-        var endDate = query.EndDate.Date.AddDays(1).AddMinutes(-1);
+        // End bound is the last tick of the last day, so the range is inclusive of whole days.
+        var endDate = query.EndDate.Date.AddDays(1).AddTicks(-1);
 
         var company = await _companyInformationService.GetCompanyInformationAsync(ct);
 

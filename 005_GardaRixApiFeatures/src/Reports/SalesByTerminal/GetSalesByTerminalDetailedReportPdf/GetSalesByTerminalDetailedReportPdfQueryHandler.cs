@@ -51,9 +51,9 @@ public class GetSalesByTerminalDetailedReportPdfQueryHandler
     )
     {
         var startOfDay = startDate.Date;
-        // The window runs from midnight of the start date to 23:59 of the end date, so a document
-        // created in the final minute of the end date (e.g. 23:59:30) falls outside it.
-        var endOfDay = endDate.Date.AddDays(1).AddMinutes(-1);
+        // The window runs from midnight of the start date to the last tick of the end date, so a
+        // document created in the final minute of the end date (e.g. 23:59:30) falls inside it.
+        var endOfDay = endDate.Date.AddDays(1).AddTicks(-1);
 
         var company = await _companyInformationService.GetCompanyInformationAsync(ct);
 

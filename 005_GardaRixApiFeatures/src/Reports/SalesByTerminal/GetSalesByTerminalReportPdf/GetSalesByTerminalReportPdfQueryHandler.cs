@@ -42,9 +42,9 @@ public class GetSalesByTerminalReportPdfQueryHandler : ICommandHandler<GetSalesB
     private async Task<SalesByTerminalReportData> GetReportDataAsync(DateTime startDate, DateTime endDate, CancellationToken ct)
     {
         startDate = startDate.Date;
-        // End is moved to 23:59 of the end day so the whole day counts; a sale in its last minute
-        // (after 23:59:00) is left out.
-        endDate = endDate.Date.AddDays(1).AddMinutes(-1);
+        // End is moved to the last tick of the end day so the whole day counts, its last minute
+        // included.
+        endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         var company = await _companyInformationService.GetCompanyInformationAsync(ct);
 

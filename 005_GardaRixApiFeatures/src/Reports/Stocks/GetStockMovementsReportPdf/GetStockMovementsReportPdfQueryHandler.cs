@@ -43,7 +43,7 @@ public class GetStockMovementsReportPdfQueryHandler
         CancellationToken ct)
     {
         DateTime startDate = query.StartDate.Date;
-        DateTime endDate = query.EndDate.Date.AddDays(1).AddMinutes(-1);
+        DateTime endDate = query.EndDate.Date.AddDays(1).AddTicks(-1);
 
         var company = await _companyInformationService.GetCompanyInformationAsync(ct);
 

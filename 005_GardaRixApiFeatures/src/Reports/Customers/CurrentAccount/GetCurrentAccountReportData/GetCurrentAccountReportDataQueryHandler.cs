@@ -118,9 +118,8 @@ public class GetCurrentAccountReportDataQueryHandler(
     private void AdjustQueryDates(GetCurrentAccountReportDataQuery request)
     {
         request.StartDate = request.StartDate.Date;
-        // The end is set to one minute before the next midnight, so both date filters include the
-        // whole last day except its final minute. For example, an end of 10 March becomes 10 March
-        // 23:59.
-        request.EndDate = request.EndDate.Date.AddDays(1).AddMinutes(-1);
+        // The end is set to the last tick before the next midnight, so both date filters include the
+        // whole last day. For example, an end of 10 March becomes 10 March 23:59:59.9999999.
+        request.EndDate = request.EndDate.Date.AddDays(1).AddTicks(-1);
     }
 }
