@@ -105,6 +105,19 @@ public sealed class ReportPeriodAndFilterTests(ReportPeriodAndFilterFixture fixt
         Assert.Contains(expected == "" ? fixture.Reports.InvoiceReceiptNumber : expected, text);
     }
 
+    [Theory]
+    [InlineData("reports/sales-by-vatrate-and-articleclass/{tax}/pdf")]
+    [InlineData("reports/sales-by-vatrate-and-articletype/pdf/{tax}")]
+    [InlineData("reports/sales-by-vatrate-group/detailed/{tax}/pdf")]
+    public async Task A_vat_rate_report_holds_only_the_lines_of_that_rate(string route)
+    {
+        string text = await PdfTextAsync($"{route.Replace("{tax}", fixture.Reports.Documents.VatA.Id.ToString())}?StartDate={DateTime.Today:yyyy-MM-dd}&EndDate={DateTime.Today:yyyy-MM-dd}");
+
+        Assert.Contains("2,30", text);
+        Assert.DoesNotContain("7,77", text);
+        Assert.DoesNotContain("1,01", text);
+    }
+
     private async Task<string> PdfTextAsync(string route)
     {
         HttpResponseMessage response = await fixture.Client.GetAsync(route);

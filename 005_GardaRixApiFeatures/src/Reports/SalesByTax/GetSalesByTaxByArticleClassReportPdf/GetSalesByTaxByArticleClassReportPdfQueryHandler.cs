@@ -49,6 +49,7 @@ public class GetSalesByTaxByArticleClassReportPdfQueryHandler(
             .Where(dd => dd.Document.Type == "FT" || dd.Document.Type == "FR" || dd.Document.Type == "FS" ||
                          dd.Document.Type == "NC")
             .Where(dd => dd.Document.Status != "A" && dd.Document.IsDraft == false)
+            .Where(dd => query.TaxId == null || dd.Tax.TaxId == query.TaxId)
             .Select(dd => new Application.Features.Reports.SalesByTax.SalesByTaxByArticleClass.Sale
             {
                 Quantity = dd.Quantity,

@@ -51,6 +51,7 @@ public class GetSalesByVatAndArticleTypeReportPdfQueryHandler(
             .Where(dd => dd.Document.CreatedAt >= startDate && dd.Document.CreatedAt <= endDate)
             .Where(dd => dd.Document.Type == "FT" || dd.Document.Type == "FR" || dd.Document.Type == "FS" || dd.Document.Type == "NC")
             .Where(dd => dd.Document.Status != "A" && dd.Document.IsDraft == false)
+            .Where(dd => query.TaxId == null || dd.Tax.TaxId == query.TaxId)
             .Select(dd => new Sale
             {
                 DocumentType = dd.Document.Type,
