@@ -118,6 +118,30 @@ public sealed class ReportPeriodAndFilterTests(ReportPeriodAndFilterFixture fixt
         Assert.DoesNotContain("1,01", text);
     }
 
+    [Theory]
+    [InlineData("stock/pdf?WarehouseId={warehouseA}", "SN-17-A", "SN-17-B")]
+    [InlineData("stock/pdf?ArticleId={articleB}", "SN-17-B", "SN-17-A")]
+    [InlineData("stock/pdf?SerialNumber=SN-17-A", "SN-17-A", "SN-17-B")]
+    [InlineData("stock/pdf?StartDate={tomorrow}", null, "SN-17-A")]
+    [InlineData("stock-by-article/pdf?ArticleId={articleB}", "{codeB}", "{codeA}")]
+    [InlineData("stock-by-article/pdf?EndDate={yesterday}", null, "{codeA}")]
+    [InlineData("stock-by-supplier/pdf?SupplierId={supplier}", "SN-17-B", "SN-17-A")]
+    [InlineData("stock-by-supplier/pdf?DocumentNumber=GR-17-A", "SN-17-A", "SN-17-B")]
+    [InlineData("stock-by-supplier/pdf?StartDate=2025-01-10&EndDate=2025-01-10", "SN-17-A", "SN-17-B")]
+    [InlineData("stock-by-article-gain/pdf?ArticleId={articleB}", "SN-17-B", "SN-17-A")]
+    [InlineData("stock-by-article-gain/pdf?CustomerId={supplier}", "SN-17-B", "SN-17-A")]
+    [InlineData("stock-by-article-gain/pdf?StartDate=2025-01-15", "SN-17-B", "SN-17-A")]
+    public async Task A_stock_report_keeps_only_the_rows_of_each_given_filter(string route, string? kept, string left)
+    {
+        string Fill(string value) => fixture.Ids.Aggregate(value, (x, id) => x.Replace($"{{{id.Key}}}", id.Value))
+            .Replace("{tomorrow}", $"{DateTime.Today.AddDays(1):yyyy-MM-dd}").Replace("{yesterday}", $"{DateTime.Today.AddDays(-1):yyyy-MM-dd}");
+
+        string[] words = (await PdfTextAsync($"reports/{Fill(route)}")).Split(' ');
+
+        if (kept is not null) Assert.Contains(Fill(kept), words);
+        Assert.DoesNotContain(Fill(left), words);
+    }
+
     private async Task<string> PdfTextAsync(string route)
     {
         HttpResponseMessage response = await fixture.Client.GetAsync(route);

@@ -40,6 +40,11 @@ public class GetStockByArticleGainPdfQueryHandler :
     {
         var warehouseArticles = await _database.WarehouseArticles
             .Where(wa => wa.SerialNumber != null && wa.Quantity > 0)
+            .Where(wa => query.ArticleId == Guid.Empty || wa.ArticleId == query.ArticleId)
+            // Each filter that is given keeps the articles whose entry movement matches it.
+            .Where(wa => query.CustomerId == Guid.Empty || _database.StockMovements.Any(sm => sm.SerialNumber == wa.SerialNumber && sm.Quantity > 0 && sm.CustomerId == query.CustomerId))
+            .Where(wa => query.StartDate == default || _database.StockMovements.Any(sm => sm.SerialNumber == wa.SerialNumber && sm.Quantity > 0 && sm.Date >= query.StartDate.Date))
+            .Where(wa => query.EndDate == default || _database.StockMovements.Any(sm => sm.SerialNumber == wa.SerialNumber && sm.Quantity > 0 && sm.Date <= query.EndDate.Date.AddDays(1).AddTicks(-1)))
             .Select(wa => new Article
             {
                 SerialNumber = wa.SerialNumber!,

@@ -35,6 +35,9 @@ public class GetStockByArticlePdfQueryHandler(
     private async Task<StockReportData> GetReportDataAsync(GetStockByArticlePdfQuery query, CancellationToken ct)
     {
         var warehouseArticles = await _database.WarehouseArticles
+            .Where(wa => query.ArticleId == Guid.Empty || wa.ArticleId == query.ArticleId)
+            .Where(wa => query.StartDate == default || wa.CreatedAt >= query.StartDate.Date)
+            .Where(wa => query.EndDate == default || wa.CreatedAt <= query.EndDate.Date.AddDays(1).AddTicks(-1))
             .Select(wa => new Article
             {
                 Code = wa.Article.Code,

@@ -35,6 +35,11 @@ public class GetStockBySupplierReportPdfQueryHandler(
     {
         var warehouseArticles = await _database.WarehouseArticles
             .Where(wa => wa.SerialNumber != null)
+            // Each filter that is given keeps the articles whose entry movement matches it.
+            .Where(wa => query.SupplierId == Guid.Empty || _database.StockMovements.Any(sm => sm.SerialNumber == wa.SerialNumber && sm.Quantity > 0 && sm.CustomerId == query.SupplierId))
+            .Where(wa => string.IsNullOrEmpty(query.DocumentNumber) || _database.StockMovements.Any(sm => sm.SerialNumber == wa.SerialNumber && sm.Quantity > 0 && sm.DocumentNumber == query.DocumentNumber))
+            .Where(wa => query.StartDate == default || _database.StockMovements.Any(sm => sm.SerialNumber == wa.SerialNumber && sm.Quantity > 0 && sm.Date >= query.StartDate.Date))
+            .Where(wa => query.EndDate == default || _database.StockMovements.Any(sm => sm.SerialNumber == wa.SerialNumber && sm.Quantity > 0 && sm.Date <= query.EndDate.Date.AddDays(1).AddTicks(-1)))
             .Select(wa => new Article
             {
                 SerialNumber = wa.SerialNumber,

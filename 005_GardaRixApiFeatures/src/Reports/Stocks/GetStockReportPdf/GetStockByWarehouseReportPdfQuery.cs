@@ -75,6 +75,12 @@ public class GetStockByWarehouseReportPdfQueryHandler
         // --PASSO 1: CARREGAR ARTIGOS
 
         List<Article> warehouseArticles = await _database.WarehouseArticles
+            // --PASSO 2: APLICAR OS FILTROS DADOS
+            .Where(wa => query.WarehouseId == null || wa.WarehouseLocation.WarehouseId == query.WarehouseId)
+            .Where(wa => query.ArticleId == null || wa.ArticleId == query.ArticleId)
+            .Where(wa => string.IsNullOrEmpty(query.SerialNumber) || wa.SerialNumber == query.SerialNumber)
+            .Where(wa => query.StartDate == default || wa.CreatedAt >= query.StartDate.Date)
+            .Where(wa => query.EndDate == default || wa.CreatedAt <= query.EndDate.Date.AddDays(1).AddTicks(-1))
             .Select(wa => new Article
             {
                 Code = wa.Article != null ? wa.Article.Code : string.Empty,
