@@ -50,6 +50,7 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
             .Include(x => x.Document)
             .ThenInclude(p => p.Currency)
             .Where(x => x.CreatedAt >= workSession.StartDate && x.Document.PaymentMethods != null && x.CreatedAt <= workSession.EndDate)
+            .Where(x => x.Document.Status != "A" && x.Document.IsDraft == false)
             .AsNoTracking()
             .ToListAsync(cancellationToken);
 
@@ -67,9 +68,7 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
             // The currency comes from the last loaded line, so a session with mixed currencies
             // reports only one acronym.
             data.Currency = results.Last().Document.Currency.Acronym;
-            // The grand total is the sum of the per-user totals, so only lines whose document
-            // creator matches a loaded user count toward it.
-            data.Total = data.UserReportItems.Sum(x => x.Total);
+            data.Total = data.DocumentTypeReportItems.Sum(x => x.Total);
         }
 
         return data;
@@ -87,8 +86,8 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
                 {
                     if (item.Designation == detail.Article.Subfamily.Family.Designation)
                     {
-                        item.Quantity += detail.Quantity;
-                        item.Total += detail.TotalFinal;
+                        item.Quantity += detail.Quantity * (detail.Document.Type == "NC" ? -1 : 1);
+                        item.Total += detail.TotalFinal * (detail.Document.Type == "NC" ? -1 : 1);
                     }
                 }
             }
@@ -97,8 +96,8 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
                 data.FamilyReportItems.Add(new()
                 {
                     Designation = detail.Article.Subfamily.Family.Designation,
-                    Quantity = detail.Quantity,
-                    Total = detail.TotalFinal
+                    Quantity = detail.Quantity * (detail.Document.Type == "NC" ? -1 : 1),
+                    Total = detail.TotalFinal * (detail.Document.Type == "NC" ? -1 : 1)
                 });
             }
         }
@@ -114,8 +113,8 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
                 {
                     if (item.Designation == detail.Article.Subfamily.Designation)
                     {
-                        item.Quantity += detail.Quantity;
-                        item.Total += detail.TotalFinal;
+                        item.Quantity += detail.Quantity * (detail.Document.Type == "NC" ? -1 : 1);
+                        item.Total += detail.TotalFinal * (detail.Document.Type == "NC" ? -1 : 1);
                     }
                 }
             }
@@ -124,8 +123,8 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
                 data.SubfamilyReportItems.Add(new()
                 {
                     Designation = detail.Article.Subfamily.Designation,
-                    Quantity = detail.Quantity,
-                    Total = detail.TotalFinal
+                    Quantity = detail.Quantity * (detail.Document.Type == "NC" ? -1 : 1),
+                    Total = detail.TotalFinal * (detail.Document.Type == "NC" ? -1 : 1)
                 });
             }
         }
@@ -141,16 +140,16 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
             ArticleReportItem item = data.ArticleReportItems.FirstOrDefault(x => x.Designation == detail.Article.Designation);
             if (item is not null)
             {
-                item.Quantity += detail.Quantity;
-                item.Total += detail.TotalFinal;
+                item.Quantity += detail.Quantity * (detail.Document.Type == "NC" ? -1 : 1);
+                item.Total += detail.TotalFinal * (detail.Document.Type == "NC" ? -1 : 1);
             }
             else if (item is null)
             {
             data.ArticleReportItems.Add(new()
             {
                 Designation = detail.Article.Designation,
-                Quantity = detail.Quantity,
-                Total = detail.TotalFinal
+                Quantity = detail.Quantity * (detail.Document.Type == "NC" ? -1 : 1),
+                Total = detail.TotalFinal * (detail.Document.Type == "NC" ? -1 : 1)
             });
         }
     }
@@ -166,12 +165,8 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
                 {
                     if (item.Designation == detail.Tax.Designation)
                     {
-                        // After the first line a tax row counts lines, while the first line seeds
-                        // it with that line's quantity.
-                        item.Quantity += 1;
-                        // The amount added is the line total times the tax percentage as stored;
-                        // e.g. a total of 10 with a percentage of 23 adds 230.
-                        item.Total += detail.TotalFinal * detail.Tax.Percentage;
+                        item.Quantity += detail.Quantity * (detail.Document.Type == "NC" ? -1 : 1);
+                        item.Total += detail.TotalTax * (detail.Document.Type == "NC" ? -1 : 1);
                     }
                 }
             }
@@ -180,8 +175,8 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
                 data.TaxReportItems.Add(new()
                 {
                     Designation = detail.Tax.Designation,
-                    Quantity = detail.Quantity,
-                    Total = detail.TotalFinal * detail.Tax.Percentage
+                    Quantity = detail.Quantity * (detail.Document.Type == "NC" ? -1 : 1),
+                    Total = detail.TotalTax * (detail.Document.Type == "NC" ? -1 : 1)
                 });
             }
         }
@@ -189,25 +184,23 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
 
     private void GetPaymentMethodReportData(WorkSessionData data, List<DocumentDetail> results)
     {
-        foreach (DocumentDetail result in results)
+        foreach (DocumentDetail result in results.DistinctBy(x => x.DocumentId))
         {
-            // Every payment of a document is added once per detail line of that document, so a
-            // document with three lines counts each payment three times.
             foreach (var payment in result.Document.PaymentMethods)
             {
                 PaymentReportItem item = data.PaymentReportItems?.FirstOrDefault(x => x.Designation == payment?.PaymentMethod.Designation);
                 if (item is not null)
                 {
                     item.Quantity += 1;
-                    item.Total += payment.Amount;
+                    item.Total += payment.Amount * (result.Document.Type == "NC" ? -1 : 1);
                 }
                 else
                 {
                     data.PaymentReportItems.Add(new()
                     {
                         Designation = payment.PaymentMethod.Designation,
-                        Quantity = result.Quantity,
-                        Total = payment.Amount
+                        Quantity = 1,
+                        Total = payment.Amount * (result.Document.Type == "NC" ? -1 : 1)
                     });
                 }
             }
@@ -216,10 +209,8 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
 
     private void GetDocumentTypesReportData(WorkSessionData data, List<DocumentDetail> results)
     {
-        foreach (DocumentDetail detail in results)
+        foreach (DocumentDetail detail in results.DistinctBy(x => x.DocumentId))
         {
-            // The totals here use the whole document total per detail line, so a document is
-            // summed once for each of its lines.
             if (data.DocumentTypeReportItems.FirstOrDefault(x => x.Designation == detail.Document.Type) is not null)
             {
                 foreach (DocumentTypeReportItem item in data.DocumentTypeReportItems)
@@ -227,7 +218,7 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
                     if (item.Designation == detail.Document.Type)
                     {
                         item.Quantity += 1;
-                        item.Total += detail.Document.TotalFinal;
+                        item.Total += detail.Document.TotalFinal * (detail.Document.Type == "NC" ? -1 : 1);
                     }
                 }
             }
@@ -236,8 +227,8 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
                 data.DocumentTypeReportItems.Add(new()
                 {
                     Designation = detail.Document.Type,
-                    Quantity = detail.Quantity,
-                    Total = detail.Document.TotalFinal
+                    Quantity = 1,
+                    Total = detail.Document.TotalFinal * (detail.Document.Type == "NC" ? -1 : 1)
                 });
             }
         }
@@ -245,7 +236,7 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
 
     private void GetHourReportData(WorkSessionData data, List<DocumentDetail> results)
     {
-        foreach (DocumentDetail detail in results)
+        foreach (DocumentDetail detail in results.DistinctBy(x => x.DocumentId))
         {
             // Hours are matched by hour of day only; the same hour on different days of a
             // multi-day session falls into one row.
@@ -256,7 +247,7 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
                     if (item.Date.Hour == detail.Document.CreatedAt.Hour)
                     {
                         item.Quantity += 1;
-                        item.Total += detail.Document.TotalFinal;
+                        item.Total += detail.Document.TotalFinal * (detail.Document.Type == "NC" ? -1 : 1);
                     }
                 }
             }
@@ -265,8 +256,8 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
                 data.HoursReportItems.Add(new()
                 {
                     Date = detail.Document.CreatedAt,
-                    Quantity = detail.Quantity,
-                    Total = detail.Document.TotalFinal
+                    Quantity = 1,
+                    Total = detail.Document.TotalFinal * (detail.Document.Type == "NC" ? -1 : 1)
                 });
             }
         }
@@ -283,10 +274,8 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
         {
             foreach (User user in users.Result)
             {
-                foreach (DocumentDetail result in results)
+                foreach (DocumentDetail result in results.DistinctBy(x => x.DocumentId))
                 {
-                    // Each line adds its document's full total to the creator's row, so multi-line
-                    // documents are counted once per line.
                     if (user.Id == result.Document.CreatedBy)
                     {
                         UserReportItem item = data.UserReportItems.FirstOrDefault(x => x.Id == user.Id);
@@ -297,7 +286,7 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
                                 if (item2.Id == item.Id)
                                 {
                                     item2.Quantity += 1;
-                                    item2.Total += result.Document.TotalFinal;
+                                    item2.Total += result.Document.TotalFinal * (result.Document.Type == "NC" ? -1 : 1);
                                 }
                             }
                         }
@@ -308,7 +297,7 @@ public class GetWorkSessionDocumentsDataQueryHandler(GardaRixDbContext database)
                                 Id = user.Id,
                                 Designation = user.Name,
                                 Quantity = 1,
-                                Total = result.Document.TotalFinal
+                                Total = result.Document.TotalFinal * (result.Document.Type == "NC" ? -1 : 1)
                             });
                         }
                     }

@@ -23,7 +23,7 @@ public class GetWorkSessionReceiptsDataQueryHandler(GardaRixDbContext database) 
         };
 
         if (await _database.Receipts.Include(x => x.PaymentMethod).AsNoTracking()
-                .Where(x => x.CreatedAt >= data.WorkSession.StartDate && x.CreatedAt <= data.WorkSession.EndDate)
+                .Where(x => x.CreatedAt >= data.WorkSession.StartDate && x.CreatedAt <= data.WorkSession.EndDate && x.Status != "A")
                 .ToListAsync(cancellationToken) is List<Receipt> receipts && receipts.Count > 0)
         {
             GetPaymentMethodReportData(data, receipts);
