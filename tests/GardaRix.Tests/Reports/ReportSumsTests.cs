@@ -103,6 +103,25 @@ public sealed class ReportSumsTests(ReportSumsTests.Fixture fixture) : IClassFix
         Assert.Equal([(fixture.Methods[0].Designation, 1m, fr)], Rows(receipts, "paymentReportItems"));
     }
 
+    [Fact]
+    public async Task A_payment_method_report_shows_the_share_paid_with_each_method_and_the_discount()
+    {
+        string summary = await PdfTextAsync($"reports/sales-by-paymentmethod/pdf?{Today}");
+        string detailed = await PdfTextAsync($"reports/sales-by-payment-method/detailed/pdf?{Today}");
+
+        // FR: net 23.00, discount 2.00, paid 15.00 + the rest; NC 11.07: net 9.00, tax 2.07, discount 1.00.
+        foreach (string text in new[] { summary, detailed })
+        {
+            Assert.Contains($"{Money(fixture.Fr - fixture.Nc)}", text);
+            Assert.Contains("14,00", text);
+            Assert.Contains($"{Money(fixture.FrTax - fixture.NcTax)}", text);
+            Assert.DoesNotContain($"{Money(fixture.Fr * 2 - fixture.Nc)}", text);
+        }
+        // The first method's share of the FR's net and discount, less the NC's 9.00 and 1.00.
+        Assert.Contains(Money(23m * 15 / fixture.Fr - 9), detailed);
+        Assert.Contains(Money(2m * 15 / fixture.Fr - 1), summary);
+    }
+
     private static List<(string Designation, decimal Quantity, decimal Total)> Rows(JsonElement report, string rows) =>
         report.GetProperty(rows).EnumerateArray()
             .Select(x => (x.TryGetProperty("designation", out JsonElement d) ? d.GetString()! : "", x.GetProperty("quantity").GetDecimal(), x.GetProperty("total").GetDecimal()))

@@ -38,12 +38,16 @@ public class GetSalesByPaymentMethodDetailedReportPdfQueryHandler(
         var companyInformation = await _companyInformationService.GetCompanyInformationAsync(ct);
 
         // One row is produced per payment method entry rather than per document. A document paid
-        // with two methods therefore appears twice, each time with its full totals and items.
+        // with two methods therefore appears twice, each time with the share of its totals and items
+        // that was paid with that method (worked out in memory: SQLite can't join the payment into
+        // the lines).
         // Documents with status "A" are excluded, and credit notes ("NC") have their totals and
         // item amounts negated.
-        var sales = await _database.DocumentPaymentMethods
+        var sales = (await _database.DocumentPaymentMethods
+            .Include(p => p.PaymentMethod).Include(p => p.Document.Details).ThenInclude(dd => dd.Article)
             .Where(p => p.CreatedAt >= startDate && p.CreatedAt <= endDate && p.Document.Status != "A")
             .OrderBy(p => p.CreatedAt)
+            .ToListAsync(ct))
             .Select(p => new Sale
             {
                 PaymentMethod = p.PaymentMethod.Designation,
@@ -53,20 +57,20 @@ public class GetSalesByPaymentMethodDetailedReportPdfQueryHandler(
                 DocumentNumber = p.Document.Number,
                 Customer = p.Document.Customer.Name,
                 CustomerFiscalNumber = p.Document.Customer.FiscalNumber,
-                TaxTotal = p.Document.TotalTax * (p.Document.Type == "NC" ? -1 : 1),
-                FinalTotal = p.Document.TotalFinal * (p.Document.Type == "NC" ? -1 : 1),
+                TaxTotal = p.Document.TotalTax * (p.Document.TotalFinal == 0 ? 0 : p.Amount / p.Document.TotalFinal) * (p.Document.Type == "NC" ? -1 : 1),
+                FinalTotal = p.Amount * (p.Document.Type == "NC" ? -1 : 1),
                 Items = p.Document.Details
                     .Select(dd => new SaleItem
                     {
                         Code = dd.Article.Code,
                         Article = dd.Article.Designation,
                         Quantity = dd.Quantity,
-                        NetTotal = dd.TotalNet * (dd.Document.Type == "NC" ? -1 : 1),
-                        TaxTotal = dd.TotalTax * (dd.Document.Type == "NC" ? -1 : 1)
+                        NetTotal = dd.TotalNet * (p.Document.TotalFinal == 0 ? 0 : p.Amount / p.Document.TotalFinal) * (dd.Document.Type == "NC" ? -1 : 1),
+                        TaxTotal = dd.TotalTax * (p.Document.TotalFinal == 0 ? 0 : p.Amount / p.Document.TotalFinal) * (dd.Document.Type == "NC" ? -1 : 1)
                     })
                     .ToList()
             })
-             .ToListAsync(ct);
+             .ToList();
 
         // The total quantity adds up every listed item, including repeats from multi-payment
         // documents. Credit-note quantities are added as positive values, because only the amounts

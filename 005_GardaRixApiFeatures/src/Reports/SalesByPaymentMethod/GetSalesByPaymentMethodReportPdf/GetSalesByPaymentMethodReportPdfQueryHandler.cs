@@ -48,11 +48,15 @@ namespace GardaRix.Api.Features.Reports.SalesByPaymentMethod.GetSalesByPaymentMe
             var companyInfo = await _companyInformationService.GetCompanyInformationAsync(ct);
 
             // One Sale per payment row, filtered on the payment's timestamp rather than the
-            // document's, so a document paid with several methods appears under each. Status "A"
-            // documents are left out, and "NC" documents have their tax and totals negated.
-            var sales = await _database.DocumentPaymentMethods
+            // document's, so a document paid with several methods appears under each with the share
+            // of its totals that was paid with that method (worked out in memory: SQLite can't join
+            // the payment into the lines). Status "A" documents are left out, and "NC" documents have
+            // their tax and totals negated.
+            var sales = (await _database.DocumentPaymentMethods
+                .Include(p => p.PaymentMethod).Include(p => p.Document.Details).ThenInclude(dd => dd.Article)
                 .Where(p => p.CreatedAt >= startDate && p.CreatedAt <= endDate && p.Document.Status != "A")
                 .OrderBy(p => p.CreatedAt)
+                .ToListAsync(ct))
                 .Select(p => new Sale
                 {
                     PaymentMethod = p.PaymentMethod.Designation,
@@ -61,18 +65,19 @@ namespace GardaRix.Api.Features.Reports.SalesByPaymentMethod.GetSalesByPaymentMe
                     DocumentNumber = p.Document.Number,
                     Customer = p.Document.Customer.Name,
                     CustomerFiscalNumber = p.Document.Customer.FiscalNumber,
-                    TaxTotal = p.Document.TotalTax * (p.Document.Type == "NC" ? -1 : 1),
-                    FinalTotal = p.Document.TotalFinal * (p.Document.Type == "NC" ? -1 : 1),
+                    TaxTotal = p.Document.TotalTax * (p.Document.TotalFinal == 0 ? 0 : p.Amount / p.Document.TotalFinal) * (p.Document.Type == "NC" ? -1 : 1),
+                    FinalTotal = p.Amount * (p.Document.Type == "NC" ? -1 : 1),
+                    DiscountTotal = p.Document.TotalDiscount * (p.Document.TotalFinal == 0 ? 0 : p.Amount / p.Document.TotalFinal) * (p.Document.Type == "NC" ? -1 : 1),
                     Items = p.Document.Details.Select(dd => new SaleItem
                     {
                         Code = dd.Article.Code,
                         Article = dd.Article.Designation,
                         Quantity = dd.Quantity,
-                        NetTotal = dd.TotalNet * (dd.Document.Type == "NC" ? -1 : 1),
-                        TaxTotal = dd.TotalTax * (dd.Document.Type == "NC" ? -1 : 1)
+                        NetTotal = dd.TotalNet * (p.Document.TotalFinal == 0 ? 0 : p.Amount / p.Document.TotalFinal) * (dd.Document.Type == "NC" ? -1 : 1),
+                        TaxTotal = dd.TotalTax * (p.Document.TotalFinal == 0 ? 0 : p.Amount / p.Document.TotalFinal) * (dd.Document.Type == "NC" ? -1 : 1)
                     }).ToList()
                 })
-                .ToListAsync(ct);
+                .ToList();
 
             var reportData = new SalesByPaymentMethodReportData
             {
