@@ -122,6 +122,17 @@ public sealed class ReportSumsTests(ReportSumsTests.Fixture fixture) : IClassFix
         Assert.Contains(Money(2m * 15 / fixture.Fr - 1), summary);
     }
 
+    [Fact]
+    public async Task A_credit_note_is_only_a_credit_in_the_current_account()
+    {
+        JsonElement account = await fixture.Client.GetFromJsonAsync<JsonElement>($"customer/currentaccount/{DocumentsFixture.FinalConsumerId}?{Today}");
+        JsonElement credit = account.GetProperty("transactions").EnumerateArray().Single(x => x.GetProperty("documentNumber").GetString() == fixture.NcNumber);
+
+        Assert.Equal((fixture.Nc, 0m), (credit.GetProperty("credit").GetDecimal(), credit.GetProperty("debit").GetDecimal()));
+        // FR credit and debit, FT debit and its receipt credit: what is left is the credit note.
+        Assert.Equal(fixture.Nc, account.GetProperty("periodTotalBalance").GetDecimal());
+    }
+
     private static List<(string Designation, decimal Quantity, decimal Total)> Rows(JsonElement report, string rows) =>
         report.GetProperty(rows).EnumerateArray()
             .Select(x => (x.TryGetProperty("designation", out JsonElement d) ? d.GetString()! : "", x.GetProperty("quantity").GetDecimal(), x.GetProperty("total").GetDecimal()))

@@ -62,7 +62,7 @@ public class GetCurrentAccountReportDataQueryHandler(
             Designation = x.Series.DocumentType.Designation,
             References = x.Notes,
             Credit = (x.Type == "FR" || x.Type == "FS" || x.Type == "NC") ? x.TotalFinal : 0,
-            Debit = x.TotalFinal
+            Debit = x.Type == "NC" ? 0 : x.TotalFinal
         }).ToListAsync(cancellationToken);
 
 
