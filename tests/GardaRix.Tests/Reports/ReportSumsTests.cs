@@ -133,6 +133,19 @@ public sealed class ReportSumsTests(ReportSumsTests.Fixture fixture) : IClassFix
         Assert.Equal(fixture.Nc, account.GetProperty("periodTotalBalance").GetDecimal());
     }
 
+    [Fact]
+    public async Task Credit_note_lines_count_negative_in_the_commission_and_article_total_sold_reports()
+    {
+        // The first article: 2 sold on each invoice, 1 credited, at a net 9.00 each.
+        foreach (string route in new[] { "reports/sales-by-commission/pdf", "reports/article-total-sold/pdf" })
+        {
+            string text = await PdfTextAsync($"{route}?{Today}");
+            Assert.Contains("27,00", text);
+            Assert.DoesNotContain("45,00", text);
+        }
+        Assert.Contains("37,00", await PdfTextAsync($"reports/article-total-sold/pdf?{Today}"));
+    }
+
     private static List<(string Designation, decimal Quantity, decimal Total)> Rows(JsonElement report, string rows) =>
         report.GetProperty(rows).EnumerateArray()
             .Select(x => (x.TryGetProperty("designation", out JsonElement d) ? d.GetString()! : "", x.GetProperty("quantity").GetDecimal(), x.GetProperty("total").GetDecimal()))

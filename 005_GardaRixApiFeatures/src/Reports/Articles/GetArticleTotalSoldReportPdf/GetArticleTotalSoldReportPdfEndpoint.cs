@@ -69,11 +69,11 @@ public class GetArticleTotalSoldReportPdfQueryHandler(IArticleTotalSoldReportPdf
       .Select(x => new Sale
       {
         Article = x.Article.Designation,
-        Quantity = x.Quantity,
+        Quantity = x.Quantity * (x.Document.Type == "NC" ? -1 : 1),
         Price = x.Price,
-        NetTotal = x.TotalNet,
-        TaxTotal = x.TotalTax,
-        FinalTotal = x.TotalFinal,
+        NetTotal = x.TotalNet * (x.Document.Type == "NC" ? -1 : 1),
+        TaxTotal = x.TotalTax * (x.Document.Type == "NC" ? -1 : 1),
+        FinalTotal = x.TotalFinal * (x.Document.Type == "NC" ? -1 : 1),
 
         Subfamily = x.Article.Subfamily.Designation,
         SubfamilyCode = x.Article.Subfamily.Code,

@@ -41,9 +41,9 @@ public class GetSalesByCommissionReportPdfQueryHandler(ISalesByCommissionReportP
             Article = d.Article.Designation,
             ArticleCode = d.Article.Code,
             Price = d.Price,
-            Quantity = d.Quantity,
+            Quantity = d.Quantity * (d.Document.Type == "NC" ? -1 : 1),
             Discount = d.Discount,
-            NetTotal = d.TotalNet,
+            NetTotal = d.TotalNet * (d.Document.Type == "NC" ? -1 : 1),
         })
         .ToListAsync(ct);
 
