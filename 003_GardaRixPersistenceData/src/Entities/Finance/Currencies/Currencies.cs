@@ -61,8 +61,7 @@ public static class Currencies
                 // Free-text list of where the currency is used. Nothing here parses it.
                 entity.Entity =
                     "European Union: Austria,Belgium,Finland,France,Germany,Greece,Ireland,Italy,Luxembourg,Netherlands,Portugal,Spain,Slovenia. Others: Andorra,Azores,Balearic Islands,Canary Islands,Europa Island,French Guyana,French Southern Territories,Guadeloupe,Juan de Nova,Madeira Islands,Martinique,Mayotte,Monaco,Reunion,Saint Pierre & Miquelon,Saint-Martin,San Marino,Montenegro,Vatican City";
-                // The seeded rate is 187.58, the same figure as the Kwanza row.
-                entity.ExchangeRate = (decimal)187.58;
+                entity.ExchangeRate = (decimal)1;
 
                 yield return entity;
             }

@@ -166,9 +166,6 @@ namespace GardaRix.Persistence.Data.Entities.Finance.VatRates
                     Description = "Região Autónoma Madeira",
                     ExpirationDate = new DateTime()
                 };
-                // TaxCode here is RED even though the designation says Intermédia, while the
-                // mainland Intermédia entry uses INT; lookups by TaxCode group this entry with the
-                // reduced rates.
                 yield return new VatRate
                 {
                     Id = new Guid("f0281b91-83d7-482f-bfd8-e52461983136"),
@@ -177,14 +174,12 @@ namespace GardaRix.Persistence.Data.Entities.Finance.VatRates
                     Designation = "Intermédia (R.A.Madeira)", 
                     Value = 12,
                     TaxType = "IVA",
-                    TaxCode = "RED",
+                    TaxCode = "INT",
                     CountryRegion = "PT-MA",
                     Description = "Região Autónoma Madeira",
                     IsDeleted = true,
                     ExpirationDate = new DateTime()
                 };
-                // This 5% entry carries TaxCode ISE, the same code as the 0% exempt entry, so ISE
-                // alone does not mean a zero rate.
                 yield return new VatRate
                 {
                     Id = new Guid("b57d85a5-843e-4b84-9660-9124006b9b05"),
@@ -193,7 +188,7 @@ namespace GardaRix.Persistence.Data.Entities.Finance.VatRates
                     Designation = "Reduzida (R.A.Madeira)",
                     Value = 5,
                     TaxType = "IVA",
-                    TaxCode = "ISE",
+                    TaxCode = "RED",
                     CountryRegion = "PT-MA",
                     Description = "Região Autónoma Madeira",
                     ExpirationDate = new DateTime()
@@ -222,7 +217,7 @@ namespace GardaRix.Persistence.Data.Entities.Finance.VatRates
                     Designation = "Intermédia (R.A.Açores)",
                     Value = 9,
                     TaxType = "IVA",
-                    TaxCode = "RED",
+                    TaxCode = "INT",
                     CountryRegion = "PT-AC",
                     Description = "Região Autónoma Açores",
                     IsDeleted = true,
@@ -236,7 +231,7 @@ namespace GardaRix.Persistence.Data.Entities.Finance.VatRates
                     Designation = "Reduzida (R.A.Açores)", 
                     Value = 4,
                     TaxType = "IVA",
-                    TaxCode = "ISE",
+                    TaxCode = "RED",
                     CountryRegion = "PT-AC",
                     Description = "Região Autónoma Açores",
                     IsDeleted = true,

@@ -43,14 +43,12 @@ public static class Tables
                 PlaceId = new Guid("dd5a3869-db52-42d4-bbed-dec4adfaf62b"),
             };
 
-            // Designation does not follow Order here: Order 30 is labelled "4" and Order 40 is
-            // labelled "3".
             yield return new Domain.Entities.Table
             {
                 Id = new Guid("238f7de5-9090-440b-9c1d-ae0f9feb89da"),
                 Order = 30,
                 Code = "30",
-                Designation = "4",
+                Designation = "3",
                 PlaceId = new Guid("dd5a3869-db52-42d4-bbed-dec4adfaf62b"),
             };
 
@@ -59,7 +57,7 @@ public static class Tables
                 Id = new Guid("dded6340-a904-4b5c-9b6e-e69aaec3469e"),
                 Order = 40,
                 Code = "40",
-                Designation = "3",
+                Designation = "4",
                 PlaceId = new Guid("dd5a3869-db52-42d4-bbed-dec4adfaf62b"),
             };
 

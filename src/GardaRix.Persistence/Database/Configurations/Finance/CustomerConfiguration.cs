@@ -20,6 +20,6 @@ public class CustomerConfiguration : IEntityTypeConfiguration<Customer>
         builder.HasOne(x => x.PriceType).WithMany().HasForeignKey(x => x.PriceTypeId).OnDelete(DeleteBehavior.Restrict);
         builder.HasOne(x => x.Country).WithMany().HasForeignKey(x => x.CountryId).OnDelete(DeleteBehavior.Restrict);
 
-        builder.HasData(Customers.GetCustomersByLanguage(FinanceSeedData.Language));
+        builder.HasData(Customers.GetCustomersByLanguage(FinanceSeedData.Language, FinanceSeedData.Country));
     }
 }

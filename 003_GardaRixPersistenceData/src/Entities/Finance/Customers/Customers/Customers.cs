@@ -3,18 +3,18 @@ using GardaRix.Domain.Entities;
 namespace GardaRix.Persistence.Data.Entities.Finance.Customers.Customers;
 
 /// <summary>
-/// Seeds the default walk-in customer. The Portuguese language key selects the Angola set, not the
-/// nested Portuguese set.
+/// Seeds the default walk-in customer: Portugal (country "pt") gets the Portuguese set, every other
+/// country the Angola set.
 /// </summary>
 public static class Customers
 {
-    public static IEnumerable<Customer> GetCustomersByLanguage(string language)
+    public static IEnumerable<Customer> GetCustomersByLanguage(string language, string country)
     {
         // Same rule as the other seeders: the match ignores case, unknown languages give an empty
         // sequence, and a null language throws.
         if (language.ToLower() == "portuguese")
         {
-            return Angola.GetAll();
+            return country.ToLower() == "pt" ? Portuguese.GetAll() : Angola.GetAll();
         }
 
         return Array.Empty<Customer>();
