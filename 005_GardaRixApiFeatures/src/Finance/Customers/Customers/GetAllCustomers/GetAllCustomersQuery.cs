@@ -15,6 +15,7 @@ public class GetAllCustomersQueryHandler(GardaRixDbContext database) : ICommandH
     {
         IEnumerable<Customer> customer = await _database.Customers
             .Include(c => c.CustomerType)
+            .Include(c => c.DiscountGroup)
             .Include(c => c.PriceType)
             .Include(c => c.Country)
             .AsNoTracking()

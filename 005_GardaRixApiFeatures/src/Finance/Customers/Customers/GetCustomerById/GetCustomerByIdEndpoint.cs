@@ -50,6 +50,7 @@ public class GetCustomerByIdQueryHandler(GardaRixDbContext database) : ICommandH
     {
         var customer = await _database.Customers
             .Include(c=>c.CustomerType)
+            .Include(c=>c.DiscountGroup)
             .Include(c=>c.PriceType)
             .Include(c=>c.Country)
             .Where(c=> c.Id == query.Id)
