@@ -27,6 +27,8 @@ public class ImportUserProfilesCommandHandler(IUserProfileRepository repository,
 
             var entity = result.Value;
             entity.Id = dto.Id;
+            entity.Order = dto.Order!.Value;
+            entity.Code = dto.Code;
             importedProfiles.Add(entity);
         }
 

@@ -27,6 +27,8 @@ public class ImportPermissionGroupsCommandHandler(IPermissionGroupRepository rep
 
                 var newPermissionGroup = result.Value;
                 newPermissionGroup.Id = dto.Id;
+                newPermissionGroup.Order = dto.Order!.Value;
+                newPermissionGroup.Code = dto.Code;
                 importedPermissionGroups.Add(newPermissionGroup);
             }
         }

@@ -59,7 +59,10 @@ public class ImportPermissionItemsCommandHandler(
                 PermissionItem permissionItemToImport = new PermissionItem
                 {
                     Id = dto.Id,
+                    Order = dto.Order!.Value,
                     Code = dto.Code,
+                    Notes = dto.Notes,
+                    IsDeleted = dto.IsDeleted,
                     Designation = dto.Designation,
                     PermissionGroupId = dto.PermissionGroupId,
                     Token = dto.Token,

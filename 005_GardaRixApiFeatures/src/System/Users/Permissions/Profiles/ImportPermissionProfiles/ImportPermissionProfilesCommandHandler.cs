@@ -30,6 +30,7 @@ namespace GardaRix.Api.Features.System.Users.Permissions.Profiles.ImportPermissi
 
           var permissionProfile = permissionProfileResult.Value;
           permissionProfile.Id = dto.Id;
+          permissionProfile.Granted = dto.Granted;
 
           importedPermissionProfiles.Add(permissionProfile);
         }
