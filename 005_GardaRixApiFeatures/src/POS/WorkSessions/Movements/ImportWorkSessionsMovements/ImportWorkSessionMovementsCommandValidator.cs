@@ -11,7 +11,7 @@ public class ImportWorkSessionMovementsCommandValidator : Validator<ImportWorkSe
         RuleForEach(x => x.WorkSessionMovements).ChildRules(entity =>
         {
             entity.RuleFor(x => x.Id).NotEmpty().WithMessage("WorkSessionMovement ID cannot be empty.");
-            entity.RuleFor(x => x.Type).NotEmpty().WithMessage("WorkSessionMovementType cannot be empty.");
+            entity.RuleFor(x => x.Type).Must(type => Enum.IsDefined(typeof(Domain.Enums.WorkSessionMovementType), type)).WithMessage("WorkSessionMovementType is not defined.");
             entity.RuleFor(x => x.Amount).NotEmpty().WithMessage("WorkSessionAmount cannot be empty.");
         });
     }
