@@ -54,9 +54,8 @@ namespace GardaRix.Infrastructure.Features.Finance.Saft.Builders
                         "PostalCode",
                         string.IsNullOrWhiteSpace(customer.ZipCode) ? "Desconhecido" : customer.ZipCode
                     );
-                    // The billing country is always "AO", even for customers whose address lies
-                    // elsewhere.
-                    _xmlWriter.WriteElementString("Country", "AO");
+                    // The customer's own country; "AO" when it has none.
+                    _xmlWriter.WriteElementString("Country", string.IsNullOrWhiteSpace(customer.Country) ? "AO" : customer.Country);
                     _xmlWriter.WriteEndElement();
 
                 _xmlWriter.WriteElementString(
@@ -131,11 +130,10 @@ namespace GardaRix.Infrastructure.Features.Finance.Saft.Builders
                     _companyInformations.CountryCode2
                 );
                 _xmlWriter.WriteEndElement();
-            // FiscalYear comes from the current clock, not from _startDate or _endDate. An export
-            // for last year's range run in January still reports the current year.
+            // FiscalYear is the year of the exported period.
             _xmlWriter.WriteElementString(
                 "FiscalYear",
-                DateTime.Now.Year.ToString()
+                _startDate.Year.ToString()
             );
             _xmlWriter.WriteElementString(
                 "StartDate",
@@ -646,8 +644,8 @@ namespace GardaRix.Infrastructure.Features.Finance.Saft.Builders
 
         private void WritePaymentLines(SaftPayment payment)
         {
-            // Numbering restarts at 1 for each payment. Each line references one invoice and pays
-            // that invoice's NetTotal.
+            // Numbering restarts at 1 for each payment. Each line references one invoice and
+            // credits the net part of what was paid on it.
             int line = 0;
             foreach (var lineMovement in payment.Lines)
             {
@@ -667,8 +665,6 @@ namespace GardaRix.Infrastructure.Features.Finance.Saft.Builders
                             lineMovement.InvoiceDate
                         );
                     _xmlWriter.WriteEndElement();
-                    // The credited value is the referenced invoice's NetTotal, not a separate
-                    // amount paid against it.
                     _xmlWriter.WriteElementString(
                         "CreditAmount",
                         lineMovement.NetTotal.ToSaftMoneyString()

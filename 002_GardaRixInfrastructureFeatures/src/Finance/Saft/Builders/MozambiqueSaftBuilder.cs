@@ -33,8 +33,8 @@ public sealed class MozambiqueSaftBuilder : SaftBuilder
             _xmlWriter.WriteElementString("AddressDetail", string.IsNullOrWhiteSpace(customer.Address) ? "Desconhecido" : customer.Address);
             _xmlWriter.WriteElementString("City", string.IsNullOrWhiteSpace(customer.City) ? "Desconhecido" : customer.City);
             _xmlWriter.WriteElementString("PostalCode", string.IsNullOrWhiteSpace(customer.ZipCode) ? "Desconhecido" : customer.ZipCode);
-            // The billing country is always MZ here, whatever the customer record holds.
-            _xmlWriter.WriteElementString("Country", "MZ");
+            // The customer's own country; MZ when it has none.
+            _xmlWriter.WriteElementString("Country", string.IsNullOrWhiteSpace(customer.Country) ? "MZ" : customer.Country);
             _xmlWriter.WriteEndElement();
             _xmlWriter.WriteElementString("Telephone", string.IsNullOrWhiteSpace(customer.Phone) ? "Desconhecido" : customer.Phone);
             _xmlWriter.WriteElementString("Fax", string.IsNullOrWhiteSpace(customer.Fax) ? "Desconhecido" : customer.Fax);
@@ -62,9 +62,8 @@ public sealed class MozambiqueSaftBuilder : SaftBuilder
         _xmlWriter.WriteElementString("City", _companyInformations.City);
         _xmlWriter.WriteElementString("Country", _companyInformations.CountryCode2);
         _xmlWriter.WriteEndElement();
-        // FiscalYear is taken from the clock at export time, not from the StartDate–EndDate range.
-        // A range in an earlier year still reports the current year.
-        _xmlWriter.WriteElementString("FiscalYear", DateTime.Now.Year.ToString());
+        // FiscalYear is the year of the exported period.
+        _xmlWriter.WriteElementString("FiscalYear", _startDate.Year.ToString());
         _xmlWriter.WriteElementString("StartDate", _startDate.ToString("yyyy-MM-dd"));
         _xmlWriter.WriteElementString("EndDate", _endDate.ToString("yyyy-MM-dd"));
         // The header currency is always MZN, regardless of the company's CurrencyCode that the
@@ -302,8 +301,8 @@ public sealed class MozambiqueSaftBuilder : SaftBuilder
             _xmlWriter.WriteEndElement();
             #endregion
 
-            // Each payment line credits the settled document's NetTotal. OriginatingON carries the
-            // invoice number.
+            // Each payment line credits the net part of what was paid on the settled document.
+            // OriginatingON carries the invoice number.
             _xmlWriter.WriteElementString("CreditAmount", line.NetTotal.ToSaftMoneyString());
             _xmlWriter.WriteEndElement();
         }

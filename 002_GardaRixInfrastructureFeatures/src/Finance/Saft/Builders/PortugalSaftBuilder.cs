@@ -38,8 +38,8 @@ public sealed class PortugalSaftBuilder : SaftBuilder
             _xmlWriter.WriteElementString("AddressDetail", string.IsNullOrWhiteSpace(customer.Address) ? "Desconhecido" : customer.Address);
             _xmlWriter.WriteElementString("City", string.IsNullOrWhiteSpace(customer.City) ? "Desconhecido" : customer.City);
             _xmlWriter.WriteElementString("PostalCode", string.IsNullOrWhiteSpace(customer.ZipCode) ? "Desconhecido" : customer.ZipCode);
-            // Country is always "PT", whatever the customer's own data holds.
-            _xmlWriter.WriteElementString("Country", "PT");
+            // The customer's own country; "PT" when it has none.
+            _xmlWriter.WriteElementString("Country", string.IsNullOrWhiteSpace(customer.Country) ? "PT" : customer.Country);
             _xmlWriter.WriteEndElement();
             _xmlWriter.WriteElementString("Telephone", string.IsNullOrWhiteSpace(customer.Phone) ? "Desconhecido" : customer.Phone);
             _xmlWriter.WriteElementString("Fax", string.IsNullOrWhiteSpace(customer.Fax) ? "Desconhecido" : customer.Fax);
@@ -71,9 +71,8 @@ public sealed class PortugalSaftBuilder : SaftBuilder
         _xmlWriter.WriteElementString("PostalCode", _companyInformations.PostalCode);
         _xmlWriter.WriteElementString("Country", _companyInformations.CountryCode2);
         _xmlWriter.WriteEndElement();
-        // FiscalYear comes from the machine clock, not from _startDate. An export run in one year
-        // for dates in an earlier year still carries the current year.
-        _xmlWriter.WriteElementString("FiscalYear", DateTime.Now.Year.ToString());
+        // FiscalYear is the year of the exported period.
+        _xmlWriter.WriteElementString("FiscalYear", _startDate.Year.ToString());
         _xmlWriter.WriteElementString("StartDate", _startDate.ToString("yyyy-MM-dd"));
         _xmlWriter.WriteElementString("EndDate", _endDate.ToString("yyyy-MM-dd"));
         // The header currency is always "EUR". The per-document Currency blocks below compare

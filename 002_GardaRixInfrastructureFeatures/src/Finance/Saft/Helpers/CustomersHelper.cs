@@ -1,3 +1,5 @@
+using System.Security.Cryptography;
+using System.Text;
 using GardaRix.Application.Features.Finance.Saft.Helpers;
 using GardaRix.Shared.Features.Finance.Saft.Entities;
 using GardaRix.Persistence.Database;
@@ -11,15 +13,15 @@ public class CustomersHelper(GardaRixDbContext database) : ICustomersHelper
 
     public async Task<IEnumerable<SaftCustomer>> GetSaftCustomers(DateTime startDate, DateTime endDate, CancellationToken ct)
     {
-        // Both bounds are inclusive. Grouping by CustomerId means every First() in a group reads
-        // the same customer.
+        // Both bounds are inclusive. A group is one customer as the documents name it: walk-in
+        // customers (empty CustomerId) are told apart by their fiscal number and name.
         List<SaftCustomer> customers = await _database.Documents
             .Where(d => d.CreatedAt >= startDate && d.CreatedAt <= endDate)
             .OrderBy(d => d.CreatedAt)
-            .GroupBy(d => d.CustomerId)
+            .GroupBy(d => new { d.CustomerId, d.Customer.FiscalNumber, d.Customer.Name })
             .Select(group => new SaftCustomer
             {
-                Id = group.First().CustomerId.ToString(),
+                Id = GetCustomerId(group.Key.CustomerId, group.Key.FiscalNumber, group.Key.Name),
                 Name = group.First().Customer.Name,
                 FiscalNumber = group.First().Customer.FiscalNumber,
                 Country = group.First().Customer.Country,
@@ -36,10 +38,10 @@ public class CustomersHelper(GardaRixDbContext database) : ICustomersHelper
         List<SaftCustomer> paymentCustomers = await _database.Payments
             .Where(p => p.CreatedAt >= startDate && p.CreatedAt <= endDate)
             .OrderBy(p => p.CreatedAt)
-            .GroupBy(p => p.Document.CustomerId)
+            .GroupBy(p => new { p.Document.CustomerId, p.Document.Customer.FiscalNumber, p.Document.Customer.Name })
             .Select(group => new SaftCustomer
             {
-                Id = group.First().Document.CustomerId.ToString(),
+                Id = GetCustomerId(group.Key.CustomerId, group.Key.FiscalNumber, group.Key.Name),
                 Name = group.First().Document.Customer.Name,
                 FiscalNumber = group.First().Document.Customer.FiscalNumber,
                 Country = group.First().Document.Customer.Country,
@@ -55,10 +57,16 @@ public class CustomersHelper(GardaRixDbContext database) : ICustomersHelper
         // dedup below.
         customers.AddRange(paymentCustomers);
 
-        // DistinctBy keeps the first entry per FiscalNumber, so a customer found through documents
-        // wins over the same one found through payments. Different customer ids sharing a fiscal
-        // number collapse to one, as do all customers with a null fiscal number. The result is
-        // lazy and is re-evaluated on each enumeration.
-        return customers.DistinctBy(c => c.FiscalNumber).OrderBy(c => c.Name);
+        // DistinctBy keeps the first entry per Id, so a customer found through documents wins
+        // over the same one found through payments. The result is lazy and is re-evaluated on
+        // each enumeration.
+        return customers.DistinctBy(c => c.Id).OrderBy(c => c.Name);
     }
+
+    /// <summary>
+    /// The CustomerID of a document's customer: its customer id or, for a walk-in customer (empty
+    /// customer id), an id made from the fiscal number and name that the document carries.
+    /// </summary>
+    public static string GetCustomerId(Guid customerId, string? fiscalNumber, string name) =>
+        (customerId != Guid.Empty ? customerId : new Guid(MD5.HashData(Encoding.UTF8.GetBytes($"{fiscalNumber}|{name}")))).ToString();
 }

@@ -45,7 +45,7 @@ public class MovementOfGoodsHelper : IMovementOfGoodsHelper
                     Status = new SaftDocumentStatus()
                     {
                         Status = document.Status,
-                        StatusDate = document.UpdatedAt,
+                        StatusDate = document.StatusDate == null ? null : DateTime.Parse(document.StatusDate),
                         Reason = document.StatusReason,
                         SourceID = document.StatusUser ?? document.CreatedBy.ToString(),
                         SourceBilling = document.SourceBilling,
@@ -56,7 +56,7 @@ public class MovementOfGoodsHelper : IMovementOfGoodsHelper
                     Date = document.Date,
                     Type = document.Type,
                     SourceID = document.CreatedBy.ToString(),
-                    CustomerID = document.CustomerId.ToString(),
+                    CustomerID = CustomersHelper.GetCustomerId(document.CustomerId, document.Customer.FiscalNumber, document.Customer.Name),
                     SystemEntryDate = document.SystemEntryDate,
                     ShipTo = new SaftShipAddress()
                     {

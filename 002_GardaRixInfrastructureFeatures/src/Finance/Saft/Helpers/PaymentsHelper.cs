@@ -32,7 +32,7 @@ public class PaymentsHelper(GardaRixDbContext database) : IPaymentsHelper
                             Status = new SaftDocumentStatus
                             {
                                 Status = receipt.Status,
-                                StatusDate = receipt.UpdatedAt,
+                                StatusDate = receipt.StatusDate == null ? null : DateTime.Parse(receipt.StatusDate),
                                 Reason = receipt.StatusReason,
                                 SourceID = receipt.StatusSourceId ?? receipt.UpdatedBy.ToString(),
                                 SourceBilling = receipt.SourcePayment
@@ -54,20 +54,21 @@ public class PaymentsHelper(GardaRixDbContext database) : IPaymentsHelper
                 .Payments.Where(p => p.ReceiptId == receipt.Id)
                 .Select(p => new SaftPaymentLine
                 {
-                    CustomerId = p.Document.CustomerId.ToString(),
+                    CustomerId = CustomersHelper.GetCustomerId(p.Document.CustomerId, p.Document.Customer.FiscalNumber, p.Document.Customer.Name),
                     InvoiceNumber = p.Document.Number,
                     InvoiceDate = p.Document.Date,
-                    GrossTotal = p.Document.TotalFinal,
-                    NetTotal = p.Document.TotalNet,
-                    TaxPayable = p.Document.TotalTax,
+                    // What was paid, split into net and tax in the invoice's proportion.
+                    GrossTotal = p.CreditAmount,
+                    NetTotal = p.CreditAmount * p.Document.TotalNet / p.Document.TotalFinal,
+                    TaxPayable = p.CreditAmount * p.Document.TotalTax / p.Document.TotalFinal,
                     SettlementAmount = p.Document.TotalDiscount
                 })
                 .ToListAsync(ct);
 
-            // Receipt totals are summed from the settled invoices' totals, not from
-            // receipt.Amount. For invoices with net totals of 10 and 5, NetTotal is 15.
+            // Receipt totals are summed from the lines, i.e. from what was paid on each invoice.
             receipt.NetTotal = lines.Sum(l => l.NetTotal);
             receipt.GrossTotal = lines.Sum(l => l.GrossTotal);
+            receipt.TaxPayable = lines.Sum(l => l.TaxPayable);
             // First() throws if a receipt has no payment rows, which aborts the whole export. The
             // customer is taken from the first settled invoice.
             receipt.CustomerId = lines.First().CustomerId;

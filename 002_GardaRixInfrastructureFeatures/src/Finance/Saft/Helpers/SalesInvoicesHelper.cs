@@ -45,7 +45,7 @@ namespace GardaRix.Infrastructure.Features.Finance.Saft.Helpers
                     Status = new()
                     {
                         Status = document.Status,
-                        StatusDate = document.UpdatedAt,
+                        StatusDate = document.StatusDate == null ? null : DateTime.Parse(document.StatusDate),
                         Reason = document.StatusReason,
                         SourceID = document.StatusUser ?? document.CreatedBy.ToString(),
                         SourceBilling = document.SourceBilling
@@ -62,7 +62,7 @@ namespace GardaRix.Infrastructure.Features.Finance.Saft.Helpers
                     SourceID = document.CreatedBy.ToString(),
                     EACCode = document.EACCode,
                     ATCUD = document.ATCUD,
-                    CustomerID = document.CustomerId.ToString(),
+                    CustomerID = CustomersHelper.GetCustomerId(document.CustomerId, document.Customer.FiscalNumber, document.Customer.Name),
                     SystemEntryDate = document.SystemEntryDate,
                     ExchangeRate = (decimal?)document.ExchangeRate,
                     Lines = document.Details

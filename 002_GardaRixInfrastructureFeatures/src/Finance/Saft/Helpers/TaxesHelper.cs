@@ -21,9 +21,9 @@ public class TaxesHelper : ITaxesHelper
     public async Task<IEnumerable<SaftTax>> GetTaxesAsync(
         CancellationToken ct)
     {
-        // Read once before the rate query so the same country code is stamped on every tax row. If
-        // the preference row is missing this is null, and the null-forgiving operator below does
-        // not stop it reaching CountryRegion.
+        // The company's country, for the rates that have no region of their own. If the
+        // preference row is missing this is null, and the null-forgiving operator below does not
+        // stop it reaching CountryRegion.
         var countryCode2 = await _database
             .PreferenceParameters
             .Where(p => p.Token == "COMPANY_COUNTRY_CODE2")
@@ -38,7 +38,7 @@ public class TaxesHelper : ITaxesHelper
                 Code = t.TaxCode,
                 Description = t.Description,
                 Percentage = t.Value,
-                CountryRegion = countryCode2!
+                CountryRegion = t.CountryRegion ?? countryCode2!
             })
             .ToListAsync(ct);
     }

@@ -40,7 +40,7 @@ public class WorkingDocumentsHelper : IWorkingDocumentsHelper
                 Status = new SaftDocumentStatus()
                 {
                     Status = document.Status,
-                    StatusDate = document.UpdatedAt,
+                    StatusDate = document.StatusDate == null ? null : DateTime.Parse(document.StatusDate),
                     Reason = document.StatusReason,
                     SourceID = document.StatusUser ?? document.CreatedBy.ToString(),
                     SourceBilling = document.SourceBilling
@@ -51,7 +51,7 @@ public class WorkingDocumentsHelper : IWorkingDocumentsHelper
                 Type = document.Type,
                 ATCUD = document.ATCUD,
                 SourceID = document.CreatedBy.ToString(),
-                CustomerID = document.CustomerId.ToString(),
+                CustomerID = CustomersHelper.GetCustomerId(document.CustomerId, document.Customer.FiscalNumber, document.Customer.Name),
                 SystemEntryDate = document.SystemEntryDate,
                 ExchangeRate = (decimal?)document.ExchangeRate,
                 Lines = document.Details.Select(detail => new SaftDocumentLine()
