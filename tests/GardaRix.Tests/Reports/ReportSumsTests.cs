@@ -120,6 +120,8 @@ public sealed class ReportSumsTests(ReportSumsTests.Fixture fixture) : IClassFix
         // The first method's share of the FR's net and discount, less the NC's 9.00 and 1.00.
         Assert.Contains(Money(23m * 15 / fixture.Fr - 9), detailed);
         Assert.Contains(Money(2m * 15 / fixture.Fr - 1), summary);
+        // The report's discount total: the FR's 2.00 less the NC's 1.00, printed as money.
+        Assert.Contains("Desconto Cliente 1,00 ", summary);
     }
 
     [Fact]

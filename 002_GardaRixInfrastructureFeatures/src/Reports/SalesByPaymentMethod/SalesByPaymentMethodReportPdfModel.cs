@@ -143,7 +143,7 @@ namespace GardaRix.Infrastructure.Features.Reports.SalesByPaymentMethod
                 TotalTable.Cell().ColumnSpan(2).ExtendHorizontal().PaddingBottom(3).PaddingLeft(0).Text("Total Líquido").ParagraphSpacing(20f).AlignRight().Bold();
                 TotalTable.Cell().PaddingBottom(3).PaddingLeft(0).PaddingRight(5).Text(Data.NetTotal.ToMoney() ?? "").ParagraphSpacing(20f).AlignRight();
                 TotalTable.Cell().ColumnSpan(2).ExtendHorizontal().PaddingBottom(3).PaddingLeft(0).Text("Desconto Cliente").ParagraphSpacing(20f).AlignRight().Bold();
-                TotalTable.Cell().PaddingBottom(3).PaddingLeft(0).PaddingRight(5).Text($"{Data.DiscountTotal}").ParagraphSpacing(20f).AlignRight();
+                TotalTable.Cell().PaddingBottom(3).PaddingLeft(0).PaddingRight(5).Text(Data.DiscountTotal.ToMoney() ?? "").ParagraphSpacing(20f).AlignRight();
                 TotalTable.Cell().ColumnSpan(2).ExtendHorizontal().PaddingBottom(3).PaddingLeft(0).Text("Total Imposto").ParagraphSpacing(20f).AlignRight().Bold();
                 TotalTable.Cell().PaddingBottom(3).PaddingLeft(0).PaddingRight(5).Text(Data.TaxTotal.ToMoney() ?? "").ParagraphSpacing(20f).AlignRight();
                 TotalTable.Cell().ColumnSpan(2).ExtendHorizontal().PaddingBottom(3).PaddingLeft(0).Text("Total Ilíquido").ParagraphSpacing(20f).AlignRight().Bold();
