@@ -57,7 +57,7 @@ public class GetSalesByPaymentMethodDetailedReportPdfQueryHandler(
                 DocumentNumber = p.Document.Number,
                 Customer = p.Document.Customer.Name,
                 CustomerFiscalNumber = p.Document.Customer.FiscalNumber,
-                TaxTotal = p.Document.TotalTax * (p.Document.TotalFinal == 0 ? 0 : p.Amount / p.Document.TotalFinal) * (p.Document.Type == "NC" ? -1 : 1),
+                TaxTotal = p.Document.TotalTax * PaidShare(p),
                 FinalTotal = p.Amount * (p.Document.Type == "NC" ? -1 : 1),
                 Items = p.Document.Details
                     .Select(dd => new SaleItem
@@ -65,8 +65,8 @@ public class GetSalesByPaymentMethodDetailedReportPdfQueryHandler(
                         Code = dd.Article.Code,
                         Article = dd.Article.Designation,
                         Quantity = dd.Quantity,
-                        NetTotal = dd.TotalNet * (p.Document.TotalFinal == 0 ? 0 : p.Amount / p.Document.TotalFinal) * (dd.Document.Type == "NC" ? -1 : 1),
-                        TaxTotal = dd.TotalTax * (p.Document.TotalFinal == 0 ? 0 : p.Amount / p.Document.TotalFinal) * (dd.Document.Type == "NC" ? -1 : 1)
+                        NetTotal = dd.TotalNet * PaidShare(p),
+                        TaxTotal = dd.TotalTax * PaidShare(p)
                     })
                     .ToList()
             })
@@ -84,4 +84,8 @@ public class GetSalesByPaymentMethodDetailedReportPdfQueryHandler(
             SalesItemsTotalQuantity = sales.Sum(s => s.Items?.Sum(i => i.Quantity) ?? 0),
         };
     }
+
+    // The share of the document paid with this payment, negative for a credit note.
+    private static decimal PaidShare(GardaRix.Domain.Entities.DocumentPaymentMethod p) =>
+        (p.Document.TotalFinal == 0 ? 0 : p.Amount / p.Document.TotalFinal) * (p.Document.Type == "NC" ? -1 : 1);
 }
