@@ -1,4 +1,6 @@
 using System.Globalization;
+using System.Net;
+using System.Net.Http.Json;
 using System.Xml.Linq;
 using GardaRix.Application.Features.Finance.Saft.Helpers;
 using GardaRix.Infrastructure.Features.Finance.Saft.Builders;
@@ -18,13 +20,13 @@ public sealed class SaftFileTests(DocumentsFixture fixture) : IClassFixture<Docu
 {
     private readonly DocumentsFixture _fixture = fixture;
 
-    private object Invoice(string type, Guid? customerId, object? customer = null) => new
+    private object Invoice(string type, Guid? customerId, object? customer = null, int unitPrice = 10) => new
     {
         Type = type,
         CustomerId = customerId,
         Customer = customer,
         _fixture.CurrencyId,
-        Details = new object[] { new { ArticleId = _fixture.ArticleA, Quantity = 2, VatRateId = _fixture.VatA.Id, UnitPrice = 10 } }
+        Details = new object[] { new { ArticleId = _fixture.ArticleA, Quantity = 2, VatRateId = _fixture.VatA.Id, UnitPrice = unitPrice } }
     };
 
     private object Customer(Guid countryId, string name, string? fiscalNumber) => new
@@ -58,6 +60,13 @@ public sealed class SaftFileTests(DocumentsFixture fixture) : IClassFixture<Docu
         await _fixture.IssueAsync(Invoice("GR", DocumentsFixture.FinalConsumerId));
         var invoice = await _fixture.GetDocumentAsync(paid);
         await _fixture.PayAsync(paid, 10m);
+        // One receipt of 20 over a zero-total invoice and one of 12.30 (10 + 2.30 VAT).
+        Guid zero = await _fixture.IssueAsync(Invoice("FT", DocumentsFixture.FinalConsumerId, unitPrice: 0));
+        Guid full = await _fixture.IssueAsync(Invoice("FT", DocumentsFixture.FinalConsumerId, unitPrice: 5));
+        Assert.Equal(HttpStatusCode.Created, (await client.PostAsJsonAsync("documents/pay", new
+        {
+            _fixture.PaymentMethodId, _fixture.CurrencyId, Amount = 20m, CurrencyAmount = 20m, ExchangeRate = 1, Documents = new[] { zero, full }
+        })).StatusCode);
 
         // An export from the start of last year: its fiscal year is last year's.
         int year = DateTime.Now.Year - 1;
@@ -79,10 +88,16 @@ public sealed class SaftFileTests(DocumentsFixture fixture) : IClassFixture<Docu
             date => Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), date.Value));
 
         // A receipt of 10 on an invoice of 24.60 (20 + 4.60 VAT): net and tax of what was paid.
-        XElement payment = All(pt, "Payment").Single();
+        List<XElement> payments = All(pt, "Payment").ToList();
+        XElement payment = payments.Single(p => All(p, "Line").Count() == 1);
         decimal net = Math.Round(10m * invoice.TotalNet / invoice.TotalFinal, 2);
         Assert.Equal(net, Money(All(payment, "Line").Single(), "CreditAmount"));
         Assert.Equal([10m - net, net, 10m], new[] { "TaxPayable", "NetTotal", "GrossTotal" }.Select(n => Money(All(payment, "DocumentTotals").Single(), n)));
+
+        // The zero-total invoice is paid 0, with 0 net and 0 tax; the other 10.00 net and 2.30 tax.
+        XElement both = payments.Single(p => All(p, "Line").Count() == 2);
+        Assert.Equal([0m, 10m], All(both, "Line").Select(l => Money(l, "CreditAmount")).Order());
+        Assert.Equal([2.30m, 10m, 12.30m], new[] { "TaxPayable", "NetTotal", "GrossTotal" }.Select(n => Money(All(both, "DocumentTotals").Single(), n)));
 
         // The Madeira and Azores rates keep their own regions.
         Assert.Equal(["PT", "PT-AC", "PT-MA"], All(pt, "TaxTableEntry").Select(e => Value(e, "TaxCountryRegion")).Distinct().Order());

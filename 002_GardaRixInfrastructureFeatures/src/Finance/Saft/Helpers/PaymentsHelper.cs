@@ -57,10 +57,10 @@ public class PaymentsHelper(GardaRixDbContext database) : IPaymentsHelper
                     CustomerId = CustomersHelper.GetCustomerId(p.Document.CustomerId, p.Document.Customer.FiscalNumber, p.Document.Customer.Name),
                     InvoiceNumber = p.Document.Number,
                     InvoiceDate = p.Document.Date,
-                    // What was paid, split into net and tax in the invoice's proportion.
+                    // What was paid, split into net and tax in the invoice's proportion (0 on a zero-total invoice).
                     GrossTotal = p.CreditAmount,
-                    NetTotal = p.CreditAmount * p.Document.TotalNet / p.Document.TotalFinal,
-                    TaxPayable = p.CreditAmount * p.Document.TotalTax / p.Document.TotalFinal,
+                    NetTotal = p.Document.TotalFinal == 0 ? 0 : p.CreditAmount * p.Document.TotalNet / p.Document.TotalFinal,
+                    TaxPayable = p.Document.TotalFinal == 0 ? 0 : p.CreditAmount * p.Document.TotalTax / p.Document.TotalFinal,
                     SettlementAmount = p.Document.TotalDiscount
                 })
                 .ToListAsync(ct);
