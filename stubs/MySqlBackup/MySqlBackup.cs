@@ -26,6 +26,9 @@ public sealed class MySqlBackup : IDisposable
         using var writer = new StreamWriter(path, false, new UTF8Encoding(false));
 
         writer.WriteLine("SET NAMES utf8mb4;");
+        // The values below escape with backslashes, so the script is read with them on, whatever mode a pooled
+        // connection was left in (GardaRix.Persistence turns NO_BACKSLASH_ESCAPES on for its own connections).
+        writer.WriteLine("SET SESSION sql_mode = REPLACE(@@sql_mode, 'NO_BACKSLASH_ESCAPES', '');");
         writer.WriteLine("SET FOREIGN_KEY_CHECKS=0;");
 
         foreach (string table in GetTables())

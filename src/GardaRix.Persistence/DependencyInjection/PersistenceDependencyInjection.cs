@@ -44,7 +44,8 @@ public static class PersistenceDependencyInjection
                 options.UseSqlServer(settings.ConnectionString, sql => sql.MigrationsAssembly(MigrationsAssembly));
                 break;
             case "mysql":
-                options.UseMySQL(settings.ConnectionString!, mySql => mySql.MigrationsAssembly(MigrationsAssembly));
+                options.UseMySQL(settings.ConnectionString!, mySql => mySql.MigrationsAssembly(MigrationsAssembly))
+                    .AddInterceptors(new NoBackslashEscapesInterceptor());
                 break;
             default:
                 string connectionString = settings.ConnectionString
