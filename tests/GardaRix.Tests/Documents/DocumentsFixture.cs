@@ -96,7 +96,7 @@ public sealed class DocumentsFixture : IAsyncLifetime
     public async Task<DocumentResponse> GetDocumentAsync(Guid id) =>
         (await Client.GetFromJsonAsync<DocumentResponse>($"documents/{id}"))!;
 
-    public async Task<Guid> PayAsync(Guid documentId, decimal amount)
+    public async Task<Guid> PayAsync(Guid documentId, decimal amount, params Guid[] moreDocuments)
     {
         HttpResponseMessage response = await Client.PostAsJsonAsync("documents/pay", new
         {
@@ -105,7 +105,7 @@ public sealed class DocumentsFixture : IAsyncLifetime
             Amount = amount,
             CurrencyAmount = amount,
             ExchangeRate = 1,
-            Documents = new[] { documentId }
+            Documents = moreDocuments.Prepend(documentId)
         });
         Assert.Equal(HttpStatusCode.Created, response.StatusCode);
         return (await response.Content.ReadFromJsonAsync<IdResponse>())!.Id;

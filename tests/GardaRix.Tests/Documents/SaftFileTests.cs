@@ -1,6 +1,4 @@
 using System.Globalization;
-using System.Net;
-using System.Net.Http.Json;
 using System.Xml.Linq;
 using GardaRix.Application.Features.Finance.Saft.Helpers;
 using GardaRix.Infrastructure.Features.Finance.Saft.Builders;
@@ -63,10 +61,7 @@ public sealed class SaftFileTests(DocumentsFixture fixture) : IClassFixture<Docu
         // One receipt of 20 over a zero-total invoice and one of 12.30 (10 + 2.30 VAT).
         Guid zero = await _fixture.IssueAsync(Invoice("FT", DocumentsFixture.FinalConsumerId, unitPrice: 0));
         Guid full = await _fixture.IssueAsync(Invoice("FT", DocumentsFixture.FinalConsumerId, unitPrice: 5));
-        Assert.Equal(HttpStatusCode.Created, (await client.PostAsJsonAsync("documents/pay", new
-        {
-            _fixture.PaymentMethodId, _fixture.CurrencyId, Amount = 20m, CurrencyAmount = 20m, ExchangeRate = 1, Documents = new[] { zero, full }
-        })).StatusCode);
+        await _fixture.PayAsync(zero, 20m, full);
 
         // An export from the start of last year: its fiscal year is last year's.
         int year = DateTime.Now.Year - 1;
