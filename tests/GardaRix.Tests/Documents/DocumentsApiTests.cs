@@ -230,7 +230,7 @@ public class DocumentsApiTests(DocumentsFixture fixture) : IClassFixture<Documen
             {
                 new
                 {
-                    Id = documentId, Number = "FT IMP/1", Hash = "imported", Type = "FT", Status = "N",
+                    Id = documentId, Number = "FT IMP/1", Hash = "imported", Type = "FT", Status = "N", StatusUser = "admin",
                     CustomerId = DocumentsFixture.FinalConsumerId, Customer = new { Name = "Consumidor Final" },
                     _fixture.CurrencyId, SerieId = seriesId, TotalFinal = 1, CreatedAt = now, UpdatedAt = now
                 }
@@ -266,6 +266,8 @@ public class DocumentsApiTests(DocumentsFixture fixture) : IClassFixture<Documen
         Assert.Equal(HttpStatusCode.OK, payments.StatusCode);
         Assert.Equal(HttpStatusCode.NotFound, paymentOfUnknownDocument.StatusCode);
         Assert.Single((await _fixture.GetDocumentAsync(documentId)).Details);
+        // The imported document's status user is shorter than the 30 characters SAF-T keeps.
+        Assert.Equal(HttpStatusCode.OK, (await Client.GetAsync($"company/saft/?startDate={now:yyyy-MM-dd}&endDate={now:yyyy-MM-dd}")).StatusCode);
     }
 
     [Fact]

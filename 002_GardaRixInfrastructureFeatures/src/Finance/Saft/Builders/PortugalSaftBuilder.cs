@@ -23,10 +23,10 @@ public sealed class PortugalSaftBuilder : SaftBuilder
         foreach (SaftCustomer customer in customers)
         {
             _xmlWriter.WriteStartElement("Customer");
-            // Keeps the first 30 characters of the id and upper-cases it. Every document writer
-            // below applies the same [..30].ToUpper() to CustomerID, so a document's customer
+            // Keeps at most the first 30 characters of the id and upper-cases it. Every document
+            // writer below applies the same cut and ToUpper() to CustomerID, so a document's customer
             // reference matches the CustomerID written here.
-            _xmlWriter.WriteElementString("CustomerID", customer.Id[..30].ToUpper());
+            _xmlWriter.WriteElementString("CustomerID", customer.Id[..Math.Min(30, customer.Id.Length)].ToUpper());
             // AccountID is always written as "Desconhecido" and does not come from the customer
             // data.
             _xmlWriter.WriteElementString("AccountID", "Desconhecido");
@@ -118,7 +118,7 @@ public sealed class PortugalSaftBuilder : SaftBuilder
             }
             // SourceID keeps the first 30 characters, the same as every other SourceID in this
             // file.
-            _xmlWriter.WriteElementString("SourceID", movement.Status.SourceID[..30]);
+            _xmlWriter.WriteElementString("SourceID", movement.Status.SourceID[..Math.Min(30, movement.Status.SourceID.Length)]);
             _xmlWriter.WriteElementString("SourceBilling", movement.Status.SourceBilling);
             _xmlWriter.WriteEndElement();
             _xmlWriter.WriteElementString("Hash", movement.Hash);
@@ -127,8 +127,8 @@ public sealed class PortugalSaftBuilder : SaftBuilder
             _xmlWriter.WriteElementString("MovementDate", movement.Date);
             _xmlWriter.WriteElementString("MovementType", movement.Type);
             _xmlWriter.WriteElementString("SystemEntryDate", movement.SystemEntryDate);
-            _xmlWriter.WriteElementString("CustomerID", movement.CustomerID[..30].ToUpper());
-            _xmlWriter.WriteElementString("SourceID", movement.SourceID[..30]);
+            _xmlWriter.WriteElementString("CustomerID", movement.CustomerID[..Math.Min(30, movement.CustomerID.Length)].ToUpper());
+            _xmlWriter.WriteElementString("SourceID", movement.SourceID[..Math.Min(30, movement.SourceID.Length)]);
             _xmlWriter.WriteStartElement("ShipTo");
             // In ShipTo and ShipFrom, only a null value is replaced with "Desconhecido". An empty
             // string is written as it is, unlike the whitespace checks used for customers.
@@ -268,7 +268,7 @@ public sealed class PortugalSaftBuilder : SaftBuilder
             {
                 _xmlWriter.WriteElementString("Reason", payment.Status.Reason);
             }
-            _xmlWriter.WriteElementString("SourceID", payment.Status.SourceID[..30]);
+            _xmlWriter.WriteElementString("SourceID", payment.Status.SourceID[..Math.Min(30, payment.Status.SourceID.Length)]);
             // SourcePayment takes its value from Status.SourceBilling.
             _xmlWriter.WriteElementString("SourcePayment", payment.Status.SourceBilling);
             _xmlWriter.WriteEndElement();
@@ -277,9 +277,9 @@ public sealed class PortugalSaftBuilder : SaftBuilder
             _xmlWriter.WriteElementString("PaymentAmount", payment.PaymentAmount.ToSaftMoneyString());
             _xmlWriter.WriteElementString("PaymentDate", payment.PaymentDate);
             _xmlWriter.WriteEndElement();
-            _xmlWriter.WriteElementString("SourceID", payment.SourceId[..30]);
+            _xmlWriter.WriteElementString("SourceID", payment.SourceId[..Math.Min(30, payment.SourceId.Length)]);
             _xmlWriter.WriteElementString("SystemEntryDate", payment.SystemEntryDate);
-            _xmlWriter.WriteElementString("CustomerID", payment.CustomerId[..30].ToUpper());
+            _xmlWriter.WriteElementString("CustomerID", payment.CustomerId[..Math.Min(30, payment.CustomerId.Length)].ToUpper());
 
             WritePaymentLines(payment);
 
@@ -354,7 +354,7 @@ public sealed class PortugalSaftBuilder : SaftBuilder
             {
                 _xmlWriter.WriteElementString("Reason", invoice.Status.Reason);
             }
-            _xmlWriter.WriteElementString("SourceID", invoice.Status.SourceID[..30]);
+            _xmlWriter.WriteElementString("SourceID", invoice.Status.SourceID[..Math.Min(30, invoice.Status.SourceID.Length)]);
             _xmlWriter.WriteElementString("SourceBilling", invoice.Status.SourceBilling);
             _xmlWriter.WriteEndElement();
             _xmlWriter.WriteElementString("Hash", invoice.Hash);
@@ -367,7 +367,7 @@ public sealed class PortugalSaftBuilder : SaftBuilder
             _xmlWriter.WriteElementString("CashVATSchemeIndicator", invoice.SpecialRegimes.CashVATSchemeIndicator);
             _xmlWriter.WriteElementString("ThirdPartiesBillingIndicator", invoice.SpecialRegimes.ThirdPartiesBillingIndicator);
             _xmlWriter.WriteEndElement();
-            _xmlWriter.WriteElementString("SourceID", invoice.SourceID[..30]);
+            _xmlWriter.WriteElementString("SourceID", invoice.SourceID[..Math.Min(30, invoice.SourceID.Length)]);
             // EACCode is left out only when it is null. An empty string still produces an empty
             // element.
             if (invoice.EACCode != null)
@@ -375,7 +375,7 @@ public sealed class PortugalSaftBuilder : SaftBuilder
                 _xmlWriter.WriteElementString("EACCode", invoice.EACCode);
             }
             _xmlWriter.WriteElementString("SystemEntryDate", invoice.SystemEntryDate);
-            _xmlWriter.WriteElementString("CustomerID", invoice.CustomerID[..30].ToUpper());
+            _xmlWriter.WriteElementString("CustomerID", invoice.CustomerID[..Math.Min(30, invoice.CustomerID.Length)].ToUpper());
 
             WriteSaleInvoiceLines(invoice);
 
@@ -520,7 +520,7 @@ public sealed class PortugalSaftBuilder : SaftBuilder
             {
                 _xmlWriter.WriteElementString("Reason", document.Status.Reason);
             }
-            _xmlWriter.WriteElementString("SourceID", document.Status.SourceID[..30]);
+            _xmlWriter.WriteElementString("SourceID", document.Status.SourceID[..Math.Min(30, document.Status.SourceID.Length)]);
             _xmlWriter.WriteElementString("SourceBilling", document.Status.SourceBilling);
             _xmlWriter.WriteEndElement();
             _xmlWriter.WriteElementString("Hash", document.Hash);
@@ -528,9 +528,9 @@ public sealed class PortugalSaftBuilder : SaftBuilder
             _xmlWriter.WriteElementString("Period", document.Period);
             _xmlWriter.WriteElementString("WorkDate", document.Date);
             _xmlWriter.WriteElementString("WorkType", document.Type);
-            _xmlWriter.WriteElementString("SourceID", document.SourceID[..30]);
+            _xmlWriter.WriteElementString("SourceID", document.SourceID[..Math.Min(30, document.SourceID.Length)]);
             _xmlWriter.WriteElementString("SystemEntryDate", document.SystemEntryDate);
-            _xmlWriter.WriteElementString("CustomerID", document.CustomerID[..30].ToUpper());
+            _xmlWriter.WriteElementString("CustomerID", document.CustomerID[..Math.Min(30, document.CustomerID.Length)].ToUpper());
 
             WriteWorkDocumentLines(document);
 
