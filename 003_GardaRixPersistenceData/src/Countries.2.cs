@@ -307,10 +307,10 @@ public static partial class Countries
                 Designation = "Azerbaijan",
                 Code2 = "AZ",
                 Code3 = "AZE",
-                Capital = "Stepanakert",
+                Capital = "Baku",
                 TLD = ".az",
-                Currency = "Dram",
-                CurrencyCode = "AMD",
+                Currency = "Manat",
+                CurrencyCode = "AZN",
                 FiscalNumberRegex = @"^[\w() -]+$",
                 ZipCodeRegex = @"^[\w() -]+$"
             };
@@ -782,9 +782,9 @@ public static partial class Countries
                 Code2 = "CY",
                 Code3 = "CYP",
                 Capital = "Nicosia",
-                TLD = ".nc.tr",
-                Currency = "Lira",
-                CurrencyCode = "TRY",
+                TLD = ".cy",
+                Currency = "Euro",
+                CurrencyCode = "EUR",
                 FiscalNumberRegex = @"^(CY)?[0-9]{8}L$",
                 ZipCodeRegex = @"^[\w() -]+$"
             };
@@ -1044,7 +1044,7 @@ public static partial class Countries
                 Currency = "Koruna",
                 CurrencyCode = "SKK",
                 FiscalNumberRegex = @"^(SK)?[0-9]{10}$",
-                ZipCodeRegex = @"^d{4}sd{3}?$"
+                ZipCodeRegex = @"^\d{4}\s\d{3}?$"
             };
 
             // The optional "SI" is followed by exactly eight digits.
@@ -1061,7 +1061,7 @@ public static partial class Countries
                 Currency = "Euro",
                 CurrencyCode = "EUR",
                 FiscalNumberRegex = @"^(SI)?[0-9]{8}$",
-                ZipCodeRegex = @"^(d{4}?$)|([A-Z]{2}-d{4}?)$"
+                ZipCodeRegex = @"^(\d{4}?$)|([A-Z]{2}-\d{4}?)$"
             };
 
             // Eight digits are followed by one letter of either case, for example "12345678Z" or
@@ -1274,10 +1274,10 @@ public static partial class Countries
                 Designation = "Georgia",
                 Code2 = "GE",
                 Code3 = "GEO",
-                Capital = "Tskhinvali",
+                Capital = "Tbilisi",
                 TLD = ".ge",
-                Currency = "Ruble",
-                CurrencyCode = "RUB",
+                Currency = "Lari",
+                CurrencyCode = "GEL",
                 FiscalNumberRegex = @"^[\w() -]+$",
                 ZipCodeRegex = @"^[\w() -]+$"
             };
@@ -1780,7 +1780,7 @@ public static partial class Countries
                 Currency = "Euro",
                 CurrencyCode = "EUR",
                 FiscalNumberRegex = @"^(IE)?[0-9]S[0-9]{5}L$",
-                ZipCodeRegex = @"^[A-Z]{3}s[A-Z]{4}?$"
+                ZipCodeRegex = @"^[A-Z0-9]{3}\s[A-Z0-9]{4}?$"
             };
 
             Iceland = new Country
@@ -1959,7 +1959,7 @@ public static partial class Countries
                 Currency = "Lat",
                 CurrencyCode = "LVL",
                 FiscalNumberRegex = @"^(LV)?[0-9]{11}$",
-                ZipCodeRegex = @"^[A-Z]{2}-d{4}?$"
+                ZipCodeRegex = @"^[A-Z]{2}-\d{4}?$"
             };
 
             Lebanon = new Country
@@ -2041,7 +2041,7 @@ public static partial class Countries
                 Currency = "Litas",
                 CurrencyCode = "LTL",
                 FiscalNumberRegex = @"^(LT)?([0-9]{9}|[0-9]{12})$",
-                ZipCodeRegex = @"^[A-Z]{2}-d{5}?$"
+                ZipCodeRegex = @"^[A-Z]{2}-\d{5}?$"
             };
 
             // The optional "LU" is followed by eight digits. Postal codes use the catch-all
@@ -2188,7 +2188,7 @@ public static partial class Countries
                 Currency = "Lira",
                 CurrencyCode = "MTL",
                 FiscalNumberRegex = @"^(MT)?[0-9]{8}$",
-                ZipCodeRegex = @"^[A-Z0-9]{3}sd{4}?$"
+                ZipCodeRegex = @"^[A-Z0-9]{3}\s\d{4}?$"
             };
 
             Northern_Mariana_Islands = new Country
@@ -2720,7 +2720,7 @@ public static partial class Countries
                 Currency = "Zloty",
                 CurrencyCode = "PLN",
                 FiscalNumberRegex = @"^(PL)?[0-9]{10}$",
-                ZipCodeRegex = @"^d{2}-d{3}?$"
+                ZipCodeRegex = @"^\d{2}-\d{3}?$"
             };
 
             Puerto_Rico = new Country
@@ -2889,7 +2889,7 @@ public static partial class Countries
                 Currency = "Koruna",
                 CurrencyCode = "CZK",
                 FiscalNumberRegex = @"^(CZ)?[0-9]{8,10}$",
-                ZipCodeRegex = @"^d{4}sd{3}?$"
+                ZipCodeRegex = @"^\d{4}\s\d{3}?$"
             };
 
             Dominican_Republic = new Country
@@ -3260,7 +3260,7 @@ public static partial class Countries
                 Currency = "Kronoa",
                 CurrencyCode = "SEK",
                 FiscalNumberRegex = @"^(SE)?[0-9]{12}$",
-                ZipCodeRegex = @"^d{4}sd{3}?$"
+                ZipCodeRegex = @"^\d{4}\s\d{3}?$"
             };
 
             Switzerland = new Country
