@@ -311,10 +311,10 @@ namespace GardaRix.Persistence.Data
                     Designation = "Azerbaijan",
                     Code2 = "AZ",
                     Code3 = "AZE",
-                    Capital = "Stepanakert",
+                    Capital = "Baku",
                     TLD = ".az",
-                    Currency = "Dram",
-                    CurrencyCode = "AMD",
+                    Currency = "Manat",
+                    CurrencyCode = "AZN",
                     FiscalNumberRegex = @"^[\w() -]+$",
                     ZipCodeRegex = @"^[\w() -]+$"
                 };
@@ -786,9 +786,9 @@ namespace GardaRix.Persistence.Data
                     Code2 = "CY",
                     Code3 = "CYP",
                     Capital = "Nicosia",
-                    TLD = ".nc.tr",
-                    Currency = "Lira",
-                    CurrencyCode = "TRY",
+                    TLD = ".cy",
+                    Currency = "Euro",
+                    CurrencyCode = "EUR",
                     FiscalNumberRegex = @"^(CY)?[0-9]{8}L$",
                     ZipCodeRegex = @"^[\w() -]+$"
                 };
@@ -1048,7 +1048,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Koruna",
                     CurrencyCode = "SKK",
                     FiscalNumberRegex = @"^(SK)?[0-9]{10}$",
-                    ZipCodeRegex = @"^d{4}sd{3}?$"
+                    ZipCodeRegex = @"^\d{4}\s\d{3}?$"
                 };
 
                 // The optional "SI" prefix is followed by exactly 8 digits.
@@ -1065,7 +1065,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Euro",
                     CurrencyCode = "EUR",
                     FiscalNumberRegex = @"^(SI)?[0-9]{8}$",
-                    ZipCodeRegex = @"^(d{4}?$)|([A-Z]{2}-d{4}?)$"
+                    ZipCodeRegex = @"^(\d{4}?$)|([A-Z]{2}-\d{4}?)$"
                 };
 
                 // The fiscal number is 8 digits and then one letter of either case, as in
@@ -1280,10 +1280,10 @@ namespace GardaRix.Persistence.Data
                     Designation = "Georgia",
                     Code2 = "GE",
                     Code3 = "GEO",
-                    Capital = "Tskhinvali",
+                    Capital = "Tbilisi",
                     TLD = ".ge",
-                    Currency = "Ruble",
-                    CurrencyCode = "RUB",
+                    Currency = "Lari",
+                    CurrencyCode = "GEL",
                     FiscalNumberRegex = @"^[\w() -]+$",
                     ZipCodeRegex = @"^[\w() -]+$"
                 };
@@ -1786,7 +1786,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Euro",
                     CurrencyCode = "EUR",
                     FiscalNumberRegex = @"^(IE)?[0-9]S[0-9]{5}L$",
-                    ZipCodeRegex = @"^[A-Z]{3}s[A-Z]{4}?$"
+                    ZipCodeRegex = @"^[A-Z0-9]{3}\s[A-Z0-9]{4}?$"
                 };
 
                 Iceland = new Country()
@@ -1965,7 +1965,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Lat",
                     CurrencyCode = "LVL",
                     FiscalNumberRegex = @"^(LV)?[0-9]{11}$",
-                    ZipCodeRegex = @"^[A-Z]{2}-d{4}?$"
+                    ZipCodeRegex = @"^[A-Z]{2}-\d{4}?$"
                 };
 
                 Lebanon = new Country()
@@ -2047,7 +2047,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Litas",
                     CurrencyCode = "LTL",
                     FiscalNumberRegex = @"^(LT)?([0-9]{9}|[0-9]{12})$",
-                    ZipCodeRegex = @"^[A-Z]{2}-d{5}?$"
+                    ZipCodeRegex = @"^[A-Z]{2}-\d{5}?$"
                 };
 
                 // The optional "LU" prefix is followed by exactly 8 digits.
@@ -2193,7 +2193,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Lira",
                     CurrencyCode = "MTL",
                     FiscalNumberRegex = @"^(MT)?[0-9]{8}$",
-                    ZipCodeRegex = @"^[A-Z0-9]{3}sd{4}?$"
+                    ZipCodeRegex = @"^[A-Z0-9]{3}\s\d{4}?$"
                 };
 
                 Northern_Mariana_Islands = new Country()
@@ -2728,7 +2728,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Zloty",
                     CurrencyCode = "PLN",
                     FiscalNumberRegex = @"^(PL)?[0-9]{10}$",
-                    ZipCodeRegex = @"^d{2}-d{3}?$"
+                    ZipCodeRegex = @"^\d{2}-\d{3}?$"
                 };
 
                 Puerto_Rico = new Country()
@@ -2906,7 +2906,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Koruna",
                     CurrencyCode = "CZK",
                     FiscalNumberRegex = @"^(CZ)?[0-9]{8,10}$",
-                    ZipCodeRegex = @"^d{4}sd{3}?$"
+                    ZipCodeRegex = @"^\d{4}\s\d{3}?$"
                 };
 
                 Dominican_Republic = new Country()
@@ -3276,7 +3276,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Kronoa",
                     CurrencyCode = "SEK",
                     FiscalNumberRegex = @"^(SE)?[0-9]{12}$",
-                    ZipCodeRegex = @"^d{4}sd{3}?$"
+                    ZipCodeRegex = @"^\d{4}\s\d{3}?$"
                 };
 
                 Switzerland = new Country()
