@@ -392,10 +392,10 @@ namespace GardaRix.Persistence.Data
                     Designation = "Azerbaijão",
                     Code2 = "AZ",
                     Code3 = "AZE",
-                    Capital = "Stepanakert",
+                    Capital = "Baku",
                     TLD = ".az",
-                    Currency = "Dram",
-                    CurrencyCode = "AMD",
+                    Currency = "Manat",
+                    CurrencyCode = "AZN",
                     FiscalNumberRegex = @"^[\w() -]+$",
                     ZipCodeRegex = @"^[\w() -]+$"
                 };
@@ -984,9 +984,9 @@ namespace GardaRix.Persistence.Data
                     Code2 = "CY",
                     Code3 = "CYP",
                     Capital = "Nicosia",
-                    TLD = ".nc.tr",
-                    Currency = "Lira",
-                    CurrencyCode = "TRY",
+                    TLD = ".cy",
+                    Currency = "Euro",
+                    CurrencyCode = "EUR",
                     FiscalNumberRegex = @"^(CY)?[0-9]{8}L$",
                     ZipCodeRegex = @"^[\w() -]+$"
                 };
@@ -1311,7 +1311,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Koruna",
                     CurrencyCode = "SKK",
                     FiscalNumberRegex = @"^(SK)?[0-9]{10}$",
-                    ZipCodeRegex = @"^d{4}sd{3}?$"
+                    ZipCodeRegex = @"^\d{4}\s\d{3}?$"
                 };
 
 
@@ -1331,7 +1331,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Euro",
                     CurrencyCode = "EUR",
                     FiscalNumberRegex = @"^(SI)?[0-9]{8}$",
-                    ZipCodeRegex = @"^(d{4}?$)|([A-Z]{2}-d{4}?)$"
+                    ZipCodeRegex = @"^(\d{4}?$)|([A-Z]{2}-\d{4}?)$"
                 };
 
 
@@ -1597,10 +1597,10 @@ namespace GardaRix.Persistence.Data
                     Designation = "Geórgia",
                     Code2 = "GE",
                     Code3 = "GEO",
-                    Capital = "Tskhinvali",
+                    Capital = "Tbilisi",
                     TLD = ".ge",
-                    Currency = "Ruble",
-                    CurrencyCode = "RUB",
+                    Currency = "Lari",
+                    CurrencyCode = "GEL",
                     FiscalNumberRegex = @"^[\w() -]+$",
                     ZipCodeRegex = @"^[\w() -]+$"
                 };
@@ -2223,7 +2223,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Euro",
                     CurrencyCode = "EUR",
                     FiscalNumberRegex = @"^(IE)?[0-9]S[0-9]{5}L$",
-                    ZipCodeRegex = @"^[A-Z]{3}s[A-Z]{4}?$"
+                    ZipCodeRegex = @"^[A-Z0-9]{3}\s[A-Z0-9]{4}?$"
                 };
 
 
@@ -2443,7 +2443,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Lat",
                     CurrencyCode = "LVL",
                     FiscalNumberRegex = @"^(LV)?[0-9]{11}$",
-                    ZipCodeRegex = @"^[A-Z]{2}-d{4}?$"
+                    ZipCodeRegex = @"^[A-Z]{2}-\d{4}?$"
                 };
 
 
@@ -2545,7 +2545,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Litas",
                     CurrencyCode = "LTL",
                     FiscalNumberRegex = @"^(LT)?([0-9]{9}|[0-9]{12})$",
-                    ZipCodeRegex = @"^[A-Z]{2}-d{5}?$"
+                    ZipCodeRegex = @"^[A-Z]{2}-\d{5}?$"
                 };
 
 
@@ -2725,7 +2725,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Lira",
                     CurrencyCode = "MTL",
                     FiscalNumberRegex = @"^(MT)?[0-9]{8}$",
-                    ZipCodeRegex = @"^[A-Z0-9]{3}sd{4}?$"
+                    ZipCodeRegex = @"^[A-Z0-9]{3}\s\d{4}?$"
                 };
 
 
@@ -3391,7 +3391,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Zloty",
                     CurrencyCode = "PLN",
                     FiscalNumberRegex = @"^(PL)?[0-9]{10}$",
-                    ZipCodeRegex = @"^d{2}-d{3}?$"
+                    ZipCodeRegex = @"^\d{2}-\d{3}?$"
                 };
 
 
@@ -3605,7 +3605,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Koruna",
                     CurrencyCode = "CZK",
                     FiscalNumberRegex = @"^(CZ)?[0-9]{8,10}$",
-                    ZipCodeRegex = @"^d{4}sd{3}?$"
+                    ZipCodeRegex = @"^\d{4}\s\d{3}?$"
                 };
 
 
@@ -4071,7 +4071,7 @@ namespace GardaRix.Persistence.Data
                     Currency = "Kronoa",
                     CurrencyCode = "SEK",
                     FiscalNumberRegex = @"^(SE)?[0-9]{12}$",
-                    ZipCodeRegex = @"^d{4}sd{3}?$"
+                    ZipCodeRegex = @"^\d{4}\s\d{3}?$"
                 };
 
 
