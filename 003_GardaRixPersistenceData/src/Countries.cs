@@ -239,11 +239,11 @@ namespace GardaRix.Persistence.Data
             public static readonly Country Central_African_Republic = new("8bddb3ff6f7b053fb166e9c7603a949f", LanguageCode.EnglishInternational, "CF", "Central_African_Republic");
             public static readonly Country Czech_Republic = new("3bca28353cd5d5f7322cec9f49cc2a95", LanguageCode.EnglishInternational, "CZ", "Czech_Republic");
             public static readonly Country Dominican_Republic = new("47c35f1a4fb6ae9e05097aad5b0559b0", LanguageCode.EnglishInternational, "DO", "Dominican_Republic");
-            public static readonly Country Meeting = new("44b6996c50b03df568a3de722acfa865", LanguageCode.EnglishInternational, "TODO", "Meeting");
+            public static readonly Country Meeting = new("44b6996c50b03df568a3de722acfa865", LanguageCode.EnglishInternational, "RE", "Meeting");
             public static readonly Country Romania = new("ce8607555b94e00ec1b44704cb104f7c", LanguageCode.EnglishInternational, "RO", "Romania");
             public static readonly Country Rwanda = new("7715c0191e433c8ce042bf54a5e8060a", LanguageCode.EnglishInternational, "RW", "Rwanda");
             public static readonly Country Russia = new("535ecab5e192c2e68f510ebd4078d1fc", LanguageCode.EnglishInternational, "RU", "Russia");
-            public static readonly Country savior = new("5c7475b9e564fe85e876263d87516f55", LanguageCode.EnglishInternational, "TODO", "savior");
+            public static readonly Country savior = new("5c7475b9e564fe85e876263d87516f55", LanguageCode.EnglishInternational, "SV", "savior");
             public static readonly Country Samoa = new("eec07ed55f4d346e01e9dc5259a3957c", LanguageCode.EnglishInternational, "WS", "Samoa");
             /// <summary>
             /// American_Samoa ("AS") is separate from Samoa ("WS") on the line above. A prefix or
