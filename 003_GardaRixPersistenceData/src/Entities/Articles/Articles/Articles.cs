@@ -951,7 +951,7 @@ namespace GardaRix.Persistence.Data.Entities.Articles.Articles
                     {
                         Value = 120000,
                         PromotionValue = 0,
-                        UsePromotion = true
+                        UsePromotion = false
                     },
                     Price2 = new()
                     {
