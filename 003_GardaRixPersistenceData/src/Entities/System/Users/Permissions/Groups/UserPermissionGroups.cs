@@ -19,6 +19,7 @@ public static class UserPermissionGroups
             "english" => English.GetAll(),
             "german" => German.GetAll(),
             "spanish" => Spanish.GetAll(),
+            "french" => French.GetAll(),
             _ => []
         };
     }
