@@ -66,12 +66,12 @@ namespace GardaRix.Persistence.Data.Entities.System.Users.Permissions.Items
             public static readonly PermissionItem BACKOFFICE_CURRENCY_MANAGEMENT_EDIT = new(1, "Moeda gestão editar", "Currency management edit");
             public static readonly PermissionItem BACKOFFICE_CURRENCY_MANAGEMENT_MENU = new(1, "Moeda gestão menu", "Currency management menu");
             /// <summary>
-            /// Both texts are shared with other entries in this block. The local-language text
-            /// matches the MENU entry above, and the English text is shared with no other right in
-            /// this block only in its "view" suffix. Anything keyed on the local-language text
-            /// alone cannot separate MENU from VIEW here.
+            /// Both texts follow the pattern of the other entries in this block. The local-language
+            /// text ends in the view action, and the English text differs from the other rights in
+            /// this block only in its "view" suffix. Either text alone separates MENU from VIEW
+            /// here.
             /// </summary>
-            public static readonly PermissionItem BACKOFFICE_CURRENCY_MANAGEMENT_VIEW = new(1, "Moeda gestão menu", "Currency management view");
+            public static readonly PermissionItem BACKOFFICE_CURRENCY_MANAGEMENT_VIEW = new(1, "Moeda gestão visualizar", "Currency management view");
             public static readonly PermissionItem BACKOFFICE_HOLIDAY_MANAGEMENT_NEW = new(1, "Férias gestão nuevo", "Holiday management new");
             public static readonly PermissionItem BACKOFFICE_HOLIDAY_MANAGEMENT_DELETE = new(1, "Férias gestão eliminar", "Holiday management delete");
             public static readonly PermissionItem BACKOFFICE_HOLIDAY_MANAGEMENT_EDIT = new(1, "Férias gestão editar", "Holiday management edit");
