@@ -25,6 +25,7 @@ namespace GardaRix.Persistence.Data.Entities.System.Users.Users
             {
                 "portuguese" => Portuguese.GetAll(),
                 "english" => English.GetAll(),
+                "french" => French.GetAll(),
                 "german" => German.GetAll(),
                 "spanish" => Spanish.GetAll(),
                 _ => Array.Empty<User>()
@@ -133,8 +134,7 @@ namespace GardaRix.Persistence.Data.Entities.System.Users.Users
 
         /// <summary>
         /// French set, with the same Ids, Orders, Codes and PINs as the other languages.
-        /// GetUsersByLanguage has no "french" case, so a French request falls through to the empty
-        /// result.
+        /// GetUsersByLanguage maps "french" to this set.
         /// </summary>
         public static class French
         {
