@@ -336,10 +336,10 @@ public static partial class Countries
                 Designation = "Azerbaijan",
                 Code2 = "AZ",
                 Code3 = "AZE",
-                Capital = "Stepanakert",
+                Capital = "Baku",
                 TLD = ".az",
-                Currency = "Dram",
-                CurrencyCode = "AMD",
+                Currency = "Manat",
+                CurrencyCode = "AZN",
                 FiscalNumberRegex = "^[\\w() -]+$",
                 ZipCodeRegex = "^[\\w() -]+$",
             };
@@ -826,9 +826,9 @@ public static partial class Countries
                 Code2 = "CY",
                 Code3 = "CYP",
                 Capital = "Nicosia",
-                TLD = ".nc.tr",
-                Currency = "Lira",
-                CurrencyCode = "TRY",
+                TLD = ".cy",
+                Currency = "Euro",
+                CurrencyCode = "EUR",
                 FiscalNumberRegex = "^(CY)?[0-9]{8}L$",
                 ZipCodeRegex = "^[\\w() -]+$",
             };
@@ -1096,7 +1096,7 @@ public static partial class Countries
                 Currency = "Koruna",
                 CurrencyCode = "SKK",
                 FiscalNumberRegex = "^(SK)?[0-9]{10}$",
-                ZipCodeRegex = "^d{4}sd{3}?$",
+                ZipCodeRegex = "^\\d{4}\\s\\d{3}?$",
             };
 
         /// <summary>
@@ -1115,7 +1115,7 @@ public static partial class Countries
                 Currency = "Euro",
                 CurrencyCode = "EUR",
                 FiscalNumberRegex = "^(SI)?[0-9]{8}$",
-                ZipCodeRegex = "^(d{4}?$)|([A-Z]{2}-d{4}?)$",
+                ZipCodeRegex = "^(\\d{4}?$)|([A-Z]{2}-\\d{4}?)$",
             };
 
         /// <summary>
@@ -1340,10 +1340,10 @@ public static partial class Countries
                 Designation = "Georgia",
                 Code2 = "GE",
                 Code3 = "GEO",
-                Capital = "Tskhinvali",
+                Capital = "Tbilisi",
                 TLD = ".ge",
-                Currency = "Ruble",
-                CurrencyCode = "RUB",
+                Currency = "Lari",
+                CurrencyCode = "GEL",
                 FiscalNumberRegex = "^[\\w() -]+$",
                 ZipCodeRegex = "^[\\w() -]+$",
             };
@@ -1861,7 +1861,7 @@ public static partial class Countries
                 Currency = "Euro",
                 CurrencyCode = "EUR",
                 FiscalNumberRegex = "^(IE)?[0-9]S[0-9]{5}L$",
-                ZipCodeRegex = "^[A-Z]{3}s[A-Z]{4}?$",
+                ZipCodeRegex = "^[A-Z0-9]{3}\\s[A-Z0-9]{4}?$",
             };
 
         public static Country Iceland = new()
@@ -2044,7 +2044,7 @@ public static partial class Countries
                 Currency = "Lat",
                 CurrencyCode = "LVL",
                 FiscalNumberRegex = "^(LV)?[0-9]{11}$",
-                ZipCodeRegex = "^[A-Z]{2}-d{4}?$",
+                ZipCodeRegex = "^[A-Z]{2}-\\d{4}?$",
             };
 
         public static Country Lebanon = new()
@@ -2128,7 +2128,7 @@ public static partial class Countries
                 Currency = "Litas",
                 CurrencyCode = "LTL",
                 FiscalNumberRegex = "^(LT)?([0-9]{9}|[0-9]{12})$",
-                ZipCodeRegex = "^[A-Z]{2}-d{5}?$",
+                ZipCodeRegex = "^[A-Z]{2}-\\d{5}?$",
             };
 
         /// <summary>
@@ -2278,7 +2278,7 @@ public static partial class Countries
                 Currency = "Lira",
                 CurrencyCode = "MTL",
                 FiscalNumberRegex = "^(MT)?[0-9]{8}$",
-                ZipCodeRegex = "^[A-Z0-9]{3}sd{4}?$",
+                ZipCodeRegex = "^[A-Z0-9]{3}\\s\\d{4}?$",
             };
 
         public static Country Northern_Mariana_Islands = new()
@@ -2819,7 +2819,7 @@ public static partial class Countries
                 Currency = "Zloty",
                 CurrencyCode = "PLN",
                 FiscalNumberRegex = "^(PL)?[0-9]{10}$",
-                ZipCodeRegex = "^d{2}-d{3}?$",
+                ZipCodeRegex = "^\\d{2}-\\d{3}?$",
             };
 
         public static Country Puerto_Rico = new()
@@ -3005,7 +3005,7 @@ public static partial class Countries
                 Currency = "Koruna",
                 CurrencyCode = "CZK",
                 FiscalNumberRegex = "^(CZ)?[0-9]{8,10}$",
-                ZipCodeRegex = "^d{4}sd{3}?$",
+                ZipCodeRegex = "^\\d{4}\\s\\d{3}?$",
             };
 
         public static Country Dominican_Republic = new()
@@ -3388,7 +3388,7 @@ public static partial class Countries
                 Currency = "Kronoa",
                 CurrencyCode = "SEK",
                 FiscalNumberRegex = "^(SE)?[0-9]{12}$",
-                ZipCodeRegex = "^d{4}sd{3}?$",
+                ZipCodeRegex = "^\\d{4}\\s\\d{3}?$",
             };
 
         public static Country Switzerland = new()
