@@ -16,7 +16,7 @@ public static partial class Countries
         public static readonly Country Afghanistan = new("Afghanistan", "AF", "AFG", "004");
         public static readonly Country South_Africa = new("South Africa", "ZA", "ZAF", "710");
         public static readonly Country Albania = new("Albania", "AL", "ALB", "008");
-        public static readonly Country Germany = new("Germany", "DE", "DEU", "278");
+        public static readonly Country Germany = new("Germany", "DE", "DEU", "276");
         public static readonly Country Andorra = new("Andorra", "AD", "AND", "020");
         public static readonly Country Angola = new("Angola", "AO", "AGO", "024");
         public static readonly Country Anguilla = new("Anguilla", "AI", "AIA", "660");
