@@ -142,10 +142,10 @@ public class ImportArticlesCommandHandler : ICommandHandler<ImportArticlesComman
 
                 // Id, Order and Code are set after Article.CreateAsync so the imported row keeps
                 // the identifier, order and code from the source rather than what CreateAsync
-                // assigned; Order and Code are dereferenced with ! and must be present on every
-                // new record.
+                // assigned; a missing Order keeps the order CreateAsync assigned, and Code is
+                // dereferenced with ! and must be present on every new record.
                 imported.Id = dto.Id;
-                imported.Order = dto.Order!.Value;
+                imported.Order = dto.Order ?? imported.Order;
                 imported.Code = dto.Code!;
 
                 importedArticles.Add(imported);
