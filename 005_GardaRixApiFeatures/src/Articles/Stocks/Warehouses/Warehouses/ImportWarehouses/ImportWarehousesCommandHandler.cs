@@ -34,7 +34,7 @@ public class ImportWarehousesCommandHandler(IWarehouseRepository repository, Gar
 				{
 					Id = dto.Id,
 					Code = dto.Code!,
-					Order = dto.Order!.Value,
+					Order = dto.Order ?? await repository.GetNextOrderAsync(cancellationToken),
 					Designation = dto.Designation!,
 					IsDefault = dto.IsDefault,
 
