@@ -40,7 +40,7 @@ public class ImportCustomersCommandHandler(
         {
             if (!await _repository.ExistsAsync(dto.Id, cancellationToken))
             {
-                dto.TypeId = await _database.CustomerTypes.Select(x => x.Id).FirstAsync(cancellationToken);
+                dto.TypeId ??= await _database.CustomerTypes.Select(x => x.Id).FirstAsync(cancellationToken);
 
                 var createResult = await Customer.CreateAsync(dto.ToCreateCustomerDto(), _repository, _customerDependencies);
 
