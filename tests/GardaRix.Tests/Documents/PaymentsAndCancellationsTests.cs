@@ -27,6 +27,7 @@ public class PaymentsAndCancellationsTests(DocumentsFixture fixture) : IClassFix
         await Client.PutAsJsonAsync($"documents/{creditNoteId}/cancel", new { Reason = "Erro" });
         decimal afterCreditNote = await StockAsync(_fixture.ArticleA);
         await Client.PutAsJsonAsync($"documents/{invoiceId}/cancel", new { Reason = "Erro" });
+        await Client.PutAsJsonAsync($"documents/{invoiceId}/cancel", new { Reason = "Outra vez" });
 
         Assert.Equal(before - 2, afterCreditNote);
         Assert.Equal(before, await StockAsync(_fixture.ArticleA));

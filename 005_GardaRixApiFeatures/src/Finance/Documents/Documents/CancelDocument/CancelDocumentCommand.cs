@@ -29,6 +29,8 @@ public class CancelDocumentCommandHandler(GardaRixDbContext _database, IDocument
 
         if (document == null) return Result.EntityNotFound<Document>(command.Id.ToString());
 
+        if (document.Status == "A") return Result.Success();
+
         document.Status = "A";
         document.StatusDate = DateTime.Now.ToISO8601DateTime();
         document.StatusReason = command.Reason;
