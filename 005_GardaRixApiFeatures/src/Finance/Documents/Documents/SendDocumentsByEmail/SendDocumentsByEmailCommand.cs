@@ -174,7 +174,7 @@ public class SendDocumentsByEmailCommandValidator
 			.WithMessage("Pelo menos um documento deve ser enviado."); 
 
 		RuleFor(x => x.To)
-			.Must(to => Regex.IsMatch(to, EmailRegex))
+			.Must(to => Regex.IsMatch(to, EmailRegex, RegexOptions.NonBacktracking))
 			.WithMessage("O email do destinatário é inválido"); 
 
 		// Cc is validated only when present; an empty string still goes to the regex, which
@@ -182,14 +182,14 @@ public class SendDocumentsByEmailCommandValidator
 		When(x => x.Cc != null, () =>
 		{
 			RuleFor(x => x.Cc)
-				.Must(cc => Regex.IsMatch(cc!, EmailRegex))
+				.Must(cc => Regex.IsMatch(cc!, EmailRegex, RegexOptions.NonBacktracking))
 				.WithMessage("O email do destinatário em cópia é inválido");
 		});
 
 		When(x => x.Bcc != null, () =>
 		{
 			RuleFor(x => x.Bcc)
-				.Must(bcc => Regex.IsMatch(bcc!, EmailRegex))
+				.Must(bcc => Regex.IsMatch(bcc!, EmailRegex, RegexOptions.NonBacktracking))
 				.WithMessage("O email do destinatário em cópia oculta é inválido");
 		});
 	}
