@@ -34,6 +34,22 @@ public class PaymentsAndCancellationsTests(DocumentsFixture fixture) : IClassFix
     }
 
     [Fact]
+    public async Task Credit_notes_together_credit_no_more_than_the_invoice_sold_leaving_out_cancelled_ones()
+    {
+        Guid invoiceId = await _fixture.IssueAsync(_fixture.Invoice());
+        object CreditNote(int quantity) => new
+        {
+            Type = "NC", CustomerId = DocumentsFixture.FinalConsumerId, _fixture.CurrencyId, ParentId = invoiceId,
+            Details = new[] { new { ArticleId = _fixture.ArticleA, Quantity = quantity, VatRateId = _fixture.VatA.Id, UnitPrice = 10, Discount = 10 } }
+        };
+
+        Guid first = await _fixture.IssueAsync(CreditNote(1));
+        Assert.Equal(HttpStatusCode.BadRequest, (await Client.PostAsJsonAsync("documents", CreditNote(2))).StatusCode);
+        await Client.PutAsJsonAsync($"documents/{first}/cancel", new { Reason = "Erro" });
+        await _fixture.IssueAsync(CreditNote(2));
+    }
+
+    [Fact]
     public async Task One_receipt_for_two_partly_paid_invoices_pays_what_each_still_owes_and_is_listed_once()
     {
         Guid a = await _fixture.IssueAsync(_fixture.Invoice());

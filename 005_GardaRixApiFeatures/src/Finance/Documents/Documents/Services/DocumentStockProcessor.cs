@@ -86,6 +86,11 @@ public class DocumentStockProcessor(GardaRixDbContext database) : IDocumentStock
 		Document parentDocument = _database.Documents
 			.Include(x => x.Details)
 			.First(x => x.Id == document.ParentId);
+
+		List<DocumentDetail> creditedDetails = await _database.Documents
+			.Where(x => x.ParentId == parentDocument.Id && x.Id != document.Id && x.Status != "A")
+			.SelectMany(x => x.Details)
+			.ToListAsync();
 		
 		foreach (DocumentDetail detail in document.Details)
 		{
@@ -103,9 +108,19 @@ public class DocumentStockProcessor(GardaRixDbContext database) : IDocumentStock
 			}
 			else
 			{
-				// Each line is compared alone with the first matching invoice line, so quantities
-				// already credited by earlier notes are not subtracted.
-				if (detail.Quantity > parentDetail.Quantity)
+				// Quantities credited by earlier notes and by every matching line of this note
+				// are added up and compared with the matching invoice quantity.
+				decimal creditedQuantity = creditedDetails
+					.Where(x => x.ArticleId == detail.ArticleId && x.Price == detail.Price)
+					.Sum(x => x.Quantity)
+					+ document.Details
+					.Where(x => x.ArticleId == detail.ArticleId && x.Price == detail.Price)
+					.Sum(x => x.Quantity);
+				decimal invoicedQuantity = parentDocument.Details
+					.Where(x => x.ArticleId == detail.ArticleId && x.Price == detail.Price)
+					.Sum(x => x.Quantity);
+
+				if (creditedQuantity > invoicedQuantity)
 				{
 					return Result.Failure<IEnumerable<StockMovement>>(
 						Error.InvalidOperation(
