@@ -62,8 +62,8 @@ public record ImportTerminalDto : ImportEntityDto
         return new CreateTerminalDto(
             Designation,
             HardwareId!,
-            (uint)TimerInterval!
-                .Value,
+            (uint)TimerInterval
+                .GetValueOrDefault(),
             PlaceId,
             PrinterId,
             ThermalPrinterId,
