@@ -43,7 +43,7 @@ public class ImportTerminalsCommandHandler(
 
                 var terminal = result.Value;
                 terminal.Id = dto.Id;
-                terminal.Order = dto.Order!.Value;
+                terminal.Order = dto.Order ?? terminal.Order;
                 terminal.Code = dto.Code;
                 terminal.Designation = dto.Designation;
                 terminal.PlaceId = dto.PlaceId;
@@ -54,7 +54,7 @@ public class ImportTerminalsCommandHandler(
                 terminal.PoleDisplayId = dto.PoleDisplayId;
                 terminal.WeighingMachineId = dto.WeighingMachineId;
                 terminal.HardwareId = dto.HardwareId;
-                terminal.TimerInterval = (uint)dto.TimerInterval!;
+                terminal.TimerInterval = (uint)dto.TimerInterval.GetValueOrDefault();
                 ImportedTerminals.Add(terminal);
             }
         }
