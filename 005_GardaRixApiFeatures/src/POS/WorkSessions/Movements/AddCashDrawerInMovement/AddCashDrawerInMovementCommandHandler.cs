@@ -30,10 +30,15 @@ public class AddCashDrawerInMovementCommandHandler : ICommandHandler<AddCashDraw
     public async Task<Result<Guid>> ExecuteAsync(AddCashDrawerInMovementCommand command, CancellationToken ct)
     {
         // 1. Verificar se tem terminal
-        var terminalId = _authenticationService.GetTerminalId()!.Value;
+        var terminalId = _authenticationService.GetTerminalId();
+
+        if (!terminalId.HasValue)
+        {
+            return Result.Failure<Guid>(Error.InvalidOperation("Terminal is not assigned", nameof(Error.InvalidOperation)));
+        }
     
         // 2. Verificar sessão aberta
-        var periodId = await _workSessionPeriodRepository.GetOpenTerminalSessionIdAsync(terminalId, ct);
+        var periodId = await _workSessionPeriodRepository.GetOpenTerminalSessionIdAsync(terminalId.Value, ct);
     
         if (!periodId.HasValue)
         {
