@@ -33,7 +33,14 @@ public class AddCashDrawerOutMovementCommandHandler : ICommandHandler<AddCashDra
     public async Task<Result<Guid>> ExecuteAsync(AddCashDrawerOutMovementCommand command, CancellationToken ct)
     {
         // 1. Verificar se tem terminal
-        var terminalId = _authenticationService.GetTerminalId()!.Value;
+        var currentTerminalId = _authenticationService.GetTerminalId();
+
+        if (!currentTerminalId.HasValue)
+        {
+            return Result.Failure<Guid>(Error.InvalidOperation("Terminal is not assigned", nameof(Error.InvalidOperation)));
+        }
+
+        var terminalId = currentTerminalId.Value;
     
         // 2. Verificar sessão aberta
         var periodId = await _workSessionPeriodRepository.GetOpenTerminalSessionIdAsync(terminalId, ct);
