@@ -73,12 +73,12 @@ public class ImportWorkSessionMovementsCommandHandler : ICommandHandler<ImportWo
                 DocumentId = dto.DocumentId,
                 PaymentId = paymentId == Guid.Empty ? null : paymentId,
                 Type = (Domain.Enums.WorkSessionMovementType)dto.Type,
-                CreatedAt = dto.CreatedAt!.Value,
+                CreatedAt = dto.CreatedAt ?? DateTime.Now,
                 CreatedBy = dto.CreatedBy ?? Guid.Empty,
                 CreatedWhere = dto.CreatedWhere ?? Guid.Empty,
-                UpdatedAt = dto.UpdatedAt!.Value,
-                UpdatedBy = dto.UpdatedBy!.Value,
-                UpdatedWhere = dto.UpdatedWhere!.Value,
+                UpdatedAt = dto.UpdatedAt ?? DateTime.Now,
+                UpdatedBy = dto.UpdatedBy ?? Guid.Empty,
+                UpdatedWhere = dto.UpdatedWhere ?? Guid.Empty,
                 Notes = dto.Notes,
             };
 
