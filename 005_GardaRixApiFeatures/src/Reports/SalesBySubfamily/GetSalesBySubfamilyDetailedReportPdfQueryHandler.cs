@@ -49,8 +49,8 @@ public class GetSalesBySubfamilyDetailedReportPdfQueryHandler : ICommandHandler<
 
         var companyInfo = await _companyInformationService.GetCompanyInformationAsync(ct);
 
-        // Credit notes ("NC") have their net, tax and final totals negated so they subtract from
-        // the sums below.
+        // Credit notes ("NC") have their quantity and their net, tax and final totals negated so
+        // they subtract from the sums below.
         var sales = await _database.DocumentDetails
             .Where(dd => dd.Document.CreatedAt >= startDate && dd.Document.CreatedAt <= endDate)
             .Where(dd => dd.Document.Type == "FT" || dd.Document.Type == "FR" || dd.Document.Type == "FS" || dd.Document.Type == "NC")
@@ -66,7 +66,7 @@ public class GetSalesBySubfamilyDetailedReportPdfQueryHandler : ICommandHandler<
                 ArticleCode = dd.Article.Code,
                 DocumentNumber = dd.Document.Number,
                 MovementStartTime = dd.Document.CreatedAt,
-                Quantity = dd.Quantity,
+                Quantity = dd.Quantity * (dd.Document.Type == "NC" ? -1 : 1),
                 NetTotal = dd.TotalNet * (dd.Document.Type == "NC" ? -1 : 1),
                 TaxTotal = dd.TotalTax * (dd.Document.Type == "NC" ? -1 : 1),
                 FinalTotal = dd.TotalFinal * (dd.Document.Type == "NC" ? -1 : 1)
