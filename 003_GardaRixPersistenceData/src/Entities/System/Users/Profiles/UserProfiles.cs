@@ -15,6 +15,7 @@ public static class UserProfiles
         {
             "portuguese" => UserProfiles.Portuguese.GetAll(),
             "english" => UserProfiles.English.GetAll(),
+            "french" => UserProfiles.French.GetAll(),
             "german" => UserProfiles.German.GetAll(),
             "spanish" => UserProfiles.Spanish.GetAll(),
             _ => Array.Empty<UserProfile>(),
