@@ -33,7 +33,7 @@ public class ImportMovementTypesCommandHandler(
                 MovementType movementType = new()
                 {
                     Id = dto.Id,
-                    Order = dto.Order.Value,
+                    Order = dto.Order ?? await _repository.GetNextOrderAsync(cancellationToken),
                     Code = dto.Code,
                     Designation = dto.Designation,
                     VatDirectSelling = dto.VatDirectSelling
