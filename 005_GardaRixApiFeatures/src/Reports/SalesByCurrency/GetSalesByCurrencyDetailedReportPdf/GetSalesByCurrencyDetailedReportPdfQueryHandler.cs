@@ -74,7 +74,7 @@ public class GetSalesByCurrencyDetailedReportPdfQueryHandler
                 {
                     Code = dd.Article!.Code,
                     Article = dd.Article!.Designation,
-                    Quantity = dd.Quantity,
+                    Quantity = dd.Quantity * (dd.Document!.Type == "NC" ? -1 : 1),
                     Price = dd.Price,
                     NetTotal = dd.TotalNet * (dd.Document!.Type == "NC" ? -1 : 1),
                     TaxTotal = dd.TotalTax * (dd.Document!.Type == "NC" ? -1 : 1),

@@ -65,7 +65,7 @@ public class GetSalesByCustomerDetailedReportPdfQueryHandler(
                 {
                     Code = dd.Article.Code,
                     Article = dd.Article.Designation,
-                    Quantity = dd.Quantity,
+                    Quantity = dd.Quantity * (dd.Document.Type == "NC" ? -1 : 1),
                     Price = dd.Price,
                     NetTotal = dd.TotalNet * (decimal)(dd.Document.Type == "NC" ? -1 : 1),
                     TaxTotal = dd.TotalTax * (decimal)(dd.Document.Type == "NC" ? -1 : 1),

@@ -87,7 +87,7 @@ namespace GardaRix.Api.Features.Reports.SalesByDate.GetSalesByDateDetailedReport
                     {
                         Code = dd.Article.Code,
                         Article = dd.Article.Designation,
-                        Quantity = dd.Quantity,
+                        Quantity = dd.Quantity * (dd.Document.Type == "NC" ? -1 : 1),
                         NetTotal = dd.TotalNet * (dd.Document.Type == "NC" ? -1 : 1),
                         TaxTotal = dd.TotalTax * (dd.Document.Type == "NC" ? -1 : 1),
                         FinalTotal = dd.TotalFinal * (dd.Document.Type == "NC" ? -1 : 1)

@@ -76,7 +76,7 @@ public class GetSalesByDateReportPdfQueryHandler(
                         {
                             Code = dd.Article.Code,
                             Article = dd.Article.Designation,
-                            Quantity = dd.Quantity,
+                            Quantity = dd.Quantity * (dd.Document.Type == "NC" ? -1 : 1),
                             NetTotal =
                                 dd.TotalNet * (dd.Document.Type == "NC" ? -1 : 1),
                             TaxTotal =

@@ -47,8 +47,7 @@ public class GetSalesByDocumentTypeReportPdfQueryHandler(
         CompanyInformation? company = await _companyInformationService.GetCompanyInformationAsync(ct);
 
         // Credit notes (NC) are negated here, on the document and on each item, so the sums below
-        // net them against sales. Item quantities are not negated, so credit-note items still add
-        // to the total quantity.
+        // net them against sales, item quantities included.
         List<Sale> documents = await _database.Documents
             .Where(d => d.CreatedAt >= startDate && d.CreatedAt <= endDate)
             .Where(d => d.Type == "FT" ||
@@ -73,7 +72,7 @@ public class GetSalesByDocumentTypeReportPdfQueryHandler(
                 {
                     Code = dd.Article.Code,
                     Designation = dd.Article.Designation,
-                    Quantity = dd.Quantity,
+                    Quantity = dd.Quantity * (dd.Document.Type == "NC" ? -1 : 1),
                     NetTotal = dd.TotalNet * (dd.Document.Type == "NC" ? -1 : 1),
                     TaxTotal = dd.TotalTax * (dd.Document.Type == "NC" ? -1 : 1),
                     FinalTotal = dd.TotalFinal * (dd.Document.Type == "NC" ? -1 : 1)

@@ -66,7 +66,7 @@ public class GetSalesByPaymentConditionReportPdfQueryHandler : ICommandHandler<G
                 {
                     Code = dd.Article.Code,
                     Designation = dd.Article.Designation,
-                    Quantity = dd.Quantity,
+                    Quantity = dd.Quantity * (dd.Document.Type == "NC" ? -1 : 1),
                     NetTotal = dd.TotalNet * (dd.Document.Type == "NC" ? -1 : 1),
                     TaxTotal = dd.TotalTax * (dd.Document.Type == "NC" ? -1 : 1),
                     FinalTotal = dd.TotalFinal * (dd.Document.Type == "NC" ? -1 : 1),

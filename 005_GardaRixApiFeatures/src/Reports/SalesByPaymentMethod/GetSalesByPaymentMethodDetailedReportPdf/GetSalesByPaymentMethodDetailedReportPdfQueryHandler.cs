@@ -64,7 +64,7 @@ public class GetSalesByPaymentMethodDetailedReportPdfQueryHandler(
                     {
                         Code = dd.Article.Code,
                         Article = dd.Article.Designation,
-                        Quantity = dd.Quantity,
+                        Quantity = dd.Quantity * (p.Document.Type == "NC" ? -1 : 1),
                         NetTotal = dd.TotalNet * PaidShare(p),
                         TaxTotal = dd.TotalTax * PaidShare(p)
                     })

@@ -72,7 +72,7 @@ namespace GardaRix.Api.Features.Reports.SalesByPaymentMethod.GetSalesByPaymentMe
                     {
                         Code = dd.Article.Code,
                         Article = dd.Article.Designation,
-                        Quantity = dd.Quantity,
+                        Quantity = dd.Quantity * (p.Document.Type == "NC" ? -1 : 1),
                         NetTotal = dd.TotalNet * PaidShare(p),
                         TaxTotal = dd.TotalTax * PaidShare(p)
                     }).ToList()

@@ -52,7 +52,7 @@ public class GetSalesByTaxByArticleClassReportPdfQueryHandler(
             .Where(dd => query.TaxId == null || dd.Tax.TaxId == query.TaxId)
             .Select(dd => new Application.Features.Reports.SalesByTax.SalesByTaxByArticleClass.Sale
             {
-                Quantity = dd.Quantity,
+                Quantity = dd.Quantity * (dd.Document.Type == "NC" ? -1 : 1),
                 NetTotal = dd.TotalNet * (dd.Document.Type == "NC" ? -1 : 1),
                 TaxTotal = dd.TotalTax * (dd.Document.Type == "NC" ? -1 : 1),
                 FinalTotal = dd.TotalFinal * (dd.Document.Type == "NC" ? -1 : 1),

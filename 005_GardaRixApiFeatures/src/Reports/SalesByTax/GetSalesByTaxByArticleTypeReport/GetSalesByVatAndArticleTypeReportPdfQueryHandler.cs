@@ -45,8 +45,8 @@ public class GetSalesByVatAndArticleTypeReportPdfQueryHandler(
         var companyInfo = await _companyInformationService.GetCompanyInformationAsync(ct);
 
         // Only types FT, FR, FS and NC are read; drafts and documents with status "A" are
-        // excluded. NC lines are negated so credit notes reduce net, tax and final totals, but
-        // quantity stays positive and still adds to the total quantity.
+        // excluded. NC lines are negated so credit notes reduce quantity and net, tax and final
+        // totals.
         var sales = await _database.DocumentDetails
             .Where(dd => dd.Document.CreatedAt >= startDate && dd.Document.CreatedAt <= endDate)
             .Where(dd => dd.Document.Type == "FT" || dd.Document.Type == "FR" || dd.Document.Type == "FS" || dd.Document.Type == "NC")
@@ -55,7 +55,7 @@ public class GetSalesByVatAndArticleTypeReportPdfQueryHandler(
             .Select(dd => new Sale
             {
                 DocumentType = dd.Document.Type,
-                Quantity = dd.Quantity,
+                Quantity = dd.Quantity * (dd.Document.Type == "NC" ? -1 : 1),
                 NetTotal = dd.TotalNet * (dd.Document.Type == "NC" ? -1 : 1),
                 TaxTotal = dd.TotalTax * (dd.Document.Type == "NC" ? -1 : 1),
                 FinalTotal = dd.TotalFinal * (dd.Document.Type == "NC" ? -1 : 1),

@@ -52,8 +52,8 @@ public class GetSalesByTaxGroupDetailedReportPdfQueryHandler
         var company = await _companyInformationService.GetCompanyInformationAsync(ct);
 
         // Only FT, FR, FS and NC documents count; status "A" and drafts are excluded. NC lines
-        // have net, tax and final totals negated, so a credit note of 10.00 subtracts 10.00 from
-        // the sums. Quantity is not negated.
+        // have quantity and net, tax and final totals negated, so a credit note of 10.00 subtracts
+        // 10.00 from the sums.
         var sales = await _database.DocumentDetails
             .Where(dd => dd.Document.CreatedAt >= startDate && dd.Document.CreatedAt <= endDate)
             .Where(dd => dd.Document.Type == "FT" || dd.Document.Type == "FR" || dd.Document.Type == "FS" || dd.Document.Type == "NC")
@@ -61,7 +61,7 @@ public class GetSalesByTaxGroupDetailedReportPdfQueryHandler
             .Where(dd => query.TaxId == null || dd.Tax.TaxId == query.TaxId)
             .Select(dd => new Sale
             {
-                Quantity = dd.Quantity,
+                Quantity = dd.Quantity * (dd.Document.Type == "NC" ? -1 : 1),
                 NetTotal = dd.TotalNet * (dd.Document.Type == "NC" ? -1 : 1),
                 TaxTotal = dd.TotalTax * (dd.Document.Type == "NC" ? -1 : 1),
                 FinalTotal = dd.TotalFinal * (dd.Document.Type == "NC" ? -1 : 1),
