@@ -232,7 +232,7 @@ public class DocumentsApiTests(DocumentsFixture fixture) : IClassFixture<Documen
                 {
                     Id = documentId, Number = "FT IMP/1", Hash = "imported", Type = "FT", Status = "N", StatusUser = "admin",
                     CustomerId = DocumentsFixture.FinalConsumerId, Customer = new { Name = "Consumidor Final" },
-                    _fixture.CurrencyId, SerieId = seriesId, TotalFinal = 1, CreatedAt = now, UpdatedAt = now
+                    _fixture.CurrencyId, SerieId = seriesId, TotalFinal = 1
                 }
             }
         });
@@ -243,7 +243,7 @@ public class DocumentsApiTests(DocumentsFixture fixture) : IClassFixture<Documen
                 new
                 {
                     Id = Guid.NewGuid(), ArticleId = _fixture.ArticleA, DocumentId = documentId, Quantity = 1, Price = 1,
-                    Tax = new { TaxId = _fixture.VatA.Id, Percentage = _fixture.VatA.Value }, CreatedAt = now, UpdatedAt = now
+                    Tax = new { TaxId = _fixture.VatA.Id, Percentage = _fixture.VatA.Value }
                 }
             }
         });
@@ -253,7 +253,7 @@ public class DocumentsApiTests(DocumentsFixture fixture) : IClassFixture<Documen
         });
         var payments = await Client.PostAsJsonAsync("payments/import", new
         {
-            Payments = new[] { new { Id = Guid.NewGuid(), CreditAmount = 1, DocumentId = documentId, ReceiptId = receiptId, CreatedAt = now, UpdatedAt = now } }
+            Payments = new[] { new { Id = Guid.NewGuid(), CreditAmount = 1, DocumentId = documentId, ReceiptId = receiptId } }
         });
         var paymentOfUnknownDocument = await Client.PostAsJsonAsync("payments/import", new
         {

@@ -72,10 +72,17 @@ public sealed class MasterDataTests(ApiFactory factory) : IClassFixture<ApiFacto
         row["Code"] = "500";
         row["Designation"] = "I-" + id;
 
-        var body = new System.Text.Json.Nodes.JsonObject { [listName] = new System.Text.Json.Nodes.JsonArray(row) };
+        // A second row comes without an Order.
+        var withoutOrder = row.DeepClone().AsObject();
+        Guid secondId = Guid.NewGuid();
+        withoutOrder.Remove("Order");
+        (withoutOrder["Id"], withoutOrder["Code"], withoutOrder["Designation"]) = (secondId, "501", "I-" + secondId);
+
+        var body = new System.Text.Json.Nodes.JsonObject { [listName] = new System.Text.Json.Nodes.JsonArray(row, withoutOrder) };
         Assert.Equal(HttpStatusCode.OK, await _client.PostStatusAsync(route, body));
 
         Assert.Equal("I-" + id, await DesignationAsync(listRoute, id));
+        Assert.Equal("I-" + secondId, await DesignationAsync(listRoute, secondId));
     }
 
     [Fact]

@@ -41,7 +41,7 @@ public class ImportArticleClassesCommandHandler : ICommandHandler<ImportArticleC
             var articleClass = result.Value;
 
             articleClass.Id = dto.Id;
-            articleClass.Order = dto.Order.Value;
+            articleClass.Order = dto.Order ?? articleClass.Order;
             articleClass.Code = dto.Code;
 
             importedArticleClasses.Add(articleClass);

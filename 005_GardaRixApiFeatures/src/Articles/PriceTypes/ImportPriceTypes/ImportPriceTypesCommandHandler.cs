@@ -29,7 +29,7 @@ public class ImportPriceTypesCommandHandler(IPriceTypeRepository repository, Gar
 
 				var priceType = priceTypeResult.Value;
 				priceType.Id = dto.Id;
-				priceType.Order = dto.Order!.Value;
+				priceType.Order = dto.Order ?? priceType.Order;
 				priceType.Code = dto.Code;
 
 				importedPriceTypes.Add(priceType);

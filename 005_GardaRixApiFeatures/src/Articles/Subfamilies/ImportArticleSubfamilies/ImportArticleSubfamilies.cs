@@ -46,7 +46,7 @@ public class ImportArticleSubfamiliesCommandHandler(
 
                 var newArticleSubfamily = createResult.Value;
                 newArticleSubfamily.Id = dto.Id;
-                newArticleSubfamily.Order = dto.Order.Value;
+                newArticleSubfamily.Order = dto.Order ?? newArticleSubfamily.Order;
                 newArticleSubfamily.Code = dto.Code;
                 newArticleSubfamily.Notes = dto.Notes;
                 newArticleSubfamily.CreatedAt = dto.CreatedAt ?? DateTime.Now;

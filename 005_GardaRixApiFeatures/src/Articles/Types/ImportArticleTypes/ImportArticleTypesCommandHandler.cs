@@ -39,7 +39,7 @@ public class ImportArticleTypesCommandHandler(
 
             ArticleType newArticleType = createArticleTypeResult.Value;
             newArticleType.Id = dto.Id;
-            newArticleType.Order = dto.Order.Value;
+            newArticleType.Order = dto.Order ?? newArticleType.Order;
             newArticleType.Code = dto.Code;
             importedArticleTypes.Add(newArticleType);
         }

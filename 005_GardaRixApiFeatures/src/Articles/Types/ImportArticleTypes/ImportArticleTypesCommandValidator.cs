@@ -15,7 +15,7 @@ public class ImportArticleTypesCommandValidator : Validator<ImportArticleTypesCo
             currency.RuleFor(x => x.Id)
                 .NotEmpty().WithMessage("Article Type ID cannot be empty.");
 
-            currency.RuleFor(x => (int)x.Order.Value)
+            currency.RuleFor(x => (int?)x.Order)
                 .GreaterThan(0).WithMessage("Order must be greater than 0.");
 
             currency.RuleFor(x => x.Code)

@@ -40,7 +40,7 @@ public class ImportCountriesCommandHandler : ICommandHandler<ImportCountriesComm
 
                 var newCountry = countryResult.Value;
                 newCountry.Id = dto.Id;
-                newCountry.Order = dto.Order.Value;
+                newCountry.Order = dto.Order ?? newCountry.Order;
                 newCountry.Code = dto.Code;
 
                 importedCountries.Add(newCountry);

@@ -31,7 +31,7 @@ public class ImportCurrencyCommandHandler(ICurrencyRepository repository, GardaR
 
             var currency = currencyResult.Value;
             currency.Id = dto.Id;
-            currency.Order = dto.Order!.Value;
+            currency.Order = dto.Order ?? currency.Order;
             currency.Code = dto.Code!;
 
             importedCurrencies.Add(currency);

@@ -22,7 +22,7 @@ public class ImportDiscountGroupsCommandHandler(IDiscountGroupRepository reposit
 
             DiscountGroup discountGroup = result.Value;
             discountGroup.Id = dto.Id;
-            discountGroup.Order = dto.Order!.Value;
+            discountGroup.Order = dto.Order ?? discountGroup.Order;
             discountGroup.Code = dto.Code;
             discountGroup.CreatedAt = dto.CreatedAt ?? DateTime.Now;
             discountGroup.UpdatedAt = dto.UpdatedAt ?? DateTime.Now;

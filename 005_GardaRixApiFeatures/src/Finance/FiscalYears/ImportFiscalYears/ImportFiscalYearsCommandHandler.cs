@@ -29,7 +29,7 @@ public class ImportFiscalYearsCommandHandler(IFiscalYearRepository repository, G
 
                 FiscalYear syncAccountingConfiguration = createResult.Value;
                 syncAccountingConfiguration.Id = dto.Id;
-                syncAccountingConfiguration.Order = dto.Order!.Value;
+                syncAccountingConfiguration.Order = dto.Order ?? syncAccountingConfiguration.Order;
                 syncAccountingConfiguration.Code = dto.Code;
                 syncAccountingConfiguration.SeriesForEachTerminal = dto.SeriesForEachTerminal;
                 syncAccountingConfiguration.IsDeleted = dto.IsDeleted;

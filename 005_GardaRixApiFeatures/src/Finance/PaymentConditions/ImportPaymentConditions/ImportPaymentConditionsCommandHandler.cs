@@ -36,7 +36,7 @@ public class ImportPaymentConditionsCommandHandler
 			if (createResult.IsFailure)
 				return Result.Failure(createResult.Error);
 
-			createResult.Value.Order = dto.Order.Value;
+			createResult.Value.Order = dto.Order ?? createResult.Value.Order;
 			createResult.Value.Id = dto.Id;
 			createResult.Value.Code = dto.Code;
 			createResult.Value.CreatedAt = dto.CreatedAt ?? DateTime.Now;

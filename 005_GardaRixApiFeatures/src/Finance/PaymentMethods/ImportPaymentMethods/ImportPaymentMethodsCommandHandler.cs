@@ -23,7 +23,7 @@ public class
             if (result.IsFailure) return Result.Failure(result.Error);
 
             PaymentMethod paymentMethod = result.Value!;
-            paymentMethod.Order = dto.Order!.Value;
+            paymentMethod.Order = dto.Order ?? paymentMethod.Order;
             paymentMethod.Id = dto.Id;
             paymentMethod.Code = dto.Code;
 

@@ -22,7 +22,7 @@ public class ImportVatExemptionReasonsCommandHandler(
 
             var importedVatExemptionReason = createResult.Value;
             importedVatExemptionReason.Id = dto.Id;
-            importedVatExemptionReason.Order = (uint)dto.Order!;
+            importedVatExemptionReason.Order = dto.Order ?? importedVatExemptionReason.Order;
             importedVatExemptionReason.Code = dto.Code;
             importedVatExemptionReason.CreatedAt = dto.CreatedAt ?? DateTime.Now;
             importedVatExemptionReason.UpdatedAt = dto.UpdatedAt ?? DateTime.Now;

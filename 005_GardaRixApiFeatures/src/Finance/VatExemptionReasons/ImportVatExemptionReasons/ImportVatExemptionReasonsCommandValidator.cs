@@ -15,7 +15,7 @@ public class ImportVatExemptionReasonsCommandValidator : Validator<ImportVatExem
                     .NotEmpty()
                     .WithMessage("Vat Exemption Reason ID cannot be empty.");
 
-                currency.RuleFor(x => (int)x.Order)
+                currency.RuleFor(x => (int?)x.Order)
                     .GreaterThan(0)
                     .WithMessage("Order must be greater than 0.");
 

@@ -25,7 +25,7 @@ public class ImportVatRatesCommandHandler(IVatRateRepository repository,
 
                 var vatRate = result.Value;
                 vatRate.Id = dto.Id;
-                vatRate.Order = dto.Order!.Value;
+                vatRate.Order = dto.Order ?? vatRate.Order;
                 vatRate.Code = dto.Code;
                 vatRate.CreatedWhere = dto.CreatedWhere ?? Guid.Empty;
                 vatRate.UpdatedWhere = dto.UpdatedWhere ?? Guid.Empty;

@@ -29,7 +29,7 @@ public class ImportHolidaysCommandHandler : ICommandHandler<ImportHolidaysComman
                 var holiday = new Holiday
                 {
                     Id = dto.Id,
-                    Order = dto.Order!.Value,
+                    Order = dto.Order ?? await _repository.GetNextOrderAsync(cancellationToken),
                     Code = dto.Code,
                     Designation = dto.Designation,
                     Day = (uint)dto.Day,

@@ -18,7 +18,7 @@ public class ImportHolidaysCommandValidator : Validator<ImportHolidaysCommand>
                     .NotEmpty()
                     .WithMessage("Holiday ID cannot be empty.");
 
-                entity.RuleFor(x => (int)x.Order)
+                entity.RuleFor(x => (int?)x.Order)
                     .GreaterThan(0)
                     .WithMessage("Order must be greater than 0.");
 

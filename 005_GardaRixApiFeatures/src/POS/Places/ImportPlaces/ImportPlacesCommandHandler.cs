@@ -36,7 +36,7 @@ public class ImportPlacesCommandHandler(
 
             Place place = result.Value;
             place.Id = dto.Id;
-            place.Order = (uint)dto.Order!.Value;
+            place.Order = dto.Order ?? place.Order;
             place.Code = dto.Code!;
             place.Designation = dto.Designation!;
             importedPlaces.Add(place);

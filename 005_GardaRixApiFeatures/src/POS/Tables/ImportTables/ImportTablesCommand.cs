@@ -56,7 +56,7 @@ public class ImportTablesCommandHandler(
                 //Set Custom Entity Id
                 Table Table = createResult.Value!;
                 Table.Id = dto.Id;
-                Table.Order = dto.Order!.Value;
+                Table.Order = dto.Order ?? Table.Order;
                 Table.Code = dto.Code;
                 Table.Designation = dto.Designation;
                 Table.Status = (Domain.Enums.TableStatus)(dto.Status ?? 0);
@@ -96,7 +96,7 @@ public class ImportTablesCommandValidator : Validator<ImportTablesCommand>
                 entity.RuleFor(x => x.PlaceId)
                     .NotEmpty().WithMessage("Place ID cannot be empty.");
 
-                entity.RuleFor(x => (int)x.Order!)
+                entity.RuleFor(x => (int?)x.Order)
                     .GreaterThan(0).WithMessage("Order must be greater than 0.");
 
                 entity.RuleFor(x => x.Code)

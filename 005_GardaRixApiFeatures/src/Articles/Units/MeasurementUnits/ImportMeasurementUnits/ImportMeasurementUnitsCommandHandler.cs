@@ -41,7 +41,7 @@ public class ImportMeasurementUnitsCommandHandler(
                 MeasurementUnit entity = entityOrError.Value;
 
                 entity.Id = dto.Id;
-                entity.Order = dto.Order.Value;
+                entity.Order = dto.Order ?? entity.Order;
                 entity.Code = dto.Code;
 
                 importedMeasurementUnits.Add(entity);

@@ -31,7 +31,7 @@ public class ImportSizeUnitsCommandHandler(
 
             SizeUnit sizeUnit = createResult.Value;
             sizeUnit.Id = dto.Id;
-            sizeUnit.Order = dto.Order!.Value;
+            sizeUnit.Order = dto.Order ?? sizeUnit.Order;
             sizeUnit.Code = dto.Code!;
             importedSizeUnits.Add(sizeUnit);
         }

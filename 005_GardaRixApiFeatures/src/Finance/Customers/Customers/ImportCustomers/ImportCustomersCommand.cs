@@ -53,7 +53,7 @@ public class ImportCustomersCommandHandler(
 
                 customer.Id = dto.Id;
                 customer.Code = dto.Code;
-                customer.Order = dto.Order.Value;
+                customer.Order = dto.Order ?? customer.Order;
                 customer.CreatedAt = dto.CreatedAt ?? DateTime.Now;
                 customer.UpdatedAt = dto.UpdatedAt ?? DateTime.Now;
                 customer.CreatedBy = dto.CreatedBy ?? Guid.Empty;

@@ -26,7 +26,7 @@ public class ImportCustomerTypesCommandHandler(ICustomerTypeRepository repositor
 
             customerType.Id = dto.Id;
             customerType.Code = dto.Code;
-            customerType.Order = dto.Order!.Value;
+            customerType.Order = dto.Order ?? customerType.Order;
 
             customerType.CreatedAt = dto.CreatedAt ?? DateTime.Now;
             customerType.UpdatedAt = dto.UpdatedAt ?? DateTime.Now;

@@ -17,7 +17,7 @@ public class ImportCustomerTypesCommandValidator : Validator<ImportCustomerTypes
                 .NotEmpty()
                 .WithMessage("Customer Type ID cannot be empty.");
 
-            currency.RuleFor(x => (int)x.Order)
+            currency.RuleFor(x => (int?)x.Order)
                 .GreaterThan(0)
                 .WithMessage("Order must be greater than 0.");
             

@@ -80,10 +80,10 @@ namespace GardaRix.Api.Features.Finance.Documents.Documents.ImportDocumentDetail
                 Designation = dto.Designation,
                 Code = dto.Code,
                 Order = dto.Order.Value,
-                CreatedAt = dto.CreatedAt!.Value,
+                CreatedAt = dto.CreatedAt ?? DateTime.Now,
                 CreatedBy = dto.CreatedBy ?? Guid.Empty,
                 CreatedWhere = dto.CreatedWhere ?? Guid.Empty,
-                UpdatedAt = dto.UpdatedAt!.Value,
+                UpdatedAt = dto.UpdatedAt ?? DateTime.Now,
                 UpdatedBy = dto.UpdatedBy ?? Guid.Empty,
                 UpdatedWhere = dto.UpdatedWhere ?? Guid.Empty,
                 Notes = dto.Notes

@@ -50,7 +50,7 @@ public class ImportDocumentSeriesCommandHandler : ICommandHandler<ImportDocument
 
             DocumentSeries documentSeries = result.Value;
             documentSeries.Id = dto.Id;
-            documentSeries.Order = dto.Order!.Value;
+            documentSeries.Order = dto.Order ?? documentSeries.Order;
             documentSeries.Code = dto.Code;
             documentSeries.IsDeleted = dto.IsDeleted;
             documentSeries.CreatedAt = dto.CreatedAt ?? DateTime.Now;

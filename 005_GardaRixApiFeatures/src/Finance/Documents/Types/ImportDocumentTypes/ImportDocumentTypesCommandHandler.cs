@@ -49,7 +49,7 @@ public class ImportDocumentTypesCommandHandler : ICommandHandler<ImportDocumentT
                 DocumentType documentType = new DocumentType
                 {
                     Id = dto.Id,
-                    Order = dto.Order.Value,
+                    Order = dto.Order ?? await _documentTypeRepository.GetNextOrderAsync(cancellationToken),
                     Code = dto.Code,
                     Acronym = new DocumentTypeAnalyzer(dto.Acronym).GetTypeForCountry(_databseCoutry),
                     Designation = dto.Designation,

@@ -43,7 +43,7 @@ public class ImportInputReadersCommandHandler : ICommandHandler<ImportInputReade
         InputReader entity = new()
         {
           Id = dto.Id,
-          Order = dto.Order!.Value,
+          Order = dto.Order ?? await _repository.GetNextOrderAsync(cancellationToken),
           Code = dto.Code!,
           Designation = dto.Designation!,
           ReaderSizes = dto.ReaderSizes

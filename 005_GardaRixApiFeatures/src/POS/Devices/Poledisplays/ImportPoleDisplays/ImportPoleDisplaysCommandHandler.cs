@@ -30,7 +30,7 @@ public class ImportPoleDisplaysCommandHandler(
             PoleDisplay poleDisplay = new()
             {
                 Id = dto.Id,
-                Order = dto.Order!.Value,
+                Order = dto.Order ?? await _repository.GetNextOrderAsync(cancellationToken),
                 Code = dto.Code,
                 Designation = dto.Designation,
                 VendorId = dto.VendorId,

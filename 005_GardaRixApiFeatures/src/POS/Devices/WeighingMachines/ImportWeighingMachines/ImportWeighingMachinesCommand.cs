@@ -40,7 +40,7 @@ namespace GardaRix.Api.Features.POS.Devices.WeighingMachines.ImportWeighingMachi
                     var weighingMachine = new Domain.Entities.WeighingMachine
                     {
                         Id = dto.Id,
-                        Order = dto.Order!.Value,
+                        Order = dto.Order ?? await _repository.GetNextOrderAsync(cancellationToken),
                         Code = dto.Code,
                         Designation = dto.Designation,
                         PortName = dto.PortName,

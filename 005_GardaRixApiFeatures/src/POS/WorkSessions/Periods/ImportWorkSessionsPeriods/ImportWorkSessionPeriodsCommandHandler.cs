@@ -34,12 +34,12 @@ public class ImportWorkSessionPeriodsCommandHandler : ICommandHandler<ImportWork
                     Designation = dto.Designation,
                     StartDate = dto.StartDate,
                     EndDate = dto.EndDate,
-                    CreatedAt = (DateTime)dto.CreatedAt!.Value,
+                    CreatedAt = dto.CreatedAt ?? DateTime.Now,
                     CreatedBy = dto.CreatedBy ?? Guid.Empty,
                     CreatedWhere = dto.CreatedWhere ?? Guid.Empty,
-                    UpdatedAt = (DateTime)dto.UpdatedAt!.Value,
-                    UpdatedBy = (Guid)dto.UpdatedBy!,
-                    UpdatedWhere = (Guid)dto.UpdatedWhere!,
+                    UpdatedAt = dto.UpdatedAt ?? DateTime.Now,
+                    UpdatedBy = dto.UpdatedBy ?? Guid.Empty,
+                    UpdatedWhere = dto.UpdatedWhere ?? Guid.Empty,
                     ParentId = dto.ParentId,
                     Notes = dto.Notes
                 };

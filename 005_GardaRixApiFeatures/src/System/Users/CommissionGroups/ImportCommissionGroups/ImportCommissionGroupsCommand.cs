@@ -32,7 +32,7 @@ public class ImportCommissionGroupsCommandHandler : ICommandHandler<ImportCommis
                 var commissionGroup = commissionGroupResult.Value;
 
                 commissionGroup.Id = dto.Id;
-                commissionGroup.Order = dto.Order!.Value;
+                commissionGroup.Order = dto.Order ?? commissionGroup.Order;
                 commissionGroup.Code = dto.Code;
                 commissionGroup.CreatedAt = dto.CreatedAt ?? DateTime.Now;
                 commissionGroup.UpdatedAt = dto.UpdatedAt ?? DateTime.Now;

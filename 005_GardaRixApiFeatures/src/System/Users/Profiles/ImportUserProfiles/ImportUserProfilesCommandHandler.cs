@@ -27,7 +27,7 @@ public class ImportUserProfilesCommandHandler(IUserProfileRepository repository,
 
             var entity = result.Value;
             entity.Id = dto.Id;
-            entity.Order = dto.Order!.Value;
+            entity.Order = dto.Order ?? entity.Order;
             entity.Code = dto.Code;
             importedProfiles.Add(entity);
         }

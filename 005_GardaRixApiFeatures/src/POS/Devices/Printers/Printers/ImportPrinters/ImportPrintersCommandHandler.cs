@@ -23,7 +23,7 @@ public class ImportPrintersCommandHandler(
             Printer printerType = new()
             {
                 Id = dto.Id,
-                Order = dto.Order!.Value,
+                Order = dto.Order ?? await repository.GetNextOrderAsync(cancellationToken),
                 Code = dto.Code,
                 TypeId = dto.TypeId,
                 Designation = dto.Designation,

@@ -29,7 +29,7 @@ public class ImportPrinterTypesCommandHandler : ICommandHandler<ImportPrinterTyp
             var printerType = new PrinterType
             {
                 Id             = dto.Id,
-                Order          = dto.Order!.Value,
+                Order          = dto.Order ?? await _repository.GetNextOrderAsync(cancellationToken),
                 Code           = dto.Code,
                 Designation    = dto.Designation,
                 Token          = dto.Token,

@@ -27,7 +27,7 @@ public class ImportPermissionGroupsCommandHandler(IPermissionGroupRepository rep
 
                 var newPermissionGroup = result.Value;
                 newPermissionGroup.Id = dto.Id;
-                newPermissionGroup.Order = dto.Order!.Value;
+                newPermissionGroup.Order = dto.Order ?? newPermissionGroup.Order;
                 newPermissionGroup.Code = dto.Code;
                 importedPermissionGroups.Add(newPermissionGroup);
             }

@@ -59,7 +59,7 @@ public class ImportPermissionItemsCommandHandler(
                 PermissionItem permissionItemToImport = new PermissionItem
                 {
                     Id = dto.Id,
-                    Order = dto.Order!.Value,
+                    Order = dto.Order ?? default,
                     Code = dto.Code,
                     Notes = dto.Notes,
                     IsDeleted = dto.IsDeleted,
