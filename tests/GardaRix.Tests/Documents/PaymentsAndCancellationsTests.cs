@@ -5,7 +5,7 @@ using System.Text.Json;
 namespace GardaRix.Tests.Documents;
 
 /// <summary>
-/// Issue 18: stock on cancelling, what a receipt puts on each document, the documents' totals, cancelled receipts,
+/// Stock on cancelling, what a receipt puts on each document, the documents' totals, cancelled receipts,
 /// the receipts list and imported payment methods, through the API.
 /// </summary>
 public class PaymentsAndCancellationsTests(DocumentsFixture fixture) : IClassFixture<DocumentsFixture>

@@ -25,7 +25,7 @@ using EmployeeSale = GardaRix.Application.Features.Reports.SalesByEmployee.Sale;
 namespace GardaRix.Tests.Reports;
 
 /// <summary>
-/// The figures that the report models print from the data they are given (issue 16).
+/// The figures that the report models print from the data they are given.
 /// </summary>
 public sealed class ReportModelFiguresTests
 {

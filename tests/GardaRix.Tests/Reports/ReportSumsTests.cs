@@ -11,8 +11,8 @@ using UglyToad.PdfPig;
 namespace GardaRix.Tests.Reports;
 
 /// <summary>
-/// The sums of the session, payment-method, current-account, commission and article-total-sold reports (issue 17,
-/// items 4 to 7) on one day's data, all made by the owner through the API (the Invoice body: 2 x 10 less 10 % at the
+/// The sums of the session, payment-method, current-account, commission and article-total-sold reports on
+/// one day's data, all made by the owner through the API (the Invoice body: 2 x 10 less 10 % at the
 /// first VAT rate and 1 x 5 at the second; net 23.00, discount 2.00):
 /// an FR paid 15.00 with one method and the rest with another, a credit note of it for 1 x 10 less 10 % refunded with
 /// the first method, an FT paid by a receipt (and a receipt of it that was cancelled), a cancelled FT and a draft.
