@@ -15,7 +15,7 @@ if (args.Length < 2 || !Guid.TryParse(args[0], out Guid userId) || !Guid.TryPars
     return 1;
 }
 
-string settingsPath = args.Length > 2 ? args[2] : Path.Combine("005_GardaRixApiFeatures", "appsettings.json");
+string settingsPath = args.Length > 2 ? args[2] : Path.Combine("src", "GardaRix.Api", "appsettings.json");
 
 using JsonDocument settings = JsonDocument.Parse(File.ReadAllText(settingsPath));
 string signingKey = settings.RootElement.GetProperty("Jwt").GetProperty("SigningKey").GetString()!;
