@@ -36,6 +36,9 @@ public sealed class TerminalAndPrinterTests(ApiFactory factory) : IClassFixture<
             Terminals = new[] { new { Id = importedId, Order = 900, Code = "900", Designation = "Imported " + importedId, HardwareId = importedId.ToString(), TimerInterval = 30m } }
         }));
         Assert.Equal(30u, (await _client.GetJsonAsync($"terminals/{importedId}")).GetProperty("timerInterval").GetUInt32());
+        // A row without Order and without a timer interval is imported too.
+        Guid bareId = Guid.NewGuid();
+        Assert.Equal(HttpStatusCode.OK, await _client.PostStatusAsync("terminals/import", new { Terminals = new[] { new { Id = bareId, Code = "901", Designation = "Imported " + bareId, HardwareId = bareId.ToString() } } }));
     }
 
     [Fact]
