@@ -16,7 +16,10 @@ public sealed class FiscalYearsAndDocumentSetupTests(ApiFactory factory) : IClas
         Assert.Equal(HttpStatusCode.OK, await _client.PostStatusAsync($"fiscalyears/{id}/series", new { Options = "" }));
 
         Assert.Equal(2030, (await _client.GetJsonAsync($"fiscalyears/{id}")).GetProperty("year").GetInt32());
-        Assert.Equal(HttpStatusCode.OK, await _client.GetStatusAsync("fiscalyears/current/"));
+        // The current year is the one in use, though it was added after another.
+        int year = DateTime.Now.Year;
+        await _client.AddAsync("fiscalyears", new { Designation = $"Ano {year}", Year = year, Acronym = $"{year}" });
+        Assert.Equal(year, (await _client.GetJsonAsync("fiscalyears/current/")).GetProperty("year").GetInt32());
         Assert.Contains("Ano 2030", (await _client.GetJsonAsync("fiscalyears")).Designations());
         // Every document type now has a series in this year, so none of them can be deleted.
         Assert.Equal(HttpStatusCode.Conflict, await _client.DeleteStatusAsync($"documents/types/{FinanceHttp.InvoiceTypeId}"));

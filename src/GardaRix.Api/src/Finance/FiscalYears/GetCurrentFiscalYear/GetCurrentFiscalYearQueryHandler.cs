@@ -12,7 +12,7 @@ public class GetCurrentFiscalYearQueryHandler(GardaRixDbContext database) : ICom
 
     public async Task<FiscalYear?> ExecuteAsync(GetCurrentFiscalYearQuery query, CancellationToken ct)
     {
-        var current = await _database.FiscalYears.AsNoTracking().FirstOrDefaultAsync(x => x.IsDeleted == false, ct);
+        var current = await _database.FiscalYears.AsNoTracking().OrderByDescending(x => x.Year == DateTime.Now.Year).ThenByDescending(x => x.Year).FirstOrDefaultAsync(x => x.IsDeleted == false, ct);
         return current;
     }
 }
