@@ -72,17 +72,21 @@ public sealed class MasterDataTests(ApiFactory factory) : IClassFixture<ApiFacto
         row["Code"] = "500";
         row["Designation"] = "I-" + id;
 
-        // A second row comes without an Order.
+        // A second row comes without an Order, and with the first row's code.
         var withoutOrder = row.DeepClone().AsObject();
         Guid secondId = Guid.NewGuid();
         withoutOrder.Remove("Order");
-        (withoutOrder["Id"], withoutOrder["Code"], withoutOrder["Designation"]) = (secondId, "501", "I-" + secondId);
+        (withoutOrder["Id"], withoutOrder["Designation"]) = (secondId, "I-" + secondId);
 
         var body = new System.Text.Json.Nodes.JsonObject { [listName] = new System.Text.Json.Nodes.JsonArray(row, withoutOrder) };
         Assert.Equal(HttpStatusCode.OK, await _client.PostStatusAsync(route, body));
 
         Assert.Equal("I-" + id, await DesignationAsync(listRoute, id));
         Assert.Equal("I-" + secondId, await DesignationAsync(listRoute, secondId));
+        // Its code is taken by the first row, so it is given another one; places keep the code they are given.
+        JsonElement list = await _client.GetJsonAsync(listRoute);
+        string?[] codes = [.. new[] { id, secondId }.Select(x => list.EnumerateArray().Single(e => e.Id() == x).GetProperty("code").GetString())];
+        Assert.Equal(listName != "Places", codes[0] != codes[1]);
     }
 
     [Fact]

@@ -39,10 +39,10 @@ public class ImportHolidaysCommandHandler : ICommandHandler<ImportHolidaysComman
                     Description = dto.Description
                 };
 
-                var existsByCode = await _repository.CodeExistsAsync(holiday.Code, cancellationToken);
+                var existsByCode = await _repository.CodeExistsAsync(holiday.Code, cancellationToken) || ImportedHolidays.HoldsCode(holiday.Code);
                 if (existsByCode)
                 {
-                    holiday.Code = await _repository.GetNextCodeAsync(cancellationToken);
+                    holiday.Code = ImportedHolidays.NextCode(await _repository.GetNextCodeAsync(cancellationToken));
                 }
 
                 ImportedHolidays.Add(holiday);

@@ -40,9 +40,9 @@ public class ImportMovementTypesCommandHandler(
                 };
 
                 // If code already exists, generate a new one
-                if (await _repository.CodeExistsAsync(movementType.Code, cancellationToken))
+                if (await _repository.CodeExistsAsync(movementType.Code, cancellationToken) || ImportedMovementTypes.HoldsCode(movementType.Code))
                 {
-                    movementType.Code = await _repository.GetNextCodeAsync(cancellationToken);
+                    movementType.Code = ImportedMovementTypes.NextCode(await _repository.GetNextCodeAsync(cancellationToken));
                 }
                 
                 ImportedMovementTypes.Add(movementType);

@@ -49,11 +49,11 @@ public class ImportInputReadersCommandHandler : ICommandHandler<ImportInputReade
           ReaderSizes = dto.ReaderSizes
         };
 
-        bool codeAlreadyExists = await _repository.CodeExistsAsync(entity.Code, cancellationToken);
+        bool codeAlreadyExists = await _repository.CodeExistsAsync(entity.Code, cancellationToken) || ImportedInputReaders.HoldsCode(entity.Code);
 
         if (codeAlreadyExists)
         {
-          entity.Code = await _repository.GetNextCodeAsync(cancellationToken);
+          entity.Code = ImportedInputReaders.NextCode(await _repository.GetNextCodeAsync(cancellationToken));
         }
 
         ImportedInputReaders.Add(entity);

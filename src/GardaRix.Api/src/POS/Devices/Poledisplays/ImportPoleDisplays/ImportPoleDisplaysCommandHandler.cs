@@ -44,11 +44,11 @@ public class ImportPoleDisplaysCommandHandler(
                 StandByLine2 = dto.StandByLine2,
             };
 
-            bool codeExists = await _repository.CodeExistsAsync(poleDisplay.Code, cancellationToken);
+            bool codeExists = await _repository.CodeExistsAsync(poleDisplay.Code, cancellationToken) || ImportedPoleDisplays.HoldsCode(poleDisplay.Code);
 
             if (codeExists)
             {
-                poleDisplay.Code = await _repository.GetNextCodeAsync(cancellationToken);
+                poleDisplay.Code = ImportedPoleDisplays.NextCode(await _repository.GetNextCodeAsync(cancellationToken));
             }
 
             ImportedPoleDisplays.Add(poleDisplay);

@@ -51,11 +51,11 @@ namespace GardaRix.Api.Features.POS.Devices.WeighingMachines.ImportWeighingMachi
                     };
 
                     bool existsCode = await _repository
-                                                .CodeExistsAsync(weighingMachine.Code, cancellationToken);
+                                                .CodeExistsAsync(weighingMachine.Code, cancellationToken) || ImportedWeighingMachines.HoldsCode(weighingMachine.Code);
 
                     if (existsCode)
                     {
-                        weighingMachine.Code = await _repository.GetNextCodeAsync(cancellationToken);
+                        weighingMachine.Code = ImportedWeighingMachines.NextCode(await _repository.GetNextCodeAsync(cancellationToken));
                     }
                     ImportedWeighingMachines.Add(weighingMachine);
                 }

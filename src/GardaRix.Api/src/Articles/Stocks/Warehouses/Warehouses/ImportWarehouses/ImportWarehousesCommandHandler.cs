@@ -51,10 +51,10 @@ public class ImportWarehousesCommandHandler(IWarehouseRepository repository, Gar
 				};
 
 				// Check if the warehouse code already exists
-				if (await repository.CodeExistsAsync(newWarehouse.Code, cancellationToken))
+				if (await repository.CodeExistsAsync(newWarehouse.Code, cancellationToken) || ImportedWarehouses.HoldsCode(newWarehouse.Code))
 				{
 					// Generate a unique code if the supplied one already exists
-					newWarehouse.Code = await repository.GetNextCodeAsync(cancellationToken);
+					newWarehouse.Code = ImportedWarehouses.NextCode(await repository.GetNextCodeAsync(cancellationToken));
 				}
 
 				// Add the warehouse to the list of imported warehouses

@@ -40,8 +40,8 @@ public class ImportPrintersCommandHandler(
                 ThermalOpenDrawerValueT2 = dto.ThermalOpenDrawerValueT2,
                 ShowInDialog = dto.showInDialog,
             };
-            if (await repository.CodeExistsAsync(printerType.Code, cancellationToken))
-                printerType.Code = await repository.GetNextCodeAsync(cancellationToken);
+            if (await repository.CodeExistsAsync(printerType.Code, cancellationToken) || ImportedPrinters.HoldsCode(printerType.Code))
+                printerType.Code = ImportedPrinters.NextCode(await repository.GetNextCodeAsync(cancellationToken));
 
             ImportedPrinters.Add(printerType);
         }

@@ -36,8 +36,8 @@ public class ImportPrinterTypesCommandHandler : ICommandHandler<ImportPrinterTyp
                 ThermalPrinter = dto.ThermalPrinter
             };
 
-            if (await _repository.CodeExistsAsync(printerType.Code, cancellationToken))
-                printerType.Code = await _repository.GetNextCodeAsync(cancellationToken);
+            if (await _repository.CodeExistsAsync(printerType.Code, cancellationToken) || ImportedPrinterTypes.HoldsCode(printerType.Code))
+                printerType.Code = ImportedPrinterTypes.NextCode(await _repository.GetNextCodeAsync(cancellationToken));
 
             ImportedPrinterTypes.Add(printerType);
         }
