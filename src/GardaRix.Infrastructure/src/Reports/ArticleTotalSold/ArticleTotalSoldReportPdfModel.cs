@@ -33,15 +33,15 @@ namespace GardaRix.Infrastructure.Features.Reports.ArticleTotalSold
                     {
                         itemsTable.ColumnsDefinition(col =>
                         {
-                            // These widths sum to 27 cm, wider than the 18 cm header and footer
-                            // and the 12 + 3 + 3 cm totals block; keep the six headers and six row
-                            // cells in this order.
-                            col.ConstantColumn(8f, Unit.Centimetre);
-                            col.ConstantColumn(3f, Unit.Centimetre);
-                            col.ConstantColumn(3f, Unit.Centimetre);
-                            col.ConstantColumn(3f, Unit.Centimetre);
+                            // These widths sum to 18 cm, the width of the header and footer
+                            // and of the 12 + 3 + 3 cm totals block; keep the six headers and six
+                            // row cells in this order.
                             col.ConstantColumn(5f, Unit.Centimetre);
-                            col.ConstantColumn(5, Unit.Centimetre);
+                            col.ConstantColumn(2f, Unit.Centimetre);
+                            col.ConstantColumn(2.75f, Unit.Centimetre);
+                            col.ConstantColumn(2.75f, Unit.Centimetre);
+                            col.ConstantColumn(2.75f, Unit.Centimetre);
+                            col.ConstantColumn(2.75f, Unit.Centimetre);
                         });
                         // Header
                         itemsTable.Header(header =>
@@ -122,12 +122,12 @@ namespace GardaRix.Infrastructure.Features.Reports.ArticleTotalSold
 
                             itemsTable.Cell().Background(backgroundColor).ShowEntire().AlignMiddle().PaddingVertical(2)
 
-                            .Text(date.TaxTotal.ToMoney() ?? "").AlignRight();
-                            // This cell shows the sum of net and tax, computed here rather than
-                            // read from the data.
+                            .Text((date.NetTotal + date.TaxTotal).ToMoney() ?? "").AlignRight();
+                            // The price with taxes above is the sum of net and tax, computed here
+                            // rather than read from the data.
                             itemsTable.Cell().Background(backgroundColor).ShowEntire().AlignMiddle().PaddingVertical(2)
 
-                            .Text((date.NetTotal + date.TaxTotal).ToMoney() ?? "").AlignRight();
+                            .Text(date.TaxTotal.ToMoney() ?? "").AlignRight();
 
                             itemsTable.Cell().Background(backgroundColor).ShowEntire().AlignMiddle().PaddingVertical(2)
 
