@@ -52,8 +52,7 @@ public class GetSalesByFamilyDetailedReportPdfQueryHandler(
 
         CompanyInformation? companyInformation = await companyInformationService.GetCompanyInformationAsync(ct);
         // Only FT, FR, FS and NC documents are counted, and status "A" and drafts are excluded. NC
-        // lines are negated so they subtract from every total. Quantity keeps its sign, so credit
-        // notes still add to the quantity total.
+        // lines are negated so they subtract from every total, the quantity total included.
         List<Sale> sales = await database.DocumentDetails
             .Where(dd =>
                 dd.Document.CreatedAt >= startDate &&

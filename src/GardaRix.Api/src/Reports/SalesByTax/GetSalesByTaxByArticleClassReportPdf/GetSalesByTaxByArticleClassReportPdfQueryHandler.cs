@@ -41,8 +41,8 @@ public class GetSalesByTaxByArticleClassReportPdfQueryHandler(
 
         var companyInformation = await _companyInformationService.GetCompanyInformationAsync(ct);
 
-        // Credit notes (NC) are negated in net, tax and final totals so they subtract from invoice
-        // sales; quantity keeps its sign, so returned items still add to the quantity total.
+        // Credit notes (NC) are negated in quantity and in net, tax and final totals so they
+        // subtract from invoice sales.
         // Documents with status "A" and drafts are excluded.
         var salesData = await _database.DocumentDetails
             .Where(dd => dd.Document.CreatedAt >= startDate && dd.Document.CreatedAt <= endDate)
