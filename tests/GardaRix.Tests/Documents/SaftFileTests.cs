@@ -18,11 +18,12 @@ public sealed class SaftFileTests(DocumentsFixture fixture) : IClassFixture<Docu
 {
     private readonly DocumentsFixture _fixture = fixture;
 
-    private object Invoice(string type, Guid? customerId, object? customer = null, int unitPrice = 10) => new
+    private object Invoice(string type, Guid? customerId, object? customer = null, int unitPrice = 10, Guid? parentId = null) => new
     {
         Type = type,
         CustomerId = customerId,
         Customer = customer,
+        ParentId = parentId,
         _fixture.CurrencyId,
         Details = new object[] { new { ArticleId = _fixture.ArticleA, Quantity = 2, VatRateId = _fixture.VatA.Id, UnitPrice = unitPrice } }
     };
@@ -54,8 +55,11 @@ public sealed class SaftFileTests(DocumentsFixture fixture) : IClassFixture<Docu
         await _fixture.IssueAsync(Invoice("FT", withoutNumber));
         await _fixture.IssueAsync(Invoice("FT", null, new { Name = "Maria Avulsa", FiscalNumber = "123456789", Country = "FR" }));
         await _fixture.IssueAsync(Invoice("FT", null, new { Name = "Joao Avulso" }));
-        await _fixture.IssueAsync(Invoice("OR", DocumentsFixture.FinalConsumerId));
-        await _fixture.IssueAsync(Invoice("GR", DocumentsFixture.FinalConsumerId));
+        Guid budget = await _fixture.IssueAsync(Invoice("OR", DocumentsFixture.FinalConsumerId));
+        Guid deliveryNote = await _fixture.IssueAsync(Invoice("GR", DocumentsFixture.FinalConsumerId));
+        // A budget and a delivery note made from those two carry them as order references.
+        await _fixture.IssueAsync(Invoice("OR", DocumentsFixture.FinalConsumerId, parentId: budget));
+        await _fixture.IssueAsync(Invoice("GR", DocumentsFixture.FinalConsumerId, parentId: deliveryNote));
         var invoice = await _fixture.GetDocumentAsync(paid);
         await _fixture.PayAsync(paid, 10m);
         // One receipt of 20 over a zero-total invoice and one of 12.30 (10 + 2.30 VAT).
@@ -96,6 +100,7 @@ public sealed class SaftFileTests(DocumentsFixture fixture) : IClassFixture<Docu
 
         // The Madeira and Azores rates keep their own regions.
         Assert.Equal(["PT", "PT-AC", "PT-MA"], All(pt, "TaxTableEntry").Select(e => Value(e, "TaxCountryRegion")).Distinct().Order());
+        OrderReferencesFollowTheLineNumber(pt);
 
         // The Angolan and Mozambican builders write the period's year and the customer's own country too.
         using IServiceScope builders = _fixture.Factory.Services.CreateScope();
@@ -105,6 +110,14 @@ public sealed class SaftFileTests(DocumentsFixture fixture) : IClassFixture<Docu
             XDocument file = XDocument.Parse(System.Text.Encoding.UTF8.GetString((await builder.BuildAsync(new DateTime(year, 1, 1), DateTime.Now, default)).Value));
             Assert.Equal(year.ToString(), Value(file, "FiscalYear"));
             Assert.Equal("ES", Value(All(file, "Customer").Single(c => Value(c, "CompanyName") == "Pablo Ruiz"), "Country"));
+            OrderReferencesFollowTheLineNumber(file);
         }
+    }
+
+    /// <summary>In the schema's order, a line's order references come right after its line number.</summary>
+    private static void OrderReferencesFollowTheLineNumber(XDocument file)
+    {
+        Assert.Equal(2, All(file, "OrderReferences").Count());
+        Assert.All(All(file, "OrderReferences"), reference => Assert.Equal("LineNumber", reference.ElementsBeforeSelf().Last().Name.LocalName));
     }
 }

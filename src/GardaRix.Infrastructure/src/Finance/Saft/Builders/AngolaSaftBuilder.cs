@@ -688,7 +688,7 @@ namespace GardaRix.Infrastructure.Features.Finance.Saft.Builders
                     );
                     _xmlWriter.WriteElementString(
                         "ProductCode",
-                        product.Code
+                        product.Code.ToUpper()
                     );
                     _xmlWriter.WriteElementString(
                         "ProductGroup",
@@ -1190,6 +1190,20 @@ namespace GardaRix.Infrastructure.Features.Finance.Saft.Builders
                         "LineNumber",
                         line.ToString()
                     );
+                    // OrderReferences is written only for lines that have an order reference.
+                    if(linedocument.OrderReference != null)
+                    {
+                        _xmlWriter.WriteStartElement("OrderReferences");
+                            _xmlWriter.WriteElementString(
+                                "OriginatingON",
+                                linedocument.OrderReference.OriginatingON
+                            );
+                            _xmlWriter.WriteElementString(
+                                "OrderDate",
+                                linedocument.OrderReference.OrderDate
+                            );
+                        _xmlWriter.WriteEndElement();
+                    }
                     _xmlWriter.WriteElementString(
                         "ProductCode",
                         linedocument.ProductCode.ToUpper()
@@ -1215,20 +1229,6 @@ namespace GardaRix.Infrastructure.Features.Finance.Saft.Builders
                         "TaxPointDate",
                         document.Date
                     );
-                    // OrderReferences is written only for lines that have an order reference.
-                    if(linedocument.OrderReference != null)
-                    {
-                        _xmlWriter.WriteStartElement("OrderReferences");
-                            _xmlWriter.WriteElementString(
-                                "OriginatingON",
-                                linedocument.OrderReference.OriginatingON
-                            );
-                            _xmlWriter.WriteElementString(
-                                "OrderDate",
-                                linedocument.OrderReference.OrderDate
-                            );
-                        _xmlWriter.WriteEndElement();
-                    }
                     _xmlWriter.WriteElementString(
                         "Description",
                         linedocument.Description

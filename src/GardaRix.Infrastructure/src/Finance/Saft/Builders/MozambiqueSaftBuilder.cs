@@ -192,12 +192,6 @@ public sealed class MozambiqueSaftBuilder : SaftBuilder
             line.Amount = line.Quantity * line.UnitPrice;
 
             _xmlWriter.WriteElementString("LineNumber", lineNumber.ToString());
-            _xmlWriter.WriteElementString("ProductCode", line.ProductCode.ToUpper());
-            _xmlWriter.WriteElementString("ProductDescription", line.ProductDescription);
-            _xmlWriter.WriteElementString("Quantity", line.Quantity.ToSaftDecimalString());
-            _xmlWriter.WriteElementString("UnitOfMeasure", line.UnitOfMeasure);
-            _xmlWriter.WriteElementString("UnitPrice", line.UnitPrice.ToSaftMoneyString());
-
             #region OrderReference
             if (line.OrderReference is not null)
             {
@@ -209,6 +203,12 @@ public sealed class MozambiqueSaftBuilder : SaftBuilder
                 _xmlWriter.WriteEndElement();
             }
             #endregion
+
+            _xmlWriter.WriteElementString("ProductCode", line.ProductCode.ToUpper());
+            _xmlWriter.WriteElementString("ProductDescription", line.ProductDescription);
+            _xmlWriter.WriteElementString("Quantity", line.Quantity.ToSaftDecimalString());
+            _xmlWriter.WriteElementString("UnitOfMeasure", line.UnitOfMeasure);
+            _xmlWriter.WriteElementString("UnitPrice", line.UnitPrice.ToSaftMoneyString());
 
             _xmlWriter.WriteElementString("Description", line.Description);
             _xmlWriter.WriteElementString("CreditAmount", line.Amount.ToSaftMoneyString());
@@ -315,7 +315,7 @@ public sealed class MozambiqueSaftBuilder : SaftBuilder
             _xmlWriter.WriteStartElement("Product");
 
             _xmlWriter.WriteElementString("ProductType", product.Type);
-            _xmlWriter.WriteElementString("ProductCode", product.Code);
+            _xmlWriter.WriteElementString("ProductCode", product.Code.ToUpper());
             _xmlWriter.WriteElementString("ProductGroup", product.Group);
             _xmlWriter.WriteElementString("ProductDescription", product.Description);
             // ProductNumberCode falls back to the product code when NumberCode is null, empty or
@@ -574,14 +574,6 @@ public sealed class MozambiqueSaftBuilder : SaftBuilder
             line.Amount = line.Quantity * line.UnitPrice;
 
             _xmlWriter.WriteElementString("LineNumber", lineNumber.ToString());
-            _xmlWriter.WriteElementString("ProductCode", line.ProductCode.ToUpper());
-            _xmlWriter.WriteElementString("ProductDescription", line.ProductDescription);
-            _xmlWriter.WriteElementString("Quantity", line.Quantity.ToSaftDecimalString());
-            _xmlWriter.WriteElementString("UnitOfMeasure", line.UnitOfMeasure);
-            _xmlWriter.WriteElementString("UnitPrice", line.UnitPrice.ToSaftMoneyString());
-            // Lines use the work document's date as their tax point.
-            _xmlWriter.WriteElementString("TaxPointDate", document.Date);
-
             #region OrderReference
             if (line.OrderReference is not null)
             {
@@ -593,6 +585,14 @@ public sealed class MozambiqueSaftBuilder : SaftBuilder
                 _xmlWriter.WriteEndElement();
             }
             #endregion
+
+            _xmlWriter.WriteElementString("ProductCode", line.ProductCode.ToUpper());
+            _xmlWriter.WriteElementString("ProductDescription", line.ProductDescription);
+            _xmlWriter.WriteElementString("Quantity", line.Quantity.ToSaftDecimalString());
+            _xmlWriter.WriteElementString("UnitOfMeasure", line.UnitOfMeasure);
+            _xmlWriter.WriteElementString("UnitPrice", line.UnitPrice.ToSaftMoneyString());
+            // Lines use the work document's date as their tax point.
+            _xmlWriter.WriteElementString("TaxPointDate", document.Date);
 
             _xmlWriter.WriteElementString("Description", line.Description);
             _xmlWriter.WriteElementString("CreditAmount", line.Amount.ToSaftMoneyString());

@@ -322,7 +322,7 @@ public sealed class PortugalSaftBuilder : SaftBuilder
         {
             _xmlWriter.WriteStartElement("Product");
             _xmlWriter.WriteElementString("ProductType", product.Type);
-            _xmlWriter.WriteElementString("ProductCode", product.Code);
+            _xmlWriter.WriteElementString("ProductCode", product.Code.ToUpper());
             _xmlWriter.WriteElementString("ProductGroup", product.Group);
             _xmlWriter.WriteElementString("ProductDescription", product.Description);
             // A blank NumberCode falls back to the product code.
@@ -553,8 +553,8 @@ public sealed class PortugalSaftBuilder : SaftBuilder
     }
 
     /// <summary>
-    /// Writes the working-document lines. Unlike invoice lines, OrderReferences comes after
-    /// TaxPointDate and there is no References block.
+    /// Writes the working-document lines. As on the other lines, OrderReferences comes right after
+    /// LineNumber; unlike invoice lines, there is no References block.
     /// </summary>
     private void WriteWorkDocumentLines(SaftWorkDocument document)
     {
@@ -567,12 +567,6 @@ public sealed class PortugalSaftBuilder : SaftBuilder
             // whatever the document type.
             line.Amount = line.Quantity * line.UnitPrice;
             _xmlWriter.WriteElementString("LineNumber", count.ToString());
-            _xmlWriter.WriteElementString("ProductCode", line.ProductCode.ToUpper());
-            _xmlWriter.WriteElementString("ProductDescription", line.ProductDescription);
-            _xmlWriter.WriteElementString("Quantity", line.Quantity.ToSaftDecimalString());
-            _xmlWriter.WriteElementString("UnitOfMeasure", line.UnitOfMeasure);
-            _xmlWriter.WriteElementString("UnitPrice", line.UnitPrice.ToSaftMoneyString());
-            _xmlWriter.WriteElementString("TaxPointDate", document.Date);
             if (line.OrderReference != null)
             {
                 _xmlWriter.WriteStartElement("OrderReferences");
@@ -580,6 +574,12 @@ public sealed class PortugalSaftBuilder : SaftBuilder
                 _xmlWriter.WriteElementString("OrderDate", line.OrderReference.OrderDate);
                 _xmlWriter.WriteEndElement();
             }
+            _xmlWriter.WriteElementString("ProductCode", line.ProductCode.ToUpper());
+            _xmlWriter.WriteElementString("ProductDescription", line.ProductDescription);
+            _xmlWriter.WriteElementString("Quantity", line.Quantity.ToSaftDecimalString());
+            _xmlWriter.WriteElementString("UnitOfMeasure", line.UnitOfMeasure);
+            _xmlWriter.WriteElementString("UnitPrice", line.UnitPrice.ToSaftMoneyString());
+            _xmlWriter.WriteElementString("TaxPointDate", document.Date);
             _xmlWriter.WriteElementString("Description", line.Description);
             _xmlWriter.WriteElementString("CreditAmount", line.Amount.ToSaftMoneyString());
             _xmlWriter.WriteStartElement("Tax");
