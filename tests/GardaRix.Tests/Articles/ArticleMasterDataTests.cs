@@ -2,6 +2,7 @@ using System.Net;
 using System.Net.Http.Json;
 using System.Text.Json;
 using GardaRix.Tests.Common;
+using GardaRix.Tests.POS;
 
 namespace GardaRix.Tests.Articles;
 
@@ -50,10 +51,13 @@ public class ArticleMasterDataTests(ApiFactory factory) : IClassFixture<ApiFacto
     public async Task A_subfamily_is_added_listed_by_family_updated_and_deleted()
     {
         Guid familyId = await _client.AddAsync("articles/families", new { Designation = "Desserts" });
+        Guid printerId = await _client.AddAsync("printers", new { Designation = "Pastry", TypeId = PosClient.ThermalPrinterTypeId });
         Guid id = await _client.AddAsync("articles/subfamilies", new
         {
-            Designation = "Cakes", FamilyId = familyId, VatDirectSellingId = ArticlesHttp.VatRateId, Button = new { Label = "Cakes" }
+            Designation = "Cakes", FamilyId = familyId, VatDirectSellingId = ArticlesHttp.VatRateId, Button = new { Label = "Cakes" }, PrinterId = printerId
         });
+        // The printer chosen with the subfamily is the one its orders print on.
+        Assert.Equal(printerId, (await _client.GetJsonAsync($"printers/associations/{id}")).Id());
 
         HttpResponseMessage updated = await _client.PutAsJsonAsync($"articles/subfamilies/{id}", new { NewDesignation = "Pies" });
         JsonElement subfamily = await _client.GetJsonAsync($"articles/subfamilies/{id}");

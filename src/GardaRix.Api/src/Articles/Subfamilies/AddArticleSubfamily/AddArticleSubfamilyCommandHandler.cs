@@ -13,6 +13,7 @@ public class AddArticleSubfamilyCommandHandler(IArticleSubfamilyRepository artic
 											   ICommissionGroupRepository commissionGroupRepository,
 											   IDiscountGroupRepository discountGroupRepository,
 											   IVatRateRepository vatRateRepository,
+											   IPrinterAssociationRepository printerAssociationRepository,
 											   GardaRixDbContext database) : 
 						 ICommandHandler<AddArticleSubfamilyCommand, Result<AddEntityResponse>>
 {
@@ -31,6 +32,8 @@ public class AddArticleSubfamilyCommandHandler(IArticleSubfamilyRepository artic
 
 		await database.ArticleSubfamilies.AddAsync(NewArticleSubfamily, cancellationToken);
 		await database.SaveChangesAsync();
+		if (command.PrinterId is Guid printerId)
+			await printerAssociationRepository.AssociatePrinterAsync(printerId, NewArticleSubfamily.Id, cancellationToken);
 
 		return new AddEntityResponse(NewArticleSubfamily.Id);
 	}
