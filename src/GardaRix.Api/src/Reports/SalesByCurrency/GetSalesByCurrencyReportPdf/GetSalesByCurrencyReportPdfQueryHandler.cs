@@ -48,7 +48,7 @@ public class GetSalesByCurrencyReportPdfQueryHandler(
         endDate = endDate.Date.AddDays(1).AddTicks(-1);
 
         // Credit notes ("NC") are negated on every total and line total so that summing them
-        // subtracts returns; quantity and price keep their stored sign. Cancelled ("A") and draft
+        // subtracts returns, and on quantities; price keeps its stored sign. Cancelled ("A") and draft
         // documents are left out.
         var sales = await _database
             .Documents.Where(d => d.CreatedAt >= startDate && d.CreatedAt <= endDate)

@@ -45,7 +45,7 @@ public class GetSalesByCustomerDetailedReportPdfQueryHandler(
 
         // Only document types FT, FR, FS and NC are counted, excluding status "A" and drafts, in
         // creation order. NC documents have their document and line totals multiplied by -1 so
-        // that summing subtracts them, but line quantities keep their stored sign.
+        // that summing subtracts them, and so do their line quantities.
         List<Sale> sales = await database.Documents
             .Where(d => d.CreatedAt >= startDate && d.CreatedAt <= endDate)
             .Where(d => d.Type == "FT" || d.Type == "FR" || d.Type == "FS" || d.Type == "NC")

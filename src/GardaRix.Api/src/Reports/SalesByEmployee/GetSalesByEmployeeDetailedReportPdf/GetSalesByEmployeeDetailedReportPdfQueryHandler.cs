@@ -45,7 +45,7 @@ public class GetSalesByEmployeeDetailedReportPdfQueryHandler : ICommandHandler<G
     var company = await _companyInformationService.GetCompanyInformationAsync(ct);
 
     // Credit notes ("NC") are negated here, per document and per item, so summing over all rows
-    // nets refunds against sales; quantities keep their sign.
+    // nets refunds against sales, quantities included.
     var rawSales = await _database.Documents
         .Where(d => d.CreatedAt >= startDate && d.CreatedAt <= endDate)
         .Where(d => d.Type == "FT"

@@ -45,8 +45,8 @@ namespace GardaRix.Api.Features.Reports.SalesByPaymentCondition.GetSalesByPaymen
 
             // Only the four listed document types count, and documents with status "A" or still
             // marked as drafts are left out. For type "NC", tax and final totals, on the document
-            // and on each line, are multiplied by -1 so credit notes reduce the sums. Item
-            // quantities keep their sign. A document without a payment condition gets empty
+            // and on each line, are multiplied by -1 so credit notes reduce the sums. So are item
+            // quantities. A document without a payment condition gets empty
             // strings for both name and code.
             var salesQuery = await database
                 .Documents.Where(d => d.CreatedAt >= startDate && d.CreatedAt <= endDate)
